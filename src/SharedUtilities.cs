@@ -1043,7 +1043,7 @@ public static class SharedUtilities
     {
         var ntpData = new byte[48];
         ntpData[0] = 27;
-        var addresses = Dns.GetHostEntry(server, AddressFamily.InterNetwork);
+        var addresses = new IPHostEntry { AddressList = Dns.GetHostAddresses(server).Where(a => a.AddressFamily == AddressFamily.InterNetwork).ToArray() };
         var iPEndPoint = new IPEndPoint(addresses.AddressList[0], 123);
 
         var socket = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp) { SendTimeout = 4000, ReceiveTimeout = 4000 };

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 
 namespace SharedResources
 {
-	public class FormAguardeInicializacao : Form
+	public partial class FormAguardeInicializacao : Form
 	{
 		/// <summary>
 		/// Backed by a static field, so one value is shared by every instance and stays null until

@@ -1,0 +1,6 @@
+using System.Reflection;
+
+internal static class VolumeInfo
+{
+    public static string klg() { return Assembly.GetExecutingAssembly().GetName().Name; }
+}

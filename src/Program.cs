@@ -1,0 +1,20 @@
+using System;
+using System.Windows.Forms;
+using SharedResources;
+
+internal static class Program
+{
+    [STAThread]
+    private static void Main()
+    {
+        Application.EnableVisualStyles();
+        Application.SetCompatibleTextRenderingDefault(false);
+        FormAguardeInicializacao.Versao_do_Turing_em_Uso = Application.ProductVersion;
+        var aguarde = new FormAguardeInicializacao();
+        aguarde.Show();
+        aguarde.Update();
+        var principal = new FormPrincipal();
+        aguarde.Close();
+        Application.Run(principal);
+    }
+}

@@ -1,0 +1,7 @@
+using System.Drawing;
+using System.Windows.Forms;
+
+internal static class Resources2
+{
+    public static Icon GetAppIcon() { return Icon.ExtractAssociatedIcon(Application.ExecutablePath); }
+}

@@ -1,0 +1,39 @@
+using System;
+using System.Windows.Forms;
+using Turing.Properties;
+
+namespace SharedResources
+{
+    public partial class FormPrincipal : Form
+    {
+        public FormPrincipal()
+        {
+            InitializeComponent();
+            Settings configuracao = Settings.GetDefault();
+            if (configuracao.RememberWindowSizeAndPosition && !configuracao.FirstRun)
+            {
+                this.StartPosition = FormStartPosition.Manual;
+                this.Location = configuracao.FormPrincipalLocation;
+                this.Size = configuracao.FormPrincipalSize;
+                this.WindowState = configuracao.FormPrincipalState == FormWindowState.Minimized ? FormWindowState.Normal : configuracao.FormPrincipalState;
+            }
+        }
+
+        private void FormPrincipal_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            Settings configuracao = Settings.GetDefault();
+            if (!configuracao.RememberWindowSizeAndPosition)
+                return;
+            configuracao.FormPrincipalState = this.WindowState;
+            configuracao.FormPrincipalLocation = this.WindowState == FormWindowState.Normal ? this.Location : this.RestoreBounds.Location;
+            configuracao.FormPrincipalSize = this.WindowState == FormWindowState.Normal ? this.Size : this.RestoreBounds.Size;
+            configuracao.FirstRun = false;
+            configuracao.Save();
+        }
+
+        private void Abrir(Form form)
+        {
+            form.Show(this);
+        }
+    }
+}
