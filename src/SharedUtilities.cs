@@ -331,7 +331,7 @@ public static class SharedUtilities
         original.UnlockBits(imgSource);
 
         var contr = Math.Pow((100.0 + control) / 100.0, 2.0);
-        for (var i = 0; i + 4 < px.Length; i += 4)
+        for (var i = 0; i + 3 < px.Length; i += 4)
         {
             var blue = ((px[i] / 255.0 - 0.5) * contr + 0.5) * 255.0;
             var green = ((px[i + 1] / 255.0 - 0.5) * contr + 0.5) * 255.0;
