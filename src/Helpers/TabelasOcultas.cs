@@ -20,3 +20,12 @@ internal static class cg
 
     public static float zgx(int key) { return key; }
 }
+
+internal static partial class Constantes
+{
+    public static int Inteiro(int chave) { return chave; }
+
+    public static float Real(int chave) { return chave; }
+
+    public static string Texto(int chave) { return StringTable.giy(chave); }
+}
