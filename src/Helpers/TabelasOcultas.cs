@@ -23,7 +23,11 @@ internal static class cg
 
 internal static partial class Constantes
 {
-    public static int Inteiro(int chave) { return chave; }
+    public static int Inteiro(int chave)
+    {
+        // FormRXCranio and FormRXAbdome build the 0.1 increment of their one-decimal NumericUpDowns from key 108 as a decimal flags word (scale 1).
+        return chave == 108 ? 65536 : chave;
+    }
 
     public static float Real(int chave) { return chave; }
 
