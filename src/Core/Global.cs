@@ -48,34 +48,17 @@ namespace SharedResources
 
         public static int Get_PosIndex(string chave, string ordem)
         {
-            string[] chaves = (ordem ?? string.Empty).Split(new[] { '*' }, StringSplitOptions.RemoveEmptyEntries);
-            int pos = Array.IndexOf(chaves, chave);
-            if (pos < 0)
-                pos = chaves.Length;
-            return Math.Min(pos, SB.Length - 1);
+            return Math.Min(SharedUtilities.FindItemIndex(chave, ordem), SB.Length - 1);
         }
 
         public static string Preencher(string modelo, string v1, string v2, string v3, string v4, string v5, string v6, string v7)
         {
-            string texto = modelo ?? string.Empty;
-            string[] valores = { v1, v2, v3, v4, v5, v6, v7 };
-            for (int i = 0; i < valores.Length; i++)
-            {
-                string marca = "%" + (i + 1);
-                if (texto.Contains(marca))
-                    texto = texto.Replace(marca, valores[i]);
-                else if (!string.IsNullOrEmpty(valores[i]))
-                    texto = texto + " " + valores[i];
-            }
-            return texto;
+            return SharedUtilities.ReplaceEightTokens(modelo ?? string.Empty, v1, v2, v3, v4, v5, v6, v7);
         }
 
         public static string Lista_Formatada(string lista, int quantidade)
         {
-            string[] itens = (lista ?? string.Empty).Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(i => i.Trim()).ToArray();
-            if (quantidade < 2 || itens.Length < 2)
-                return string.Join(", ", itens);
-            return string.Join(", ", itens.Take(itens.Length - 1)) + " e " + itens[itens.Length - 1];
+            return SharedUtilities.FormatListSeparators(lista ?? string.Empty, quantidade);
         }
 
         public static void Juntar_Seccoes()
