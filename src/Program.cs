@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Windows.Forms;
 using SharedResources;
 
@@ -9,6 +10,7 @@ internal static class Program
     {
         Application.EnableVisualStyles();
         Application.SetCompatibleTextRenderingDefault(false);
+        CriarPastaDeDados();
         FormAguardeInicializacao.Versao_do_Turing_em_Uso = Application.ProductVersion;
         var aguarde = new FormAguardeInicializacao();
         aguarde.Show();
@@ -16,5 +18,10 @@ internal static class Program
         var principal = new FormPrincipal();
         aguarde.Close();
         Application.Run(principal);
+    }
+
+    internal static void CriarPastaDeDados()
+    {
+        Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + StringTable.giy(1499318465));
     }
 }

@@ -16,6 +16,7 @@ namespace Laudos.Tests
         {
             foreach (var aberta in Application.OpenForms.Cast<Form>().ToList())
                 aberta.Dispose();
+            Program.CriarPastaDeDados();
             var principal = new FormPrincipal();
             principal.Show();
             return principal;

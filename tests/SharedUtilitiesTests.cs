@@ -1,6 +1,5 @@
 using System;
 using System.Drawing;
-using System.IO;
 using Xunit;
 
 namespace Laudos.Tests
@@ -9,7 +8,7 @@ namespace Laudos.Tests
     {
         public SharedUtilitiesTests()
         {
-            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + StringTable.giy(1499318465));
+            Program.CriarPastaDeDados();
         }
 
         [Fact]
