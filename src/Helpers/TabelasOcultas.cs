@@ -16,7 +16,12 @@ internal static class cd
 
 internal static class cg
 {
-    public static int zgv(int key) { return key; }
+    public static int zgv(int key)
+    {
+        if (key == 45)
+            return 48; // FormRXBacia.Avisar casts it to MessageBoxIcon (Exclamation, as FormRXTransitoIntestinal warns)
+        return key;
+    }
 
     public static float zgx(int key) { return key; }
 }

@@ -1,0 +1,7 @@
+namespace Turing_Forms
+{
+}
+
+namespace Turing_FormAuxTextosPadrao
+{
+}
