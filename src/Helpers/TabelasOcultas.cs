@@ -1,0 +1,35 @@
+using System.Globalization;
+
+public static class StringTable
+{
+    public static string giy(int key) { return "[" + key.ToString(CultureInfo.InvariantCulture) + "]"; }
+
+    public static string GetString(int key) { return giy(key); }
+
+    public static string Get(int key) { return giy(key); }
+}
+
+internal static class cd
+{
+    public static string zgr(int key) { return StringTable.giy(key); }
+}
+
+internal static class cg
+{
+    public static int zgv(int key) { return key; }
+
+    public static float zgx(int key) { return key; }
+}
+
+internal static partial class Constantes
+{
+    public static int Inteiro(int chave)
+    {
+        // FormRXCranio and FormRXAbdome build the 0.1 increment of their one-decimal NumericUpDowns from key 108 as a decimal flags word (scale 1).
+        return chave == 108 ? 65536 : chave;
+    }
+
+    public static float Real(int chave) { return chave; }
+
+    public static string Texto(int chave) { return StringTable.giy(chave); }
+}
