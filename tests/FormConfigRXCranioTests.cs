@@ -1,0 +1,41 @@
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraRichEdit;
+using SharedResources;
+using Xunit;
+
+namespace Laudos.Tests
+{
+    public class FormConfigRXCranioTests
+    {
+        private static void Chamar(object form, string metodo, object sender, object argumentos)
+        {
+            form.GetType().GetMethod(metodo, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new[] { sender, argumentos });
+        }
+
+        [Fact]
+        public void ArquivoSoltoNaListaEListadoEAbreNoEditor()
+        {
+            Janelas.AbrirPrincipal();
+            var arquivo = Path.GetTempFileName();
+            File.WriteAllText(arquivo, "documento digitalizado");
+            using (var config = new FormConfigRXCranio())
+            {
+                config.Show();
+                Application.DoEvents();
+                var lista = Janelas.Campo<ListBox>(config, "listBoxDocumentos");
+                var soltar = new DragEventArgs(new DataObject(DataFormats.FileDrop, new[] { arquivo }), 0, 0, 0, DragDropEffects.Copy, DragDropEffects.None);
+                Chamar(config, "listBoxDocumentos_DragEnter", lista, soltar);
+                Chamar(config, "listBoxDocumentos_DragDrop", lista, soltar);
+                Assert.Equal(DragDropEffects.Copy, soltar.Effect);
+                Assert.Equal(new object[] { arquivo }, lista.Items.Cast<object>());
+                var item = lista.GetItemRectangle(0);
+                Chamar(config, "listBoxDocumentos_MouseDoubleClick", lista, new MouseEventArgs(MouseButtons.Left, 2, item.X + 2, item.Y + 2, 0));
+                Assert.Equal("documento digitalizado", Janelas.Campo<RichEditControl>(config, "richEditControl1").Text);
+            }
+            File.Delete(arquivo);
+        }
+    }
+}
