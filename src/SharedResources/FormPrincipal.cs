@@ -31,6 +31,8 @@ namespace SharedResources
             configuracao.Save();
         }
 
+        private void menuRXCranio_Click(object sender, EventArgs e) { Abrir(new FormRXCranio()); }
+
         private void Abrir(Form form)
         {
             form.Show(this);

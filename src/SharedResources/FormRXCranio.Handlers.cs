@@ -1,0 +1,252 @@
+using System;
+using System.Windows.Forms;
+
+namespace SharedResources
+{
+    public partial class FormRXCranio
+    {
+        public FormRXCranio()
+        {
+            InitializeComponent();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void FormRXCranio_Load(object sender, EventArgs e)
+        {
+            nud_Medida1.Enabled = chk_Medida1.Checked;
+            nud_Medida2.Enabled = chk_Medida2.Checked;
+            Outros_Habilitar();
+        }
+
+        private void FormRXCranio_Paint(object sender, PaintEventArgs e)
+        {
+        }
+
+        private void pnl_Estruturas_Paint(object sender, PaintEventArgs e)
+        {
+        }
+
+        private void flp_Direita_Paint(object sender, PaintEventArgs e)
+        {
+        }
+
+        private void pnl_Principal_Click(object sender, EventArgs e)
+        {
+            flp_Comparacao.Visible = !flp_Comparacao.Visible;
+            flp_Comparacao.BringToFront();
+        }
+
+        private void btn_Cancelar_Click(object sender, EventArgs e)
+        {
+            clc_Janela.Fechar(this, sender, e);
+        }
+
+        private void btn_Configurar_Click(object sender, EventArgs e)
+        {
+            new FormConfigRXCranio().ShowDialog(this);
+        }
+
+        private void btn_Limpar_Click(object sender, EventArgs e)
+        {
+            foreach (CheckBox achado in Achados())
+                achado.Checked = false;
+            chk_TecnicaPadrao.Checked = true;
+            chk_AspectoNormal.Checked = true;
+            chk_MedidasNormal.Checked = true;
+            chk_EstruturasNormal.Checked = true;
+            chk_OutrosNormal.Checked = true;
+            chk_PartesMolesNormal.Checked = true;
+            chk_PartesMoles2.Checked = true;
+            nud_Medida1.Value = decimal.Zero;
+            nud_Medida2.Value = decimal.Zero;
+            rdb_Outros1.Checked = true;
+            rdb_SemComparacao.Checked = true;
+            chk_ComData.Checked = false;
+            txt_Comparacao.Text = string.Empty;
+        }
+
+        private CheckBox[] Achados()
+        {
+            return new[] { chk_Tecnica1, chk_Tecnica2, chk_Tecnica3, chk_Tecnica4, chk_Tecnica5, chk_Tecnica6, chk_Tecnica7,
+                chk_Aspecto1, chk_Aspecto2, chk_Aspecto3, chk_Medida1, chk_Medida2, chk_OutrosAchado,
+                chk_A1, chk_A2, chk_A3, chk_A4, chk_A5, chk_A6, chk_A7, chk_A8, chk_A9,
+                chk_B1, chk_B2, chk_B3, chk_B4, chk_B5, chk_B6, chk_B7, chk_B8, chk_BGeral,
+                chk_C1, chk_C2, chk_C3, chk_C4, chk_C5, chk_C6, chk_C7, chk_C8, chk_CGeral };
+        }
+
+        private static void Desmarcar(params CheckBox[] achados)
+        {
+            foreach (CheckBox achado in achados)
+                achado.Checked = false;
+        }
+
+        private void Tecnica_CheckedChanged(object sender, EventArgs e)
+        {
+            if (((CheckBox)sender).Checked)
+                chk_TecnicaPadrao.Checked = false;
+        }
+
+        private void chk_Tecnica1_CheckedChanged(object sender, EventArgs e) { Tecnica_CheckedChanged(sender, e); }
+        private void chk_Tecnica2_CheckedChanged(object sender, EventArgs e) { Tecnica_CheckedChanged(sender, e); }
+        private void chk_Tecnica3_CheckedChanged(object sender, EventArgs e) { Tecnica_CheckedChanged(sender, e); }
+        private void chk_Tecnica4_CheckedChanged(object sender, EventArgs e) { Tecnica_CheckedChanged(sender, e); }
+        private void chk_Tecnica5_CheckedChanged(object sender, EventArgs e) { Tecnica_CheckedChanged(sender, e); }
+        private void chk_Tecnica6_CheckedChanged(object sender, EventArgs e) { Tecnica_CheckedChanged(sender, e); }
+        private void chk_Tecnica7_CheckedChanged(object sender, EventArgs e) { Tecnica_CheckedChanged(sender, e); }
+
+        private void chk_TecnicaPadrao_CheckedChanged(object sender, EventArgs e)
+        {
+            if (chk_TecnicaPadrao.Checked)
+                Desmarcar(chk_Tecnica1, chk_Tecnica2, chk_Tecnica3, chk_Tecnica4, chk_Tecnica5, chk_Tecnica6, chk_Tecnica7);
+        }
+
+        private void Aspecto_CheckedChanged(object sender, EventArgs e)
+        {
+            if (((CheckBox)sender).Checked)
+                chk_AspectoNormal.Checked = false;
+        }
+
+        private void chk_Aspecto1_CheckedChanged(object sender, EventArgs e) { Aspecto_CheckedChanged(sender, e); }
+        private void chk_Aspecto2_CheckedChanged(object sender, EventArgs e) { Aspecto_CheckedChanged(sender, e); }
+        private void chk_Aspecto3_CheckedChanged(object sender, EventArgs e) { Aspecto_CheckedChanged(sender, e); }
+
+        private void chk_AspectoNormal_CheckedChanged(object sender, EventArgs e)
+        {
+            if (chk_AspectoNormal.Checked)
+                Desmarcar(chk_Aspecto1, chk_Aspecto2, chk_Aspecto3);
+        }
+
+        private void chk_Medida1_CheckedChanged(object sender, EventArgs e)
+        {
+            nud_Medida1.Enabled = chk_Medida1.Checked;
+            if (chk_Medida1.Checked)
+                chk_MedidasNormal.Checked = false;
+        }
+
+        private void chk_Medida2_CheckedChanged(object sender, EventArgs e)
+        {
+            nud_Medida2.Enabled = chk_Medida2.Checked;
+            if (chk_Medida2.Checked)
+                chk_MedidasNormal.Checked = false;
+        }
+
+        private void chk_MedidasNormal_CheckedChanged(object sender, EventArgs e)
+        {
+            if (chk_MedidasNormal.Checked)
+                Desmarcar(chk_Medida1, chk_Medida2);
+        }
+
+        private void nud_Medida1_ValueChanged(object sender, EventArgs e)
+        {
+            if (nud_Medida1.Value != decimal.Zero)
+                chk_Medida1.Checked = true;
+        }
+
+        private void nud_Medida2_ValueChanged(object sender, EventArgs e)
+        {
+            if (nud_Medida2.Value != decimal.Zero)
+                chk_Medida2.Checked = true;
+        }
+
+        private void Estruturas_CheckedChanged(object sender, EventArgs e)
+        {
+            if (((CheckBox)sender).Checked)
+                chk_EstruturasNormal.Checked = false;
+        }
+
+        private void chk_A1_CheckedChanged(object sender, EventArgs e) { Estruturas_CheckedChanged(sender, e); }
+        private void chk_A2_CheckedChanged(object sender, EventArgs e) { Estruturas_CheckedChanged(sender, e); }
+        private void chk_A3_CheckedChanged(object sender, EventArgs e) { Estruturas_CheckedChanged(sender, e); }
+        private void chk_A4_CheckedChanged(object sender, EventArgs e) { Estruturas_CheckedChanged(sender, e); }
+        private void chk_A5_CheckedChanged(object sender, EventArgs e) { Estruturas_CheckedChanged(sender, e); }
+        private void chk_A6_CheckedChanged(object sender, EventArgs e) { Estruturas_CheckedChanged(sender, e); }
+        private void chk_A7_CheckedChanged(object sender, EventArgs e) { Estruturas_CheckedChanged(sender, e); }
+        private void chk_A8_CheckedChanged(object sender, EventArgs e) { Estruturas_CheckedChanged(sender, e); }
+        private void chk_A9_CheckedChanged(object sender, EventArgs e) { Estruturas_CheckedChanged(sender, e); }
+
+        private void Grupo_CheckedChanged(CheckBox geral, CheckBox item, CheckBox[] itens)
+        {
+            Estruturas_CheckedChanged(item, EventArgs.Empty);
+            if (item == geral && geral.Checked)
+                Desmarcar(itens);
+            else if (item != geral && item.Checked)
+                geral.Checked = false;
+        }
+
+        private CheckBox[] ItensB() { return new[] { chk_B1, chk_B2, chk_B3, chk_B4, chk_B5, chk_B6, chk_B7, chk_B8 }; }
+        private CheckBox[] ItensC() { return new[] { chk_C1, chk_C2, chk_C3, chk_C4, chk_C5, chk_C6, chk_C7, chk_C8 }; }
+
+        private void chk_B1_CheckedChanged(object sender, EventArgs e) { Grupo_CheckedChanged(chk_BGeral, chk_B1, ItensB()); }
+        private void chk_B2_CheckedChanged(object sender, EventArgs e) { Grupo_CheckedChanged(chk_BGeral, chk_B2, ItensB()); }
+        private void chk_B3_CheckedChanged(object sender, EventArgs e) { Grupo_CheckedChanged(chk_BGeral, chk_B3, ItensB()); }
+        private void chk_B4_CheckedChanged(object sender, EventArgs e) { Grupo_CheckedChanged(chk_BGeral, chk_B4, ItensB()); }
+        private void chk_B5_CheckedChanged(object sender, EventArgs e) { Grupo_CheckedChanged(chk_BGeral, chk_B5, ItensB()); }
+        private void chk_B6_CheckedChanged(object sender, EventArgs e) { Grupo_CheckedChanged(chk_BGeral, chk_B6, ItensB()); }
+        private void chk_B7_CheckedChanged(object sender, EventArgs e) { Grupo_CheckedChanged(chk_BGeral, chk_B7, ItensB()); }
+        private void chk_B8_CheckedChanged(object sender, EventArgs e) { Grupo_CheckedChanged(chk_BGeral, chk_B8, ItensB()); }
+        private void chk_BGeral_CheckedChanged(object sender, EventArgs e) { Grupo_CheckedChanged(chk_BGeral, chk_BGeral, ItensB()); }
+        private void chk_C1_CheckedChanged(object sender, EventArgs e) { Grupo_CheckedChanged(chk_CGeral, chk_C1, ItensC()); }
+        private void chk_C2_CheckedChanged(object sender, EventArgs e) { Grupo_CheckedChanged(chk_CGeral, chk_C2, ItensC()); }
+        private void chk_C3_CheckedChanged(object sender, EventArgs e) { Grupo_CheckedChanged(chk_CGeral, chk_C3, ItensC()); }
+        private void chk_C4_CheckedChanged(object sender, EventArgs e) { Grupo_CheckedChanged(chk_CGeral, chk_C4, ItensC()); }
+        private void chk_C5_CheckedChanged(object sender, EventArgs e) { Grupo_CheckedChanged(chk_CGeral, chk_C5, ItensC()); }
+        private void chk_C6_CheckedChanged(object sender, EventArgs e) { Grupo_CheckedChanged(chk_CGeral, chk_C6, ItensC()); }
+        private void chk_C7_CheckedChanged(object sender, EventArgs e) { Grupo_CheckedChanged(chk_CGeral, chk_C7, ItensC()); }
+        private void chk_C8_CheckedChanged(object sender, EventArgs e) { Grupo_CheckedChanged(chk_CGeral, chk_C8, ItensC()); }
+        private void chk_CGeral_CheckedChanged(object sender, EventArgs e) { Grupo_CheckedChanged(chk_CGeral, chk_CGeral, ItensC()); }
+
+        private void chk_EstruturasNormal_CheckedChanged(object sender, EventArgs e)
+        {
+            if (chk_EstruturasNormal.Checked)
+            {
+                Desmarcar(chk_A1, chk_A2, chk_A3, chk_A4, chk_A5, chk_A6, chk_A7, chk_A8, chk_A9, chk_BGeral, chk_CGeral);
+                Desmarcar(ItensB());
+                Desmarcar(ItensC());
+            }
+        }
+
+        private void Outros_Habilitar()
+        {
+            foreach (RadioButton opcao in new[] { rdb_Outros1, rdb_Outros2, rdb_Outros3, rdb_Outros4, rdb_Outros5 })
+                opcao.Enabled = chk_OutrosAchado.Checked;
+        }
+
+        private void chk_OutrosAchado_CheckedChanged(object sender, EventArgs e)
+        {
+            Outros_Habilitar();
+            if (chk_OutrosAchado.Checked)
+                chk_OutrosNormal.Checked = false;
+        }
+
+        private void chk_OutrosNormal_CheckedChanged(object sender, EventArgs e)
+        {
+            if (chk_OutrosNormal.Checked)
+                chk_OutrosAchado.Checked = false;
+        }
+
+        private void rdb_Outros4_CheckedChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void Comparacao_Habilitar()
+        {
+            chk_ComData.Enabled = rdb_Comparacao1.Checked || rdb_Comparacao2.Checked;
+            dtp_Comparacao.Enabled = chk_ComData.Enabled;
+            txt_Comparacao.Enabled = rdb_Comparacao2.Checked;
+        }
+
+        private void rdb_SemComparacao_CheckedChanged(object sender, EventArgs e) { Comparacao_Habilitar(); }
+        private void rdb_Comparacao1_CheckedChanged(object sender, EventArgs e) { Comparacao_Habilitar(); }
+        private void rdb_Comparacao2_CheckedChanged(object sender, EventArgs e) { Comparacao_Habilitar(); }
+        private void rdb_Comparacao3_CheckedChanged(object sender, EventArgs e) { Comparacao_Habilitar(); }
+        private void rdb_Comparacao4_CheckedChanged(object sender, EventArgs e) { Comparacao_Habilitar(); }
+    }
+}
