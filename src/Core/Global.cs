@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -126,6 +127,19 @@ namespace SharedResources
             else
                 principal.richEditControl1.Text = Texto ?? string.Empty;
             principal.Activate();
+        }
+
+        public static void Desmarcar(CheckBox marcada, params CheckBox[] outras)
+        {
+            if (!marcada.Checked)
+                return;
+            foreach (CheckBox outra in outras)
+                outra.Checked = false;
+        }
+
+        public static void Desenhar_Contorno(Form form, PaintEventArgs e)
+        {
+            ControlPaint.DrawBorder(e.Graphics, form.ClientRectangle, SystemColors.ActiveBorder, ButtonBorderStyle.Solid);
         }
 
         public static bool Confirmar_Fecho()

@@ -37,3 +37,6 @@ internal static class chn { public static void aftq(FormPrincipal principal, str
 internal static class chp { public static bool aftu() { return Global.Confirmar_Fecho(); } }
 internal static class egq { public static void ajru(Form f, object sender, EventArgs e) { f.Close(); } }
 internal static class cjr { public static void afxy(Form f, object sender, EventArgs e) { f.Close(); } }
+internal static class boe { public static string aegy() { return FormRXBacia.Titulo; } }
+internal static class bof { public static string aeha() { return FormRXBacia.IncluirTitulo; } }
+internal static class bod { public static string aegw() { return FormRXBacia.Ordem_dos_Paragrafos_RXBacia; } }

@@ -31,6 +31,10 @@ namespace SharedResources
             configuracao.Save();
         }
 
+        private void menuRXBacia_Click(object sender, EventArgs e) { Abrir(new FormRXBacia()); }
+
+        private void menuRXTransitoIntestinal_Click(object sender, EventArgs e) { Abrir(new FormRXTransitoIntestinal()); }
+
         private void Abrir(Form form)
         {
             form.Show(this);

@@ -649,9 +649,9 @@ namespace SharedResources
             // 
             this.CM_AD_3.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.CM_AD_3.Items.AddRange(new object[] {
-            "",
-            "",
-            ""});
+            "[CM_AD_3.1]",
+            "[CM_AD_3.2]",
+            "[CM_AD_3.3]"});
             this.CM_AD_3.Location = new System.Drawing.Point(150, 132);
             this.CM_AD_3.Name = "CM_AD_3";
             this.CM_AD_3.Size = new System.Drawing.Size(225, 21);
@@ -661,8 +661,8 @@ namespace SharedResources
             // 
             this.CM_AD_2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.CM_AD_2.Items.AddRange(new object[] {
-            "",
-            ""});
+            "[CM_AD_2.1]",
+            "[CM_AD_2.2]"});
             this.CM_AD_2.Location = new System.Drawing.Point(150, 106);
             this.CM_AD_2.Name = "CM_AD_2";
             this.CM_AD_2.Size = new System.Drawing.Size(225, 21);
@@ -672,8 +672,8 @@ namespace SharedResources
             // 
             this.CM_AD_1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.CM_AD_1.Items.AddRange(new object[] {
-            "",
-            ""});
+            "[CM_AD_1.1]",
+            "[CM_AD_1.2]"});
             this.CM_AD_1.Location = new System.Drawing.Point(150, 80);
             this.CM_AD_1.Name = "CM_AD_1";
             this.CM_AD_1.Size = new System.Drawing.Size(225, 21);
@@ -725,8 +725,8 @@ namespace SharedResources
             // 
             this.CM_Segmento2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.CM_Segmento2.Items.AddRange(new object[] {
-            "",
-            ""});
+            "[CM_Segmento2.1]",
+            "[CM_Segmento2.2]"});
             this.CM_Segmento2.Location = new System.Drawing.Point(150, 106);
             this.CM_Segmento2.Name = "CM_Segmento2";
             this.CM_Segmento2.Size = new System.Drawing.Size(225, 21);
@@ -754,8 +754,8 @@ namespace SharedResources
             // 
             this.CM_Reg_Afectada2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.CM_Reg_Afectada2.Items.AddRange(new object[] {
-            "",
-            ""});
+            "[CM_Reg_Afectada2.1]",
+            "[CM_Reg_Afectada2.2]"});
             this.CM_Reg_Afectada2.Location = new System.Drawing.Point(150, 80);
             this.CM_Reg_Afectada2.Name = "CM_Reg_Afectada2";
             this.CM_Reg_Afectada2.Size = new System.Drawing.Size(225, 21);
@@ -876,9 +876,9 @@ namespace SharedResources
             // 
             this.CM_Região_Afectada1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.CM_Região_Afectada1.Items.AddRange(new object[] {
-            "",
-            "",
-            ""});
+            "[CM_Região_Afectada1.1]",
+            "[CM_Região_Afectada1.2]",
+            "[CM_Região_Afectada1.3]"});
             this.CM_Região_Afectada1.Location = new System.Drawing.Point(150, 227);
             this.CM_Região_Afectada1.Name = "CM_Região_Afectada1";
             this.CM_Região_Afectada1.Size = new System.Drawing.Size(225, 21);
