@@ -32,6 +32,9 @@ namespace SharedResources
         }
 
         private void menuRXCranio_Click(object sender, EventArgs e) { Abrir(new FormRXCranio()); }
+        private void menuRXBacia_Click(object sender, EventArgs e) { Abrir(new FormRXBacia()); }
+
+        private void menuRXTransitoIntestinal_Click(object sender, EventArgs e) { Abrir(new FormRXTransitoIntestinal()); }
 
         private void Abrir(Form form)
         {
