@@ -56,10 +56,11 @@ namespace Laudos.Tests
         }
 
         [Fact]
-        public void PosIndexDaChaveOuDepoisDaUltima()
+        public void PosIndexDaChaveNaOrdem()
         {
-            Assert.Equal(2, Global.Get_PosIndex("c", "a*b*c"));
-            Assert.Equal(3, Global.Get_PosIndex("z", "a*b*c"));
+            Assert.Equal(1, Global.Get_PosIndex("b", "a*b*c"));
+            Assert.Equal(2, Global.Get_PosIndex("z", "a*b*c"));
+            Assert.Equal(0, Global.Get_PosIndex("b", null));
         }
     }
 }

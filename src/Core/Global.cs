@@ -54,7 +54,13 @@ namespace SharedResources
 
         public static string Preencher(string modelo, string v1, string v2, string v3, string v4, string v5, string v6, string v7)
         {
-            return SharedUtilities.ReplaceEightTokens(modelo ?? string.Empty, v1, v2, v3, v4, v5, v6, v7);
+            string texto = SharedUtilities.ReplaceEightTokens(modelo ?? string.Empty, v1, v2, v3, v4, v5, v6, v7);
+            // A hidden template is a placeholder with no slots: its values follow it.
+            if (texto == (modelo ?? string.Empty))
+                foreach (string valor in new[] { v1, v2, v3, v4, v5, v6, v7 })
+                    if (!string.IsNullOrEmpty(valor))
+                        texto = texto + " " + valor;
+            return texto;
         }
 
         public static string Lista_Formatada(string lista, int quantidade)
