@@ -331,7 +331,7 @@ public static class SharedUtilities
         original.UnlockBits(imgSource);
 
         var contr = Math.Pow((100.0 + control) / 100.0, 2.0);
-        for (var i = 0; i + 4 < px.Length; i += 4)
+        for (var i = 0; i + 3 < px.Length; i += 4)
         {
             var blue = ((px[i] / 255.0 - 0.5) * contr + 0.5) * 255.0;
             var green = ((px[i + 1] / 255.0 - 0.5) * contr + 0.5) * 255.0;
@@ -1043,7 +1043,7 @@ public static class SharedUtilities
     {
         var ntpData = new byte[48];
         ntpData[0] = 27;
-        var addresses = Dns.GetHostEntry(server, AddressFamily.InterNetwork);
+        var addresses = new IPHostEntry { AddressList = Dns.GetHostAddresses(server).Where(a => a.AddressFamily == AddressFamily.InterNetwork).ToArray() };
         var iPEndPoint = new IPEndPoint(addresses.AddressList[0], 123);
 
         var socket = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp) { SendTimeout = 4000, ReceiveTimeout = 4000 };
