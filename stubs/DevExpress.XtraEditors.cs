@@ -5,6 +5,7 @@ namespace DevExpress.XtraEditors
 {
     public class TextEdit : TextBox
     {
+        public Repository.RepositoryItemTextEdit Properties { get; } = new Repository.RepositoryItemTextEdit();
     }
 }
 

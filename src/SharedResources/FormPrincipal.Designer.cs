@@ -27,8 +27,12 @@ namespace SharedResources
             this.menuStrip1.Name = "menuStrip1";
             this.menuExames.Name = "menuExames";
             this.menuExames.Text = "Exames";
+            this.menuExames.DropDownItems.Add("Identificação do paciente", null, (s, e) => this.Abrir(new FormIdentificacaoDoPaciente()));
+            this.menuExames.DropDownItems.Add("Exportação HL7", null, (s, e) => this.Abrir(new FormHL7Export()));
+            this.menuExames.DropDownItems.Add("Canais de atendimento", null, (s, e) => this.Abrir(new Turing.csSharedResources.FormCanaisDeAtendimento()));
             this.richEditControl1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.richEditControl1.Name = "richEditControl1";
+            this.richEditControl1.TextChanged += new System.EventHandler(this.RegistarExame);
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(800, 600);

@@ -1,0 +1,33 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace SharedResources
+{
+	public partial class FormPrincipal
+	{
+		public static string NomeDoPaciente { get; set; } = "";
+
+		public static string IdentificadorDoPaciente { get; set; } = "";
+
+		public static string SexoDoPaciente { get; set; } = "";
+
+		public static string NascimentoDoPaciente { get; set; } = "";
+
+		public static string Exame { get; set; }
+
+		public static FormPrincipal Aberta
+		{
+			get { return Application.OpenForms["FormPrincipal"] as FormPrincipal; }
+		}
+
+		private void RegistarExame(object sender, EventArgs e)
+		{
+			Form exame = Application.OpenForms.Cast<Form>().LastOrDefault(f => FormHL7Export.EhExame(f.GetType().Name));
+			if (exame != null)
+			{
+				Exame = exame.GetType().Name;
+			}
+		}
+	}
+}
