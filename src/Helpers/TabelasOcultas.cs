@@ -16,7 +16,25 @@ internal static class cd
 
 internal static class cg
 {
-    public static int zgv(int key) { return key; }
+    public static int zgv(int key)
+    {
+        if (key == 45)
+            return 48; // FormRXBacia.Avisar casts it to MessageBoxIcon (Exclamation, as FormRXTransitoIntestinal warns)
+        return key;
+    }
 
     public static float zgx(int key) { return key; }
+}
+
+internal static partial class Constantes
+{
+    public static int Inteiro(int chave)
+    {
+        // FormRXCranio and FormRXAbdome build the 0.1 increment of their one-decimal NumericUpDowns from key 108 as a decimal flags word (scale 1).
+        return chave == 108 ? 65536 : chave;
+    }
+
+    public static float Real(int chave) { return chave; }
+
+    public static string Texto(int chave) { return StringTable.giy(chave); }
 }
