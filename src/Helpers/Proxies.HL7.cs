@@ -298,7 +298,6 @@ internal static class awf { public static object acxa(ComponentResourceManager a
 internal static class byw { public static Color afci() { return SystemColors.WindowText; } }
 internal static class nn { public static Color aafy() { return Color.Red; } }
 internal static class buz { public static void aeuo(TextBox a, bool b) { a.Multiline = b; } }
-internal static class ahy { public static void abuo(GroupBox a, bool b) { a.TabStop = b; } }
 internal static class bys { public static RepositoryItemTextEdit afca(DevExpress.XtraEditors.TextEdit a) { return a.Properties; } }
 internal static class cwn { public static void agxo(RepositoryItemTextEdit a, string b) { a.AccessibleDescription = b; } }
 internal static class cwo { public static void agxq(RepositoryItemTextEdit a, string b) { a.AccessibleName = b; } }
@@ -337,53 +336,8 @@ internal static class aic { public static void abuw(Form a, FormClosingEventHand
 internal static class abf { public static void abhe(Form a, EventHandler b) { a.Shown += b; } }
 internal static class adh { public static void ablg(ISupportInitialize a) { a.EndInit(); } }
 
-internal static class ew { public static bool zoy(string a, string b) { return a == b; } }
 internal static class es { public static bool zoq(string a, string b) { return a != b; } }
-internal static class em { public static bool zoe(string a) { return string.IsNullOrEmpty(a); } }
-internal static class dw { public static string zmy(string a, string b) { return a + b; } }
-internal static class db { public static string zkc(string a, string b, string c) { return a + b + c; } }
 internal static class ga { public static int zrg(string a) { return a.Length; } }
 internal static class gn { public static string zsg(Exception a) { return a.Message; } }
 internal static class wn { public static DialogResult aaxu(string a) { return MessageBox.Show(a); } }
-internal static class ld { public static DialogResult aabe(string a, string b, MessageBoxButtons c, MessageBoxIcon d) { return MessageBox.Show(a, b, c, d); } }
-internal static class tr { public static string aasc(Control a) { return a.Text; } }
-internal static class adj { public static bool ablk(RadioButton a) { return a.Checked; } }
-internal static class xi { public static FormCollection aazk() { return Application.OpenForms; } }
-internal static class xj { public static Form aazm(FormCollection a, string b) { return a[b]; } }
-internal static class akt { public static string acae() { return "[akt.acae]"; } }
-internal static class bin { public static Color advq() { return Color.White; } }
-internal static class byv { public static void afcg(Control a, Color b) { a.BackColor = b; } }
-internal static class no { public static void aaga(Control a, Color b) { a.ForeColor = b; } }
-internal static class aaa { public static void abeu(Control a, string b) { a.Name = b; } }
-internal static class ahv { public static void abui(ButtonBase a, bool b) { a.UseVisualStyleBackColor = b; } }
-internal static class awd { public static void acww(RadioButton a, EventHandler b) { a.CheckedChanged += b; } }
-internal static class agw { public static void absk(RadioButton a, bool b) { a.Checked = b; } }
-internal static class ahw { public static void abuk(RadioButton a, bool b) { a.TabStop = b; } }
-internal static class nh { public static Control.ControlCollection aafm(Control a) { return a.Controls; } }
-internal static class aam { public static Control.ControlCollection abfs(Form a) { return a.Controls; } }
-internal static class aan { public static void abfu(Control.ControlCollection a, Control b) { a.Add(b); } }
-internal static class aag { public static void abfg(Control a, EventHandler b) { a.Click += b; } }
-internal static class awj { public static void acxi(ComboBox a, ComboBoxStyle b) { a.DropDownStyle = b; } }
-internal static class aaj { public static void abfm(ContainerControl a, SizeF b) { a.AutoScaleDimensions = b; } }
-internal static class aak { public static void abfo(ContainerControl a, AutoScaleMode b) { a.AutoScaleMode = b; } }
-internal static class aap { public static void abfy(Form a, FormBorderStyle b) { a.FormBorderStyle = b; } }
-internal static class aaq { public static void abga(Form a, bool b) { a.MaximizeBox = b; } }
-internal static class aar { public static void abgc(Form a, bool b) { a.MinimizeBox = b; } }
-internal static class aas { public static void abge(Control a, string b) { a.Name = b; } }
-internal static class bcg { public static void adjc(Form a, bool b) { a.ShowIcon = b; } }
-internal static class aat { public static void abgg(Form a, bool b) { a.ShowInTaskbar = b; } }
-internal static class aie { public static void abva(Form a, EventHandler b) { a.Load += b; } }
-internal static class aif { public static void abvc(Control a, bool b) { a.ResumeLayout(b); } }
-internal static class aig { public static void abve(Control a) { a.PerformLayout(); } }
-internal static class aav { public static void abgk(Control a, bool b) { a.ResumeLayout(b); } }
 internal static class aaw { public static void abgm(Control a) { a.PerformLayout(); } }
-internal static class ox { public static Label aaio() { return new Label(); } }
-internal static class zw { public static void abem(Control a) { a.SuspendLayout(); } }
-internal static class pk { public static void aajo(Control a, bool b) { a.AutoSize = b; } }
-internal static class pr { public static void aakc(Control a, Font b) { a.Font = b; } }
-internal static class zz { public static void abes(Control a, Point b) { a.Location = b; } }
-internal static class aab { public static void abew(Control a, Size b) { a.Size = b; } }
-internal static class aac { public static void abey(Control a, int b) { a.TabIndex = b; } }
-internal static class oz { public static void aais(Control a, string b) { a.Text = b; } }
-internal static class aal { public static void abfq(Form a, Size b) { a.ClientSize = b; } }
-internal static class aao { public static Font abfw(string a, float b, FontStyle c, GraphicsUnit d, byte e) { return new Font(a, b, c, d, e); } }

@@ -20,10 +20,17 @@ internal static class cg
     {
         if (key == 45)
             return 48; // FormRXBacia.Avisar casts it to MessageBoxIcon (Exclamation, as FormRXTransitoIntestinal warns)
+        if (key == 5)
+            return 1; // FormCanaisDeAtendimento.InitializeComponent casts it to ContentAlignment and FormStartPosition, for which 5 is invalid
         return key;
     }
 
-    public static float zgx(int key) { return key; }
+    public static float zgx(int key)
+    {
+        if (key == 0)
+            return 8.25f; // FormCanaisDeAtendimento.InitializeComponent sizes its label fonts with it; a zero-size Font throws
+        return key;
+    }
 }
 
 internal static partial class Constantes
