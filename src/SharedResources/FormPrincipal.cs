@@ -31,6 +31,8 @@ namespace SharedResources
             configuracao.Save();
         }
 
+        private void menuRXColuna_Click(object sender, EventArgs e) { Abrir(new FormRXColuna()); }
+
         private void Abrir(Form form)
         {
             form.Show(this);
