@@ -468,7 +468,7 @@ namespace SharedResources
             this.panel1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panel1.Location = new System.Drawing.Point(0, 32);
             this.panel1.Name = "panel1";
-            this.panel1.Size = new System.Drawing.Size(760, 438);
+            this.panel1.Size = new System.Drawing.Size(780, 438);
             this.panel1.TabIndex = 0;
             this.panel2.Controls.Add(this.comboBox1);
             this.panel2.Controls.Add(this.checkBox2);
@@ -476,7 +476,7 @@ namespace SharedResources
             this.panel2.Dock = System.Windows.Forms.DockStyle.Top;
             this.panel2.Location = new System.Drawing.Point(0, 0);
             this.panel2.Name = "panel2";
-            this.panel2.Size = new System.Drawing.Size(760, 32);
+            this.panel2.Size = new System.Drawing.Size(780, 32);
             this.panel2.TabIndex = 1;
             this.panel3.Controls.Add(this.flowLayoutPanel2);
             this.panel3.Controls.Add(this.textBox1);
@@ -485,7 +485,7 @@ namespace SharedResources
             this.panel3.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.panel3.Location = new System.Drawing.Point(0, 470);
             this.panel3.Name = "panel3";
-            this.panel3.Size = new System.Drawing.Size(760, 150);
+            this.panel3.Size = new System.Drawing.Size(780, 150);
             this.panel3.TabIndex = 2;
             this.flowLayoutPanel1.Controls.Add(this.panel5);
             this.flowLayoutPanel1.Controls.Add(this.panel6);
@@ -495,7 +495,7 @@ namespace SharedResources
             this.flowLayoutPanel1.FlowDirection = System.Windows.Forms.FlowDirection.TopDown;
             this.flowLayoutPanel1.Location = new System.Drawing.Point(0, 0);
             this.flowLayoutPanel1.Name = "flowLayoutPanel1";
-            this.flowLayoutPanel1.Size = new System.Drawing.Size(740, 100);
+            this.flowLayoutPanel1.Size = new System.Drawing.Size(720, 100);
             this.flowLayoutPanel1.TabIndex = 0;
             this.flowLayoutPanel1.WrapContents = false;
             this.flowLayoutPanel2.Controls.Add(this.radioButton1);
@@ -507,7 +507,7 @@ namespace SharedResources
             this.flowLayoutPanel2.Controls.Add(this.panel4);
             this.flowLayoutPanel2.Location = new System.Drawing.Point(3, 3);
             this.flowLayoutPanel2.Name = "flowLayoutPanel2";
-            this.flowLayoutPanel2.Size = new System.Drawing.Size(750, 52);
+            this.flowLayoutPanel2.Size = new System.Drawing.Size(730, 52);
             this.flowLayoutPanel2.TabIndex = 0;
             this.flowLayoutPanel3.Controls.Add(this.button1);
             this.flowLayoutPanel3.Controls.Add(this.button2);
@@ -516,7 +516,7 @@ namespace SharedResources
             this.flowLayoutPanel3.Controls.Add(this.button6);
             this.flowLayoutPanel3.Location = new System.Drawing.Point(3, 112);
             this.flowLayoutPanel3.Name = "flowLayoutPanel3";
-            this.flowLayoutPanel3.Size = new System.Drawing.Size(750, 34);
+            this.flowLayoutPanel3.Size = new System.Drawing.Size(730, 34);
             this.flowLayoutPanel3.TabIndex = 2;
             this.checkBox1.AutoSize = true;
             this.checkBox1.Name = "checkBox1";
@@ -551,15 +551,15 @@ namespace SharedResources
             this.panel4.Controls.Add(this.dateTimePicker1);
             this.panel4.Controls.Add(this.button4);
             this.panel4.Name = "panel4";
-            this.panel4.Size = new System.Drawing.Size(285, 24);
+            this.panel4.Size = new System.Drawing.Size(305, 26);
             this.panel4.TabIndex = 6;
             this.dateTimePicker1.Location = new System.Drawing.Point(0, 0);
             this.dateTimePicker1.Name = "dateTimePicker1";
-            this.dateTimePicker1.Size = new System.Drawing.Size(200, 20);
+            this.dateTimePicker1.Size = new System.Drawing.Size(220, 20);
             this.dateTimePicker1.TabIndex = 0;
-            this.button4.Location = new System.Drawing.Point(205, 0);
+            this.button4.Location = new System.Drawing.Point(225, 0);
             this.button4.Name = "button4";
-            this.button4.Size = new System.Drawing.Size(75, 21);
+            this.button4.Size = new System.Drawing.Size(75, 23);
             this.button4.TabIndex = 1;
             this.button4.Text = "button4";
             this.checkBox2.AutoSize = true;
@@ -586,7 +586,7 @@ namespace SharedResources
             this.panel5.Controls.Add(this.groupBox23);
             this.panel5.Controls.Add(this.groupBox24);
             this.panel5.Name = "panel5";
-            this.panel5.Size = new System.Drawing.Size(732, 1269);
+            this.panel5.Size = new System.Drawing.Size(712, 1269);
             this.panel5.TabIndex = 0;
             this.checkBox4.AutoSize = true;
             this.checkBox4.Location = new System.Drawing.Point(6, 3);
@@ -603,7 +603,7 @@ namespace SharedResources
             this.panel6.Controls.Add(this.groupBox25);
             this.panel6.Controls.Add(this.groupBox26);
             this.panel6.Name = "panel6";
-            this.panel6.Size = new System.Drawing.Size(732, 987);
+            this.panel6.Size = new System.Drawing.Size(712, 987);
             this.panel6.TabIndex = 1;
             this.checkBox5.AutoSize = true;
             this.checkBox5.Location = new System.Drawing.Point(6, 3);
@@ -619,7 +619,7 @@ namespace SharedResources
             this.panel7.Controls.Add(this.groupBox17);
             this.panel7.Controls.Add(this.groupBox18);
             this.panel7.Name = "panel7";
-            this.panel7.Size = new System.Drawing.Size(732, 1053);
+            this.panel7.Size = new System.Drawing.Size(712, 1053);
             this.panel7.TabIndex = 2;
             this.checkBox6.AutoSize = true;
             this.checkBox6.Location = new System.Drawing.Point(6, 3);
@@ -632,7 +632,7 @@ namespace SharedResources
             this.panel8.Controls.Add(this.groupBox19);
             this.panel8.Controls.Add(this.groupBox20);
             this.panel8.Name = "panel8";
-            this.panel8.Size = new System.Drawing.Size(732, 339);
+            this.panel8.Size = new System.Drawing.Size(712, 339);
             this.panel8.TabIndex = 3;
             this.checkBox7.AutoSize = true;
             this.checkBox7.Location = new System.Drawing.Point(6, 3);
@@ -653,7 +653,7 @@ namespace SharedResources
             this.groupBox1.Controls.Add(this.checkBox19);
             this.groupBox1.Location = new System.Drawing.Point(6, 27);
             this.groupBox1.Name = "groupBox1";
-            this.groupBox1.Size = new System.Drawing.Size(720, 122);
+            this.groupBox1.Size = new System.Drawing.Size(700, 122);
             this.groupBox1.TabIndex = 1;
             this.groupBox1.TabStop = false;
             this.groupBox1.Text = "groupBox1";
@@ -724,7 +724,7 @@ namespace SharedResources
             this.groupBox2.Controls.Add(this.checkBox24);
             this.groupBox2.Location = new System.Drawing.Point(6, 27);
             this.groupBox2.Name = "groupBox2";
-            this.groupBox2.Size = new System.Drawing.Size(720, 74);
+            this.groupBox2.Size = new System.Drawing.Size(700, 74);
             this.groupBox2.TabIndex = 1;
             this.groupBox2.TabStop = false;
             this.groupBox2.Text = "groupBox2";
@@ -762,7 +762,7 @@ namespace SharedResources
             this.groupBox3.Controls.Add(this.checkBox31);
             this.groupBox3.Location = new System.Drawing.Point(6, 27);
             this.groupBox3.Name = "groupBox3";
-            this.groupBox3.Size = new System.Drawing.Size(720, 98);
+            this.groupBox3.Size = new System.Drawing.Size(700, 98);
             this.groupBox3.TabIndex = 1;
             this.groupBox3.TabStop = false;
             this.groupBox3.Text = "groupBox3";
@@ -813,7 +813,7 @@ namespace SharedResources
             this.groupBox4.Controls.Add(this.checkBox41);
             this.groupBox4.Location = new System.Drawing.Point(6, 105);
             this.groupBox4.Name = "groupBox4";
-            this.groupBox4.Size = new System.Drawing.Size(720, 122);
+            this.groupBox4.Size = new System.Drawing.Size(700, 122);
             this.groupBox4.TabIndex = 2;
             this.groupBox4.TabStop = false;
             this.groupBox4.Text = "groupBox4";
@@ -883,7 +883,7 @@ namespace SharedResources
             this.groupBox5.Controls.Add(this.checkBox55);
             this.groupBox5.Location = new System.Drawing.Point(6, 153);
             this.groupBox5.Name = "groupBox5";
-            this.groupBox5.Size = new System.Drawing.Size(720, 146);
+            this.groupBox5.Size = new System.Drawing.Size(700, 146);
             this.groupBox5.TabIndex = 2;
             this.groupBox5.TabStop = false;
             this.groupBox5.Text = "groupBox5";
@@ -987,7 +987,7 @@ namespace SharedResources
             this.groupBox6.Controls.Add(this.checkBox79);
             this.groupBox6.Location = new System.Drawing.Point(6, 303);
             this.groupBox6.Name = "groupBox6";
-            this.groupBox6.Size = new System.Drawing.Size(720, 218);
+            this.groupBox6.Size = new System.Drawing.Size(700, 218);
             this.groupBox6.TabIndex = 3;
             this.groupBox6.TabStop = false;
             this.groupBox6.Text = "groupBox6";
@@ -1151,7 +1151,7 @@ namespace SharedResources
             this.groupBox7.Controls.Add(this.checkBox117);
             this.groupBox7.Location = new System.Drawing.Point(6, 525);
             this.groupBox7.Name = "groupBox7";
-            this.groupBox7.Size = new System.Drawing.Size(720, 338);
+            this.groupBox7.Size = new System.Drawing.Size(700, 338);
             this.groupBox7.TabIndex = 4;
             this.groupBox7.TabStop = false;
             this.groupBox7.Text = "groupBox7";
@@ -1371,7 +1371,7 @@ namespace SharedResources
             this.groupBox8.Controls.Add(this.checkBox135);
             this.groupBox8.Location = new System.Drawing.Point(6, 231);
             this.groupBox8.Name = "groupBox8";
-            this.groupBox8.Size = new System.Drawing.Size(720, 170);
+            this.groupBox8.Size = new System.Drawing.Size(700, 170);
             this.groupBox8.TabIndex = 3;
             this.groupBox8.TabStop = false;
             this.groupBox8.Text = "groupBox8";
@@ -1475,7 +1475,7 @@ namespace SharedResources
             this.groupBox9.Controls.Add(this.checkBox148);
             this.groupBox9.Location = new System.Drawing.Point(6, 867);
             this.groupBox9.Name = "groupBox9";
-            this.groupBox9.Size = new System.Drawing.Size(720, 146);
+            this.groupBox9.Size = new System.Drawing.Size(700, 146);
             this.groupBox9.TabIndex = 5;
             this.groupBox9.TabStop = false;
             this.groupBox9.Text = "groupBox9";
@@ -1567,7 +1567,7 @@ namespace SharedResources
             this.groupBox10.Controls.Add(this.checkBox167);
             this.groupBox10.Location = new System.Drawing.Point(6, 129);
             this.groupBox10.Name = "groupBox10";
-            this.groupBox10.Size = new System.Drawing.Size(720, 194);
+            this.groupBox10.Size = new System.Drawing.Size(700, 194);
             this.groupBox10.TabIndex = 2;
             this.groupBox10.TabStop = false;
             this.groupBox10.Text = "groupBox10";
@@ -1677,7 +1677,7 @@ namespace SharedResources
             this.groupBox11.Controls.Add(this.checkBox174);
             this.groupBox11.Location = new System.Drawing.Point(6, 327);
             this.groupBox11.Name = "groupBox11";
-            this.groupBox11.Size = new System.Drawing.Size(720, 98);
+            this.groupBox11.Size = new System.Drawing.Size(700, 98);
             this.groupBox11.TabIndex = 3;
             this.groupBox11.TabStop = false;
             this.groupBox11.Text = "groupBox11";
@@ -1732,7 +1732,7 @@ namespace SharedResources
             this.groupBox12.Controls.Add(this.checkBox186);
             this.groupBox12.Location = new System.Drawing.Point(6, 429);
             this.groupBox12.Name = "groupBox12";
-            this.groupBox12.Size = new System.Drawing.Size(720, 122);
+            this.groupBox12.Size = new System.Drawing.Size(700, 122);
             this.groupBox12.TabIndex = 4;
             this.groupBox12.TabStop = false;
             this.groupBox12.Text = "groupBox12";
@@ -1814,7 +1814,7 @@ namespace SharedResources
             this.groupBox13.Controls.Add(this.checkBox193);
             this.groupBox13.Location = new System.Drawing.Point(6, 405);
             this.groupBox13.Name = "groupBox13";
-            this.groupBox13.Size = new System.Drawing.Size(720, 74);
+            this.groupBox13.Size = new System.Drawing.Size(700, 74);
             this.groupBox13.TabIndex = 4;
             this.groupBox13.TabStop = false;
             this.groupBox13.Text = "groupBox13";
@@ -1865,7 +1865,7 @@ namespace SharedResources
             this.groupBox14.Controls.Add(this.checkBox200);
             this.groupBox14.Location = new System.Drawing.Point(6, 27);
             this.groupBox14.Name = "groupBox14";
-            this.groupBox14.Size = new System.Drawing.Size(720, 74);
+            this.groupBox14.Size = new System.Drawing.Size(700, 74);
             this.groupBox14.TabIndex = 1;
             this.groupBox14.TabStop = false;
             this.groupBox14.Text = "groupBox14";
@@ -1902,7 +1902,7 @@ namespace SharedResources
             this.groupBox15.Controls.Add(this.checkBox201);
             this.groupBox15.Location = new System.Drawing.Point(6, 105);
             this.groupBox15.Name = "groupBox15";
-            this.groupBox15.Size = new System.Drawing.Size(720, 50);
+            this.groupBox15.Size = new System.Drawing.Size(700, 50);
             this.groupBox15.TabIndex = 2;
             this.groupBox15.TabStop = false;
             this.groupBox15.Text = "groupBox15";
@@ -1945,7 +1945,7 @@ namespace SharedResources
             this.groupBox16.Controls.Add(this.checkBox216);
             this.groupBox16.Location = new System.Drawing.Point(6, 555);
             this.groupBox16.Name = "groupBox16";
-            this.groupBox16.Size = new System.Drawing.Size(720, 290);
+            this.groupBox16.Size = new System.Drawing.Size(700, 290);
             this.groupBox16.TabIndex = 5;
             this.groupBox16.TabStop = false;
             this.groupBox16.Text = "groupBox16";
@@ -2119,7 +2119,7 @@ namespace SharedResources
             this.groupBox17.Controls.Add(this.checkBox221);
             this.groupBox17.Location = new System.Drawing.Point(6, 849);
             this.groupBox17.Name = "groupBox17";
-            this.groupBox17.Size = new System.Drawing.Size(720, 98);
+            this.groupBox17.Size = new System.Drawing.Size(700, 98);
             this.groupBox17.TabIndex = 6;
             this.groupBox17.TabStop = false;
             this.groupBox17.Text = "groupBox17";
@@ -2177,7 +2177,7 @@ namespace SharedResources
             this.groupBox18.Controls.Add(this.checkBox261);
             this.groupBox18.Location = new System.Drawing.Point(6, 951);
             this.groupBox18.Name = "groupBox18";
-            this.groupBox18.Size = new System.Drawing.Size(720, 98);
+            this.groupBox18.Size = new System.Drawing.Size(700, 98);
             this.groupBox18.TabIndex = 7;
             this.groupBox18.TabStop = false;
             this.groupBox18.Text = "groupBox18";
@@ -2227,7 +2227,7 @@ namespace SharedResources
             this.groupBox19.Controls.Add(this.checkBox231);
             this.groupBox19.Location = new System.Drawing.Point(6, 159);
             this.groupBox19.Name = "groupBox19";
-            this.groupBox19.Size = new System.Drawing.Size(720, 98);
+            this.groupBox19.Size = new System.Drawing.Size(700, 98);
             this.groupBox19.TabIndex = 3;
             this.groupBox19.TabStop = false;
             this.groupBox19.Text = "groupBox19";
@@ -2275,7 +2275,7 @@ namespace SharedResources
             this.groupBox20.Controls.Add(this.checkBox235);
             this.groupBox20.Location = new System.Drawing.Point(6, 261);
             this.groupBox20.Name = "groupBox20";
-            this.groupBox20.Size = new System.Drawing.Size(720, 74);
+            this.groupBox20.Size = new System.Drawing.Size(700, 74);
             this.groupBox20.TabIndex = 4;
             this.groupBox20.TabStop = false;
             this.groupBox20.Text = "groupBox20";
@@ -2312,7 +2312,7 @@ namespace SharedResources
             this.groupBox21.Controls.Add(this.checkBox240);
             this.groupBox21.Location = new System.Drawing.Point(6, 483);
             this.groupBox21.Name = "groupBox21";
-            this.groupBox21.Size = new System.Drawing.Size(720, 98);
+            this.groupBox21.Size = new System.Drawing.Size(700, 98);
             this.groupBox21.TabIndex = 5;
             this.groupBox21.TabStop = false;
             this.groupBox21.Text = "groupBox21";
@@ -2370,7 +2370,7 @@ namespace SharedResources
             this.groupBox22.Controls.Add(this.checkBox247);
             this.groupBox22.Location = new System.Drawing.Point(6, 585);
             this.groupBox22.Name = "groupBox22";
-            this.groupBox22.Size = new System.Drawing.Size(720, 146);
+            this.groupBox22.Size = new System.Drawing.Size(700, 146);
             this.groupBox22.TabIndex = 6;
             this.groupBox22.TabStop = false;
             this.groupBox22.Text = "groupBox22";
@@ -2463,7 +2463,7 @@ namespace SharedResources
             this.groupBox23.Controls.Add(this.checkBox253);
             this.groupBox23.Location = new System.Drawing.Point(6, 1017);
             this.groupBox23.Name = "groupBox23";
-            this.groupBox23.Size = new System.Drawing.Size(720, 98);
+            this.groupBox23.Size = new System.Drawing.Size(700, 98);
             this.groupBox23.TabIndex = 6;
             this.groupBox23.TabStop = false;
             this.groupBox23.Text = "groupBox23";
@@ -2526,7 +2526,7 @@ namespace SharedResources
             this.groupBox24.Controls.Add(this.checkBox260);
             this.groupBox24.Location = new System.Drawing.Point(6, 1119);
             this.groupBox24.Name = "groupBox24";
-            this.groupBox24.Size = new System.Drawing.Size(720, 146);
+            this.groupBox24.Size = new System.Drawing.Size(700, 146);
             this.groupBox24.TabIndex = 7;
             this.groupBox24.TabStop = false;
             this.groupBox24.Text = "groupBox24";
@@ -2633,7 +2633,7 @@ namespace SharedResources
             this.groupBox25.Controls.Add(this.checkBox272);
             this.groupBox25.Location = new System.Drawing.Point(6, 735);
             this.groupBox25.Name = "groupBox25";
-            this.groupBox25.Size = new System.Drawing.Size(720, 122);
+            this.groupBox25.Size = new System.Drawing.Size(700, 122);
             this.groupBox25.TabIndex = 7;
             this.groupBox25.TabStop = false;
             this.groupBox25.Text = "groupBox25";
@@ -2709,7 +2709,7 @@ namespace SharedResources
             this.groupBox26.Controls.Add(this.checkBox278);
             this.groupBox26.Location = new System.Drawing.Point(6, 861);
             this.groupBox26.Name = "groupBox26";
-            this.groupBox26.Size = new System.Drawing.Size(720, 122);
+            this.groupBox26.Size = new System.Drawing.Size(700, 122);
             this.groupBox26.TabIndex = 8;
             this.groupBox26.TabStop = false;
             this.groupBox26.Text = "groupBox26";
@@ -2758,9 +2758,7 @@ namespace SharedResources
             this.previewControl.Size = new System.Drawing.Size(50, 50);
             this.previewControl.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.previewControl.TabStop = false;
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(760, 620);
+            this.ClientSize = new System.Drawing.Size(780, 620);
             this.Controls.Add(this.panel1);
             this.Controls.Add(this.panel3);
             this.Controls.Add(this.panel2);
