@@ -36,6 +36,8 @@ namespace SharedResources
 
         private void menuRXTransitoIntestinal_Click(object sender, EventArgs e) { Abrir(new FormRXTransitoIntestinal()); }
 
+        private void menuRXColuna_Click(object sender, EventArgs e) { Abrir(new FormRXColuna()); }
+
         private void Abrir(Form form)
         {
             form.Show(this);
