@@ -31,6 +31,8 @@ namespace SharedResources
             configuracao.Save();
         }
 
+        private void menuRXAbdome_Click(object sender, EventArgs e) { Abrir(new FormRXAbdome()); }
+
         private void Abrir(Form form)
         {
             form.Show(this);

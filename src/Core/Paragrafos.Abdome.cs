@@ -1,0 +1,10 @@
+namespace SharedResources
+{
+    public static partial class Paragrafos
+    {
+        public static string[] Itens { get { return Global.SB; } }
+        public static int Posicao(string chave, string ordem) { return Global.Get_PosIndex(chave, ordem); }
+        public static void Limpar() { Global.Limpar_SB(); }
+        public static void Montar() { Global.Juntar_Seccoes(); }
+    }
+}
