@@ -28,6 +28,7 @@ namespace SharedResources
             this.menuExames.Name = "menuExames";
             this.menuExames.Text = "Exames";
             this.menuExames.DropDownItems.Add("RX do Abdome", null, this.menuRXAbdome_Click);
+            this.menuExames.DropDownItems.Add("RX dos Arcos Costais", null, this.menuRXArcosCostais_Click);
             this.richEditControl1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.richEditControl1.Name = "richEditControl1";
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);

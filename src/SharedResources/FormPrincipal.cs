@@ -33,6 +33,8 @@ namespace SharedResources
 
         private void menuRXAbdome_Click(object sender, EventArgs e) { Abrir(new FormRXAbdome()); }
 
+        private void menuRXArcosCostais_Click(object sender, EventArgs e) { Abrir(new FormRXArcosCostais()); }
+
         private void Abrir(Form form)
         {
             form.Show(this);

@@ -1,0 +1,46 @@
+using System.Windows.Forms;
+using SharedResources;
+using Xunit;
+
+namespace Laudos.Tests
+{
+    public class FormRXArcosCostaisTests
+    {
+        [Fact]
+        public void FraturasECaloComConclusaoChegamAoEditor()
+        {
+            var principal = Janelas.AbrirPrincipal();
+            var form = Janelas.Abrir<FormRXArcosCostais>(principal, "RX dos Arcos Costais");
+            Janelas.Campo<CheckBox>(form, "ckbFraturaDir3").Checked = true;
+            Janelas.Campo<CheckBox>(form, "ckbFraturaDir5").Checked = true;
+            Janelas.Campo<CheckBox>(form, "ckbCaloEsq2").Checked = true;
+            Janelas.Campo<RadioButton>(form, "rbCalo").Checked = true;
+            Janelas.Campo<TextBox>(form, "tbObservações").Text = "consolidado";
+            Janelas.Invocar(form, "btAplicarEConcluir_Click");
+            string laudo = principal.richEditControl1.Text;
+            System.IO.File.WriteAllText("/tmp/arcos.txt", laudo);
+            Assert.DoesNotContain("[Frases.NormalParte1]", laudo);
+            Assert.Contains("[Frases.FraturaVariosArcos] 3º e 5º à direita", laudo);
+            Assert.Contains("[Frases.CaloUmArco] 2º à esquerda", laudo);
+            Assert.Contains("[Frases.ConclusaoCalo] consolidado", laudo);
+        }
+
+        [Fact]
+        public void FechoAposAplicarFechaAJanela()
+        {
+            var principal = Janelas.AbrirPrincipal();
+            var form = Janelas.Abrir<FormRXArcosCostais>(principal, "RX dos Arcos Costais");
+            Configuracao.Modo_Fecho = "1";
+            try
+            {
+                Janelas.Invocar(form, "btAplicarEConcluir_Click");
+            }
+            finally
+            {
+                Configuracao.Modo_Fecho = null;
+            }
+            Assert.True(form.IsDisposed);
+            Assert.Contains("[Frases.NormalParte1]", principal.richEditControl1.Text);
+        }
+    }
+}
