@@ -18,7 +18,7 @@ namespace Laudos.Tests
             Janelas.Campo<TextBox>(form, "tbObservações").Text = "consolidado";
             Janelas.Invocar(form, "btAplicarEConcluir_Click");
             string laudo = principal.richEditControl1.Text;
-            System.IO.File.WriteAllText("/tmp/arcos.txt", laudo);
+            Assert.False(Janelas.Campo<CheckBox>(form, "ckbNormal").Checked);
             Assert.DoesNotContain("[Frases.NormalParte1]", laudo);
             Assert.Contains("[Frases.FraturaVariosArcos] 3º e 5º à direita", laudo);
             Assert.Contains("[Frases.CaloUmArco] 2º à esquerda", laudo);

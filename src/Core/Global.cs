@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -72,7 +73,7 @@ namespace SharedResources
 
         public static string Lista_Formatada(string lista, int quantidade)
         {
-            string[] itens = (lista ?? string.Empty).Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(i => i.Trim()).ToArray();
+            string[] itens = (lista ?? string.Empty).Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(i => i.Trim()).Where(i => i.Length > 0).ToArray();
             if (quantidade < 2 || itens.Length < 2)
                 return string.Join(", ", itens);
             return string.Join(", ", itens.Take(itens.Length - 1)) + " e " + itens[itens.Length - 1];
@@ -126,6 +127,19 @@ namespace SharedResources
             else
                 principal.richEditControl1.Text = Texto ?? string.Empty;
             principal.Activate();
+        }
+
+        public static void Desmarcar(CheckBox marcada, params CheckBox[] outras)
+        {
+            if (!marcada.Checked)
+                return;
+            foreach (CheckBox outra in outras)
+                outra.Checked = false;
+        }
+
+        public static void Desenhar_Contorno(Form form, PaintEventArgs e)
+        {
+            ControlPaint.DrawBorder(e.Graphics, form.ClientRectangle, SystemColors.ActiveBorder, ButtonBorderStyle.Solid);
         }
 
         public static bool Confirmar_Fecho()

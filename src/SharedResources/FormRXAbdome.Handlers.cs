@@ -1,5 +1,4 @@
 using System;
-using System.Drawing;
 using System.Windows.Forms;
 
 namespace SharedResources
@@ -27,7 +26,7 @@ namespace SharedResources
 
         private void FormRXAbdome_Paint(object sender, PaintEventArgs e)
         {
-            ControlPaint.DrawBorder(e.Graphics, this.ClientRectangle, SystemColors.ActiveCaption, ButtonBorderStyle.Solid);
+            Global.Desenhar_Contorno(this, e);
         }
 
         private void btnCopiar_Click(object sender, EventArgs e)
@@ -56,32 +55,18 @@ namespace SharedResources
             this.Close();
         }
 
-        private void Desmarcar(params CheckBox[] caixas)
-        {
-            foreach (CheckBox caixa in caixas)
-            {
-                caixa.Checked = false;
-            }
-        }
-
         private void Achado(CheckBox achado, CheckBox normal, Control opcao)
         {
             if (opcao != null)
             {
                 opcao.Enabled = achado.Checked;
             }
-            if (achado.Checked)
-            {
-                normal.Checked = false;
-            }
+            Global.Desmarcar(achado, normal);
         }
 
         private void chkArcaboucoNormal_CheckedChanged(object sender, EventArgs e)
         {
-            if (this.chkArcaboucoNormal.Checked)
-            {
-                this.Desmarcar(this.chkArcaboucoAlterado, this.chkArcabouco1_Grupo1, this.chkArcabouco2_Grupo1, this.chkArcabouco3_Grupo1, this.chkArcabouco4_Grupo1, this.chkArcabouco1_Grupo2, this.chkArcabouco2_Grupo2, this.chkArcabouco3_Grupo2, this.chkArcabouco4_Grupo2);
-            }
+            Global.Desmarcar(this.chkArcaboucoNormal, this.chkArcaboucoAlterado, this.chkArcabouco1_Grupo1, this.chkArcabouco2_Grupo1, this.chkArcabouco3_Grupo1, this.chkArcabouco4_Grupo1, this.chkArcabouco1_Grupo2, this.chkArcabouco2_Grupo2, this.chkArcabouco3_Grupo2, this.chkArcabouco4_Grupo2);
         }
 
         private void chkArcaboucoAlterado_CheckedChanged(object sender, EventArgs e) { this.Achado(this.chkArcaboucoAlterado, this.chkArcaboucoNormal, this.cboArcabouco); }
@@ -96,10 +81,7 @@ namespace SharedResources
 
         private void chkDistribuicaoNormal_CheckedChanged(object sender, EventArgs e)
         {
-            if (this.chkDistribuicaoNormal.Checked)
-            {
-                this.Desmarcar(this.chkDistribuicao1, this.chkDistribuicao2);
-            }
+            Global.Desmarcar(this.chkDistribuicaoNormal, this.chkDistribuicao1, this.chkDistribuicao2);
         }
 
         private void chkDistribuicao1_CheckedChanged(object sender, EventArgs e) { this.Achado(this.chkDistribuicao1, this.chkDistribuicaoNormal, this.cboDistribuicao1); }
@@ -107,10 +89,7 @@ namespace SharedResources
 
         private void chkCalcificacaoNormal_CheckedChanged(object sender, EventArgs e)
         {
-            if (this.chkCalcificacaoNormal.Checked)
-            {
-                this.Desmarcar(this.chkCalcificacao1, this.chkCalcificacao2, this.chkCalcificacao3, this.chkCalcificacao4, this.chkCalcificacao5);
-            }
+            Global.Desmarcar(this.chkCalcificacaoNormal, this.chkCalcificacao1, this.chkCalcificacao2, this.chkCalcificacao3, this.chkCalcificacao4, this.chkCalcificacao5);
         }
 
         private void chkCalcificacao1_CheckedChanged(object sender, EventArgs e)
@@ -174,10 +153,7 @@ namespace SharedResources
 
         private void chkLinhasNormal_CheckedChanged(object sender, EventArgs e)
         {
-            if (this.chkLinhasNormal.Checked)
-            {
-                this.Desmarcar(this.chkLinha1_Grupo1, this.chkLinha2_Grupo1, this.chkLinha1_Grupo2, this.chkLinha2_Grupo2);
-            }
+            Global.Desmarcar(this.chkLinhasNormal, this.chkLinha1_Grupo1, this.chkLinha2_Grupo1, this.chkLinha1_Grupo2, this.chkLinha2_Grupo2);
         }
 
         private void chkLinha1_Grupo1_CheckedChanged(object sender, EventArgs e) { this.Achado(this.chkLinha1_Grupo1, this.chkLinhasNormal, null); }
@@ -187,10 +163,7 @@ namespace SharedResources
 
         private void chkSondasAusentes_CheckedChanged(object sender, EventArgs e)
         {
-            if (this.chkSondasAusentes.Checked)
-            {
-                this.Desmarcar(this.chkSonda1, this.chkSonda2, this.chkSonda3, this.chkSonda4, this.chkSonda5, this.chkSonda6);
-            }
+            Global.Desmarcar(this.chkSondasAusentes, this.chkSonda1, this.chkSonda2, this.chkSonda3, this.chkSonda4, this.chkSonda5, this.chkSonda6);
         }
 
         private void chkSonda1_CheckedChanged(object sender, EventArgs e) { this.Achado(this.chkSonda1, this.chkSondasAusentes, this.cboSonda1); }

@@ -1,5 +1,4 @@
 using System;
-using System.Drawing;
 using System.Windows.Forms;
 
 namespace SharedResources
@@ -32,76 +31,62 @@ namespace SharedResources
 
         private void FormRXArcosCostais_Paint(object sender, PaintEventArgs e)
         {
-            ControlPaint.DrawBorder(e.Graphics, this.ClientRectangle, SystemColors.ActiveCaption, ButtonBorderStyle.Solid);
-        }
-
-        private void MarcarAchado(CheckBox costela)
-        {
-            if (costela.Checked)
-            {
-                this.ckbNormal.Checked = false;
-            }
+            Global.Desenhar_Contorno(this, e);
         }
 
         private void ckbNormal_CheckedChanged(object sender, EventArgs e)
         {
-            if (this.ckbNormal.Checked)
-            {
-                foreach (CheckBox costela in this.Costelas())
-                {
-                    costela.Checked = false;
-                }
-            }
+            Global.Desmarcar(this.ckbNormal, this.Costelas());
         }
 
-        private void ckbFraturaDir1_CheckedChanged(object sender, EventArgs e) { this.MarcarAchado((CheckBox)sender); }
-        private void ckbFraturaDir2_CheckedChanged(object sender, EventArgs e) { this.MarcarAchado((CheckBox)sender); }
-        private void ckbFraturaDir3_CheckedChanged(object sender, EventArgs e) { this.MarcarAchado((CheckBox)sender); }
-        private void ckbFraturaDir4_CheckedChanged(object sender, EventArgs e) { this.MarcarAchado((CheckBox)sender); }
-        private void ckbFraturaDir5_CheckedChanged(object sender, EventArgs e) { this.MarcarAchado((CheckBox)sender); }
-        private void ckbFraturaDir6_CheckedChanged(object sender, EventArgs e) { this.MarcarAchado((CheckBox)sender); }
-        private void ckbFraturaDir7_CheckedChanged(object sender, EventArgs e) { this.MarcarAchado((CheckBox)sender); }
-        private void ckbFraturaDir8_CheckedChanged(object sender, EventArgs e) { this.MarcarAchado((CheckBox)sender); }
-        private void ckbFraturaDir9_CheckedChanged(object sender, EventArgs e) { this.MarcarAchado((CheckBox)sender); }
-        private void ckbFraturaDir10_CheckedChanged(object sender, EventArgs e) { this.MarcarAchado((CheckBox)sender); }
-        private void ckbFraturaDir11_CheckedChanged(object sender, EventArgs e) { this.MarcarAchado((CheckBox)sender); }
-        private void ckbFraturaDir12_CheckedChanged(object sender, EventArgs e) { this.MarcarAchado((CheckBox)sender); }
-        private void ckbFraturaEsq1_CheckedChanged(object sender, EventArgs e) { this.MarcarAchado((CheckBox)sender); }
-        private void ckbFraturaEsq2_CheckedChanged(object sender, EventArgs e) { this.MarcarAchado((CheckBox)sender); }
-        private void ckbFraturaEsq3_CheckedChanged(object sender, EventArgs e) { this.MarcarAchado((CheckBox)sender); }
-        private void ckbFraturaEsq4_CheckedChanged(object sender, EventArgs e) { this.MarcarAchado((CheckBox)sender); }
-        private void ckbFraturaEsq5_CheckedChanged(object sender, EventArgs e) { this.MarcarAchado((CheckBox)sender); }
-        private void ckbFraturaEsq6_CheckedChanged(object sender, EventArgs e) { this.MarcarAchado((CheckBox)sender); }
-        private void ckbFraturaEsq7_CheckedChanged(object sender, EventArgs e) { this.MarcarAchado((CheckBox)sender); }
-        private void ckbFraturaEsq8_CheckedChanged(object sender, EventArgs e) { this.MarcarAchado((CheckBox)sender); }
-        private void ckbFraturaEsq9_CheckedChanged(object sender, EventArgs e) { this.MarcarAchado((CheckBox)sender); }
-        private void ckbFraturaEsq10_CheckedChanged(object sender, EventArgs e) { this.MarcarAchado((CheckBox)sender); }
-        private void ckbFraturaEsq11_CheckedChanged(object sender, EventArgs e) { this.MarcarAchado((CheckBox)sender); }
-        private void ckbFraturaEsq12_CheckedChanged(object sender, EventArgs e) { this.MarcarAchado((CheckBox)sender); }
-        private void ckbCaloDir1_CheckedChanged(object sender, EventArgs e) { this.MarcarAchado((CheckBox)sender); }
-        private void ckbCaloDir2_CheckedChanged(object sender, EventArgs e) { this.MarcarAchado((CheckBox)sender); }
-        private void ckbCaloDir3_CheckedChanged(object sender, EventArgs e) { this.MarcarAchado((CheckBox)sender); }
-        private void ckbCaloDir4_CheckedChanged(object sender, EventArgs e) { this.MarcarAchado((CheckBox)sender); }
-        private void ckbCaloDir5_CheckedChanged(object sender, EventArgs e) { this.MarcarAchado((CheckBox)sender); }
-        private void ckbCaloDir6_CheckedChanged(object sender, EventArgs e) { this.MarcarAchado((CheckBox)sender); }
-        private void ckbCaloDir7_CheckedChanged(object sender, EventArgs e) { this.MarcarAchado((CheckBox)sender); }
-        private void ckbCaloDir8_CheckedChanged(object sender, EventArgs e) { this.MarcarAchado((CheckBox)sender); }
-        private void ckbCaloDir9_CheckedChanged(object sender, EventArgs e) { this.MarcarAchado((CheckBox)sender); }
-        private void ckbCaloDir10_CheckedChanged(object sender, EventArgs e) { this.MarcarAchado((CheckBox)sender); }
-        private void ckbCaloDir11_CheckedChanged(object sender, EventArgs e) { this.MarcarAchado((CheckBox)sender); }
-        private void ckbCaloDir12_CheckedChanged(object sender, EventArgs e) { this.MarcarAchado((CheckBox)sender); }
-        private void ckbCaloEsq1_CheckedChanged(object sender, EventArgs e) { this.MarcarAchado((CheckBox)sender); }
-        private void ckbCaloEsq2_CheckedChanged(object sender, EventArgs e) { this.MarcarAchado((CheckBox)sender); }
-        private void ckbCaloEsq3_CheckedChanged(object sender, EventArgs e) { this.MarcarAchado((CheckBox)sender); }
-        private void ckbCaloEsq4_CheckedChanged(object sender, EventArgs e) { this.MarcarAchado((CheckBox)sender); }
-        private void ckbCaloEsq5_CheckedChanged(object sender, EventArgs e) { this.MarcarAchado((CheckBox)sender); }
-        private void ckbCaloEsq6_CheckedChanged(object sender, EventArgs e) { this.MarcarAchado((CheckBox)sender); }
-        private void ckbCaloEsq7_CheckedChanged(object sender, EventArgs e) { this.MarcarAchado((CheckBox)sender); }
-        private void ckbCaloEsq8_CheckedChanged(object sender, EventArgs e) { this.MarcarAchado((CheckBox)sender); }
-        private void ckbCaloEsq9_CheckedChanged(object sender, EventArgs e) { this.MarcarAchado((CheckBox)sender); }
-        private void ckbCaloEsq10_CheckedChanged(object sender, EventArgs e) { this.MarcarAchado((CheckBox)sender); }
-        private void ckbCaloEsq11_CheckedChanged(object sender, EventArgs e) { this.MarcarAchado((CheckBox)sender); }
-        private void ckbCaloEsq12_CheckedChanged(object sender, EventArgs e) { this.MarcarAchado((CheckBox)sender); }
+        private void ckbFraturaDir1_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar((CheckBox)sender, this.ckbNormal); }
+        private void ckbFraturaDir2_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar((CheckBox)sender, this.ckbNormal); }
+        private void ckbFraturaDir3_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar((CheckBox)sender, this.ckbNormal); }
+        private void ckbFraturaDir4_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar((CheckBox)sender, this.ckbNormal); }
+        private void ckbFraturaDir5_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar((CheckBox)sender, this.ckbNormal); }
+        private void ckbFraturaDir6_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar((CheckBox)sender, this.ckbNormal); }
+        private void ckbFraturaDir7_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar((CheckBox)sender, this.ckbNormal); }
+        private void ckbFraturaDir8_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar((CheckBox)sender, this.ckbNormal); }
+        private void ckbFraturaDir9_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar((CheckBox)sender, this.ckbNormal); }
+        private void ckbFraturaDir10_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar((CheckBox)sender, this.ckbNormal); }
+        private void ckbFraturaDir11_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar((CheckBox)sender, this.ckbNormal); }
+        private void ckbFraturaDir12_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar((CheckBox)sender, this.ckbNormal); }
+        private void ckbFraturaEsq1_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar((CheckBox)sender, this.ckbNormal); }
+        private void ckbFraturaEsq2_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar((CheckBox)sender, this.ckbNormal); }
+        private void ckbFraturaEsq3_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar((CheckBox)sender, this.ckbNormal); }
+        private void ckbFraturaEsq4_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar((CheckBox)sender, this.ckbNormal); }
+        private void ckbFraturaEsq5_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar((CheckBox)sender, this.ckbNormal); }
+        private void ckbFraturaEsq6_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar((CheckBox)sender, this.ckbNormal); }
+        private void ckbFraturaEsq7_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar((CheckBox)sender, this.ckbNormal); }
+        private void ckbFraturaEsq8_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar((CheckBox)sender, this.ckbNormal); }
+        private void ckbFraturaEsq9_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar((CheckBox)sender, this.ckbNormal); }
+        private void ckbFraturaEsq10_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar((CheckBox)sender, this.ckbNormal); }
+        private void ckbFraturaEsq11_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar((CheckBox)sender, this.ckbNormal); }
+        private void ckbFraturaEsq12_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar((CheckBox)sender, this.ckbNormal); }
+        private void ckbCaloDir1_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar((CheckBox)sender, this.ckbNormal); }
+        private void ckbCaloDir2_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar((CheckBox)sender, this.ckbNormal); }
+        private void ckbCaloDir3_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar((CheckBox)sender, this.ckbNormal); }
+        private void ckbCaloDir4_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar((CheckBox)sender, this.ckbNormal); }
+        private void ckbCaloDir5_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar((CheckBox)sender, this.ckbNormal); }
+        private void ckbCaloDir6_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar((CheckBox)sender, this.ckbNormal); }
+        private void ckbCaloDir7_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar((CheckBox)sender, this.ckbNormal); }
+        private void ckbCaloDir8_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar((CheckBox)sender, this.ckbNormal); }
+        private void ckbCaloDir9_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar((CheckBox)sender, this.ckbNormal); }
+        private void ckbCaloDir10_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar((CheckBox)sender, this.ckbNormal); }
+        private void ckbCaloDir11_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar((CheckBox)sender, this.ckbNormal); }
+        private void ckbCaloDir12_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar((CheckBox)sender, this.ckbNormal); }
+        private void ckbCaloEsq1_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar((CheckBox)sender, this.ckbNormal); }
+        private void ckbCaloEsq2_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar((CheckBox)sender, this.ckbNormal); }
+        private void ckbCaloEsq3_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar((CheckBox)sender, this.ckbNormal); }
+        private void ckbCaloEsq4_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar((CheckBox)sender, this.ckbNormal); }
+        private void ckbCaloEsq5_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar((CheckBox)sender, this.ckbNormal); }
+        private void ckbCaloEsq6_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar((CheckBox)sender, this.ckbNormal); }
+        private void ckbCaloEsq7_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar((CheckBox)sender, this.ckbNormal); }
+        private void ckbCaloEsq8_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar((CheckBox)sender, this.ckbNormal); }
+        private void ckbCaloEsq9_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar((CheckBox)sender, this.ckbNormal); }
+        private void ckbCaloEsq10_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar((CheckBox)sender, this.ckbNormal); }
+        private void ckbCaloEsq11_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar((CheckBox)sender, this.ckbNormal); }
+        private void ckbCaloEsq12_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar((CheckBox)sender, this.ckbNormal); }
 
         private void AtualizarConclusao()
         {
