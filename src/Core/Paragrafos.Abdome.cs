@@ -6,5 +6,7 @@ namespace SharedResources
         public static int Posicao(string chave, string ordem) { return Global.Get_PosIndex(chave, ordem); }
         public static void Limpar() { Global.Limpar_SB(); }
         public static void Montar() { Global.Juntar_Seccoes(); }
+        public static string[] Lista { get { return Global.SB; } }
+        public static void JuntarAoTexto() { Global.Juntar_Seccoes(); }
     }
 }

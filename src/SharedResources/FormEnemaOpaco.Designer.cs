@@ -482,13 +482,13 @@ namespace SharedResources
             // 
             this.cbProgressao1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbProgressao1.Items.AddRange(new object[] {
-            "",
-            "",
-            "",
-            "",
-            "",
-            "",
-            ""});
+            "[cbProgressao1.1]",
+            "[cbProgressao1.2]",
+            "[cbProgressao1.3]",
+            "[cbProgressao1.4]",
+            "[cbProgressao1.5]",
+            "[cbProgressao1.6]",
+            "[cbProgressao1.7]"});
             this.cbProgressao1.Location = new System.Drawing.Point(120, 32);
             this.cbProgressao1.Name = "cbProgressao1";
             this.cbProgressao1.Size = new System.Drawing.Size(143, 26);

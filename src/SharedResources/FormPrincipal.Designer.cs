@@ -31,6 +31,7 @@ namespace SharedResources
             this.menuExames.DropDownItems.Add("RX Trânsito Intestinal", null, this.menuRXTransitoIntestinal_Click);
             this.menuExames.DropDownItems.Add("RX do Abdome", null, this.menuRXAbdome_Click);
             this.menuExames.DropDownItems.Add("RX dos Arcos Costais", null, this.menuRXArcosCostais_Click);
+            this.menuExames.DropDownItems.Add("Enema Opaco", null, this.menuEnemaOpaco_Click);
             this.richEditControl1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.richEditControl1.Name = "richEditControl1";
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);

@@ -39,6 +39,8 @@ namespace SharedResources
 
         private void menuRXArcosCostais_Click(object sender, EventArgs e) { Abrir(new FormRXArcosCostais()); }
 
+        private void menuEnemaOpaco_Click(object sender, EventArgs e) { Abrir(new FormEnemaOpaco()); }
+
         private void Abrir(Form form)
         {
             form.Show(this);

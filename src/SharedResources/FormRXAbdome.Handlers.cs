@@ -32,11 +32,7 @@ namespace SharedResources
         private void btnCopiar_Click(object sender, EventArgs e)
         {
             this.btnInserir_Click(sender, e);
-            FormPrincipal principal = Application.OpenForms["FormPrincipal"] as FormPrincipal;
-            if (principal != null && principal.richEditControl1.Text.Length > 0)
-            {
-                Clipboard.SetText(principal.richEditControl1.Text);
-            }
+            Janelas.CopiarEditor();
         }
 
         private void btnTitulo_Click(object sender, EventArgs e)

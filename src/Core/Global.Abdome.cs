@@ -4,5 +4,6 @@ namespace SharedResources
     {
         public static string TextoLaudo { get { return Texto; } set { Texto = value; } }
         public static string[] Objeto_de_Trabalho { get { return SB; } }
+        public static string TituloAplicacao { get { return Nome_Programa; } }
     }
 }
