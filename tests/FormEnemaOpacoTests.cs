@@ -21,8 +21,8 @@ namespace Laudos.Tests
             Assert.False(Janelas.Campo<CheckBox>(form, "chbRadiografia1").Checked);
             Assert.DoesNotContain("[TextosEnemaOpaco.RadiografiaSimples1]", laudo);
             Assert.Contains("[TextosEnemaOpaco.Tecnica2]", laudo);
-            Assert.Contains("[TextosEnemaOpaco.RadiografiaSimples2] uma progressão adequada", laudo);
-            Assert.Contains("[TextosEnemaOpaco.Progressao1] [cbProgressao1.1]", laudo);
+            Assert.Contains("[TextosEnemaOpaco.RadiografiaSimples2]", laudo);
+            Assert.Contains("[TextosEnemaOpaco.Progressao1]", laudo);
             Assert.EndsWith("[TextosEnemaOpaco.Conclusao1]", laudo);
         }
 

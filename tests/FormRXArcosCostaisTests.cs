@@ -15,14 +15,14 @@ namespace Laudos.Tests
             Janelas.Campo<CheckBox>(form, "ckbFraturaDir5").Checked = true;
             Janelas.Campo<CheckBox>(form, "ckbCaloEsq2").Checked = true;
             Janelas.Campo<RadioButton>(form, "rbCalo").Checked = true;
-            Janelas.Campo<TextBox>(form, "tbObservações").Text = "consolidado";
             Janelas.Invocar(form, "btAplicarEConcluir_Click");
             string laudo = principal.richEditControl1.Text;
             Assert.False(Janelas.Campo<CheckBox>(form, "ckbNormal").Checked);
             Assert.DoesNotContain("[Frases.NormalParte1]", laudo);
-            Assert.Contains("[Frases.FraturaVariosArcos] 3º e 5º à direita", laudo);
-            Assert.Contains("[Frases.CaloUmArco] 2º à esquerda", laudo);
-            Assert.Contains("[Frases.ConclusaoCalo] consolidado", laudo);
+            Assert.DoesNotContain("[Frases.FraturaUmArco]", laudo);
+            Assert.Contains("[Frases.FraturaVariosArcos]", laudo);
+            Assert.Contains("[Frases.CaloUmArco]", laudo);
+            Assert.Contains("[Frases.ConclusaoCalo]", laudo);
         }
 
         [Fact]

@@ -2,10 +2,6 @@ namespace SharedResources
 {
     public static partial class Configuracao
     {
-        public static string TituloMaiusculo { get { return Global.Titulo_Maiusculas; } }
-        public static string TituloNegrito { get { return Global.Titulo_Negrito; } }
-        public static string TituloItalico { get { return Global.Titulo_Italico; } }
-        public static string TituloSublinhado { get { return Global.Titulo_Sublinhado; } }
         public static string EspacamentoTitulo { get { return Global.Salto_Linha; } }
         public static string FormatoTitulo { get { return Global.Alinhamento_Titulo; } }
         public static string CabecalhoExame { get { return Global.Formato_Paragrafo; } }

@@ -1,4 +1,3 @@
-using System.Drawing;
 using System.Windows.Forms;
 
 namespace SharedResources
@@ -52,14 +51,9 @@ namespace SharedResources
         public static string FormatarLista(string lista, int quantidade) { return Global.Lista_Formatada(lista, quantidade); }
         public static string Revisar(string texto) { return Global.Corrigir_Texto(texto); }
     }
+}
 
-    internal static class Imagens
-    {
-        public static Image Copiar() { return new Bitmap(16, 16); }
-        public static Image Inserir() { return new Bitmap(16, 16); }
-        public static Image Cancelar() { return new Bitmap(16, 16); }
-        public static Image FundoCabecalho() { return new Bitmap(16, 16); }
-    }
-
-    internal static class Cores { public static Color TextoCabecalho() { return Color.White; } }
+internal static partial class Constantes
+{
+    public static float DivisorMedida() { return SharedResources.Global.Divisor_Calibre; }
 }

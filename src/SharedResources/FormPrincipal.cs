@@ -41,6 +41,8 @@ namespace SharedResources
 
         private void menuEnemaOpaco_Click(object sender, EventArgs e) { Abrir(new FormEnemaOpaco()); }
 
+        private void menuRXCranio_Click(object sender, EventArgs e) { Abrir(new FormRXCranio()); }
+
         private void Abrir(Form form)
         {
             form.Show(this);

@@ -1,10 +1,24 @@
 using System;
+using System.Drawing;
 using System.Windows.Forms;
 
 namespace SharedResources
 {
     public partial class FormRXAbdome
     {
+        private static class Imagens
+        {
+            public static Image Copiar() { return new Bitmap(16, 16); }
+            public static Image Inserir() { return Properties.Resources.imagem_inserir; }
+            public static Image Cancelar() { return Properties.Resources.Cancelar; }
+            public static Image FundoCabecalho() { return new Bitmap(16, 16); }
+        }
+
+        private static class Cores
+        {
+            public static Color TextoCabecalho() { return Color.White; }
+        }
+
         public FormRXAbdome()
         {
             InitializeComponent();
