@@ -31,6 +31,7 @@ namespace SharedResources
             configuracao.Save();
         }
 
+        private void menuRXCranio_Click(object sender, EventArgs e) { Abrir(new FormRXCranio()); }
         private void menuRXBacia_Click(object sender, EventArgs e) { Abrir(new FormRXBacia()); }
 
         private void menuRXTransitoIntestinal_Click(object sender, EventArgs e) { Abrir(new FormRXTransitoIntestinal()); }
@@ -40,8 +41,6 @@ namespace SharedResources
         private void menuRXArcosCostais_Click(object sender, EventArgs e) { Abrir(new FormRXArcosCostais()); }
 
         private void menuEnemaOpaco_Click(object sender, EventArgs e) { Abrir(new FormEnemaOpaco()); }
-
-        private void menuRXCranio_Click(object sender, EventArgs e) { Abrir(new FormRXCranio()); }
 
         private void Abrir(Form form)
         {
