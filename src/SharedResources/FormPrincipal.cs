@@ -37,6 +37,11 @@ namespace SharedResources
         private void menuRXTransitoIntestinal_Click(object sender, EventArgs e) { Abrir(new FormRXTransitoIntestinal()); }
 
         private void menuRXColuna_Click(object sender, EventArgs e) { Abrir(new FormRXColuna()); }
+        private void menuRXAbdome_Click(object sender, EventArgs e) { Abrir(new FormRXAbdome()); }
+
+        private void menuRXArcosCostais_Click(object sender, EventArgs e) { Abrir(new FormRXArcosCostais()); }
+
+        private void menuEnemaOpaco_Click(object sender, EventArgs e) { Abrir(new FormEnemaOpaco()); }
 
         private void Abrir(Form form)
         {
