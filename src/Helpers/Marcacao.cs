@@ -1,0 +1,35 @@
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace SharedResources
+{
+    internal static class Marcacao
+    {
+        public static void Exclusiva(CheckBox marcada, params CheckBox[] outras)
+        {
+            if (!marcada.Checked)
+                return;
+            foreach (CheckBox outra in outras)
+                outra.Checked = false;
+        }
+
+        public static void Limpar(Control pai)
+        {
+            foreach (Control controlo in pai.Controls)
+            {
+                if (controlo is CheckBox caixa && caixa.Appearance == Appearance.Normal)
+                    caixa.Checked = false;
+                else if (controlo is ComboBox lista)
+                    lista.SelectedIndex = -1;
+                else if (controlo is TextBox texto)
+                    texto.Clear();
+                Limpar(controlo);
+            }
+        }
+
+        public static void Moldura(Form form, PaintEventArgs e)
+        {
+            ControlPaint.DrawBorder(e.Graphics, form.ClientRectangle, SystemColors.ActiveCaption, ButtonBorderStyle.Solid);
+        }
+    }
+}
