@@ -31,6 +31,8 @@ namespace SharedResources
             configuracao.Save();
         }
 
+        private void menuUretrocistografia_Click(object sender, EventArgs e) { Abrir(new FormUretrocistografia()); }
+
         private void Abrir(Form form)
         {
             form.Show(this);

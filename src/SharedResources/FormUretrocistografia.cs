@@ -1377,9 +1377,9 @@ namespace SharedResources
             // 
             this.cmbTipoExame.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbTipoExame.Items.AddRange(new object[] {
-            "",
-            "",
-            ""});
+            "[cmbTipoExame.Items0]",
+            "[cmbTipoExame.Items1]",
+            "[cmbTipoExame.Items2]"});
             this.cmbTipoExame.Location = new System.Drawing.Point(22, 32);
             this.cmbTipoExame.Name = "cmbTipoExame";
             this.cmbTipoExame.Size = new System.Drawing.Size(360, 21);
