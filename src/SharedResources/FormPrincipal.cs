@@ -33,6 +33,8 @@ namespace SharedResources
 
         private void menuUretrocistografia_Click(object sender, EventArgs e) { Abrir(new FormUretrocistografia()); }
 
+        private void menuRXIdadeOssea_Click(object sender, EventArgs e) { Abrir(new FormRXIdadeOssea()); }
+
         private void Abrir(Form form)
         {
             form.Show(this);
