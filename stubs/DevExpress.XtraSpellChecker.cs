@@ -1,7 +1,13 @@
-// Stand-in for DevExpress.XtraSpellChecker: the spell-checker namespace the forms import.
+// Stand-in for DevExpress.XtraSpellChecker: the spell checker the dialogs' editor holds, with the settings ViewHelpers.ConfigureSpellChecker gives it.
+using System.Globalization;
+
 namespace DevExpress.XtraSpellChecker
 {
-    internal static class EspacoSpellChecker
+    public enum SpellCheckMode { OnDemand, AsYouType }
+
+    public class SpellChecker
     {
+        public CultureInfo Culture { get; set; } = CultureInfo.CurrentCulture;
+        public SpellCheckMode SpellCheckMode { get; set; }
     }
 }
