@@ -29,6 +29,7 @@ namespace SharedResources
             this.menuExames.Text = "Exames";
             this.menuExames.DropDownItems.Add("Uretrocistografia", null, this.menuUretrocistografia_Click);
             this.menuExames.DropDownItems.Add("RX Idade Óssea", null, this.menuRXIdadeOssea_Click);
+            this.menuExames.DropDownItems.Add("Urografia", null, this.menuUrografia_Click);
             this.richEditControl1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.richEditControl1.Name = "richEditControl1";
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);

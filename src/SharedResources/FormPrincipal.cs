@@ -35,6 +35,8 @@ namespace SharedResources
 
         private void menuRXIdadeOssea_Click(object sender, EventArgs e) { Abrir(new FormRXIdadeOssea()); }
 
+        private void menuUrografia_Click(object sender, EventArgs e) { Abrir(new FormUrografia()); }
+
         private void Abrir(Form form)
         {
             form.Show(this);
