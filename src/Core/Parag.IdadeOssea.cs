@@ -67,11 +67,11 @@ namespace SharedResources
     {
         public static readonly Instancias Instancias = new Instancias();
     }
+}
 
-    public static partial class Constantes
-    {
-        public const string Sim = "T";
-        public static string Fechar_Sempre { get { return "[Constantes.Fechar_Sempre]"; } }
-        public static string Fechar_Perguntar { get { return "[Constantes.Fechar_Perguntar]"; } }
-    }
+internal static partial class Constantes
+{
+    public const string Sim = "T";
+    public static string Fechar_Sempre { get { return "[Constantes.Fechar_Sempre]"; } }
+    public static string Fechar_Perguntar { get { return "[Constantes.Fechar_Perguntar]"; } }
 }

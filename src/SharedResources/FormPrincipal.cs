@@ -31,6 +31,11 @@ namespace SharedResources
             configuracao.Save();
         }
 
+        private void menuRXCranio_Click(object sender, EventArgs e) { Abrir(new FormRXCranio()); }
+        private void menuRXBacia_Click(object sender, EventArgs e) { Abrir(new FormRXBacia()); }
+
+        private void menuRXTransitoIntestinal_Click(object sender, EventArgs e) { Abrir(new FormRXTransitoIntestinal()); }
+
         private void menuUretrocistografia_Click(object sender, EventArgs e) { Abrir(new FormUretrocistografia()); }
 
         private void menuRXIdadeOssea_Click(object sender, EventArgs e) { Abrir(new FormRXIdadeOssea()); }
