@@ -42,6 +42,11 @@ namespace SharedResources
         private void menuRXArcosCostais_Click(object sender, EventArgs e) { Abrir(new FormRXArcosCostais()); }
 
         private void menuEnemaOpaco_Click(object sender, EventArgs e) { Abrir(new FormEnemaOpaco()); }
+        private void menuUretrocistografia_Click(object sender, EventArgs e) { Abrir(new FormUretrocistografia()); }
+
+        private void menuRXIdadeOssea_Click(object sender, EventArgs e) { Abrir(new FormRXIdadeOssea()); }
+
+        private void menuUrografia_Click(object sender, EventArgs e) { Abrir(new FormUrografia()); }
 
         private void Abrir(Form form)
         {
