@@ -20,6 +20,14 @@ internal static class cg
     {
         if (key == 45)
             return 48; // FormRXBacia.Avisar casts it to MessageBoxIcon (Exclamation, as FormRXTransitoIntestinal warns)
+        if (key == 1)
+            return 5; // FormRXSeiosDaFace.JoinParts and FormHisterossalpingografia.button2_Click size their five-part arrays with it (indices keys 0, 2, 3, 4, 5)
+        if (key == 3)
+            return 1; // FormHisterossalpingografia's combo item arrays fill indices keys 0, 2, 3; both forms cast it to ComboBoxStyle
+        if (key == 4)
+            return 3; // FormHisterossalpingografia sizes its three-item combo arrays with it
+        if (key == 5)
+            return 4; // FormRXSeiosDaFace and FormHisterossalpingografia cast it to TextImageRelation
         return key;
     }
 

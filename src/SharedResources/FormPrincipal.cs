@@ -31,6 +31,10 @@ namespace SharedResources
             configuracao.Save();
         }
 
+        private void menuRXSeiosDaFace_Click(object sender, EventArgs e) { Abrir(new FormRXSeiosDaFace()); }
+
+        private void menuHisterossalpingografia_Click(object sender, EventArgs e) { Abrir(new FormHisterossalpingografia()); }
+
         private void Abrir(Form form)
         {
             form.Show(this);
