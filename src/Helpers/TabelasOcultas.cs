@@ -27,9 +27,27 @@ internal static class cg
         if (key == 4)
             return 3; // FormHisterossalpingografia sizes its three-item combo arrays with it
         if (key == 5)
-            return 4; // FormRXSeiosDaFace and FormHisterossalpingografia cast it to TextImageRelation
+            return 4; // FormRXSeiosDaFace and FormHisterossalpingografia cast it to TextImageRelation, FormCanaisDeAtendimento.InitializeComponent to ContentAlignment and FormStartPosition (5 is invalid for all three); the two report arrays index slot 4 with it
         return key;
     }
 
-    public static float zgx(int key) { return key; }
+    public static float zgx(int key)
+    {
+        if (key == 0)
+            return 8.25f; // FormCanaisDeAtendimento.InitializeComponent sizes its label fonts with it; a zero-size Font throws
+        return key;
+    }
+}
+
+internal static partial class Constantes
+{
+    public static int Inteiro(int chave)
+    {
+        // FormRXCranio and FormRXAbdome build the 0.1 increment of their one-decimal NumericUpDowns from key 108 as a decimal flags word (scale 1).
+        return chave == 108 ? 65536 : chave;
+    }
+
+    public static float Real(int chave) { return chave; }
+
+    public static string Texto(int chave) { return StringTable.giy(chave); }
 }
