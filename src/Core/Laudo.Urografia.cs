@@ -15,9 +15,6 @@ namespace SharedResources
 
     public static partial class Paragrafos
     {
-        public static string[] Itens { get { return Global.SB; } }
-
-        public static void Limpar() { Global.Limpar_SB(); }
         public static void InserirNoLaudo() { Global.Juntar_Seccoes(); }
     }
 

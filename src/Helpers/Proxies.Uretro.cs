@@ -20,5 +20,4 @@ namespace SharedResources
     internal static class FormUtil { public static void GestaoLinhas() { Global.Juntar_Seccoes(); } }
     internal static class CoresTema { public static Color FundoTitulo { get { return SystemColors.ActiveCaption; } } public static Color TextoTitulo { get { return Color.White; } } }
     public static partial class Cores { public static Color Fundo_Titulo { get { return SystemColors.ActiveCaption; } } public static Color Texto_Titulo { get { return Color.White; } } }
-    public static partial class Janelas { public static void Fechar(Form form, object sender, EventArgs e) { form.Close(); } }
 }

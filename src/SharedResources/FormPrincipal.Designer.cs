@@ -40,6 +40,8 @@ namespace SharedResources
             this.menuExames.DropDownItems.Add("Uretrocistografia", null, this.menuUretrocistografia_Click);
             this.menuExames.DropDownItems.Add("RX Idade Óssea", null, this.menuRXIdadeOssea_Click);
             this.menuExames.DropDownItems.Add("Urografia", null, this.menuUrografia_Click);
+            this.menuExames.DropDownItems.Add("RX dos Seios da Face", null, this.menuRXSeiosDaFace_Click);
+            this.menuExames.DropDownItems.Add("Histerossalpingografia", null, this.menuHisterossalpingografia_Click);
             this.richEditControl1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.richEditControl1.Name = "richEditControl1";
             this.richEditControl1.TextChanged += new System.EventHandler(this.RegistarExame);

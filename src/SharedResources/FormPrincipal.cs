@@ -47,6 +47,9 @@ namespace SharedResources
         private void menuRXIdadeOssea_Click(object sender, EventArgs e) { Abrir(new FormRXIdadeOssea()); }
 
         private void menuUrografia_Click(object sender, EventArgs e) { Abrir(new FormUrografia()); }
+        private void menuRXSeiosDaFace_Click(object sender, EventArgs e) { Abrir(new FormRXSeiosDaFace()); }
+
+        private void menuHisterossalpingografia_Click(object sender, EventArgs e) { Abrir(new FormHisterossalpingografia()); }
 
         private void Abrir(Form form)
         {
