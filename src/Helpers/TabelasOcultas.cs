@@ -20,3 +20,8 @@ internal static class cg
 
     public static float zgx(int key) { return key; }
 }
+
+internal static class IntTable
+{
+    public static int Get(int key) { return key; }
+}

@@ -1,0 +1,56 @@
+// Stand-in for the namespaces FormRXOssosLongos.2.cs imports and never uses: DevExpress.XtraPrinting, DevExpress.XtraSpellChecker, NHapi.Model.V251 (Message, Segment, Datatype, Group), TabOrder and Dicom.
+namespace DevExpress.XtraPrinting
+{
+    internal static class EspacoXtraPrintingOssos
+    {
+    }
+}
+
+namespace DevExpress.XtraSpellChecker
+{
+    internal static class EspacoXtraSpellCheckerOssos
+    {
+    }
+}
+
+namespace NHapi.Model.V251.Message
+{
+    internal static class EspacoMessageOssos
+    {
+    }
+}
+
+namespace NHapi.Model.V251.Segment
+{
+    internal static class EspacoSegmentOssos
+    {
+    }
+}
+
+namespace NHapi.Model.V251.Datatype
+{
+    internal static class EspacoDatatypeOssos
+    {
+    }
+}
+
+namespace NHapi.Model.V251.Group
+{
+    internal static class EspacoGroupOssos
+    {
+    }
+}
+
+namespace TabOrder
+{
+    internal static class EspacoTabOrderOssos
+    {
+    }
+}
+
+namespace Dicom
+{
+    internal static class EspacoDicomOssos
+    {
+    }
+}
