@@ -27,6 +27,7 @@ namespace SharedResources
             this.menuStrip1.Name = "menuStrip1";
             this.menuExames.Name = "menuExames";
             this.menuExames.Text = "Exames";
+            this.menuExames.DropDownItems.Add("RX do Tórax", null, this.menuRXTorax_Click);
             this.menuExames.DropDownItems.Add("RX dos Ossos Longos", null, this.menuRXOssosLongos_Click);
             this.richEditControl1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.richEditControl1.Name = "richEditControl1";

@@ -31,6 +31,8 @@ namespace SharedResources
             configuracao.Save();
         }
 
+        private void menuRXTorax_Click(object sender, EventArgs e) { Abrir(new FormRXTorax()); }
+
         private void menuRXOssosLongos_Click(object sender, EventArgs e) { Abrir(new FormRXOssosLongos()); }
 
         private void Abrir(Form form)

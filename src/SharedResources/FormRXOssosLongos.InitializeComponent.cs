@@ -1131,7 +1131,7 @@ namespace SharedResources
             this.panel2.Name = "panel2";
             this.panel3.Controls.AddRange(new Control[] { this.flowLayoutPanel3 });
             this.panel3.Dock = DockStyle.Top;
-            this.panel3.Size = new Size(960, 40);
+            this.panel3.Size = new Size(960, 72);
             this.panel3.Name = "panel3";
             this.flowLayoutPanel1.Controls.AddRange(new Control[] { this.panel5, this.panel7, this.panel9, this.panel11, this.panel13, this.panel15, this.panel17, this.panel19, this.panel21, this.panel23, this.panel25, this.panel27 });
             this.flowLayoutPanel1.AutoSize = true;

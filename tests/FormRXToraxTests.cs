@@ -1,0 +1,77 @@
+using System;
+using System.Windows.Forms;
+using SharedResources;
+using Xunit;
+
+namespace Laudos.Tests
+{
+    public class FormRXToraxTests
+    {
+        private static FormPrincipal principal;
+
+        private static FormRXTorax Abrir()
+        {
+            principal = Janelas.AbrirPrincipal();
+            return Janelas.Abrir<FormRXTorax>(principal, "RX do Tórax");
+        }
+
+        private static void Marcar(Form form, string caixa)
+        {
+            Janelas.Campo<CheckBox>(form, caixa).Checked = true;
+        }
+
+        [Fact]
+        public void LaudoSegueAOrdemDosParagrafos()
+        {
+            var form = Abrir();
+            Marcar(form, "XCH_PartesMoles_Opcao1");
+            Marcar(form, "XCH_Seios_Opcao2");
+            Janelas.Campo<RadioButton>(form, "XRB_Comparacao_ExamePrevio").Checked = true;
+            Marcar(form, "XCH_Comparacao_InformarData");
+            Janelas.Invocar(form, "PB_Laudar_Click");
+            string laudo = principal.richEditControl1.Text;
+            string[] ordem = { "[XCH_PartesMoles_Opcao1] [CB_PartesMoles_Opcao1.0]", "[XCH_Arcabouco_Normal]", "[XCH_Transparencia_Normal]", "[XCH_Seios_Opcao2] [CB_Seios_Opcao2.0]", "[XCH_AreaCardiaca_Normal]", "[XRB_Comparacao_ExamePrevio] " + DateTime.Today.ToShortDateString() };
+            for (int i = 1; i < ordem.Length; i++)
+                Assert.True(laudo.IndexOf(ordem[i - 1]) >= 0 && laudo.IndexOf(ordem[i - 1]) < laudo.IndexOf(ordem[i]), laudo);
+            Assert.DoesNotContain("[XCH_PartesMoles_Normal]", laudo);
+            Assert.DoesNotContain("[exame_normal]", laudo);
+        }
+
+        [Fact]
+        public void NormalLimpaOsAchadosDaSecao()
+        {
+            var form = Abrir();
+            var normal = Janelas.Campo<CheckBox>(form, "XCH_Arcabouco_Normal");
+            Marcar(form, "XCH_Arcabouco_Achado01");
+            Marcar(form, "XCH_CostelaDireita03");
+            Assert.False(normal.Checked);
+            normal.Checked = true;
+            Assert.False(Janelas.Campo<CheckBox>(form, "XCH_Arcabouco_Achado01").Checked);
+            Assert.False(Janelas.Campo<CheckBox>(form, "XCH_CostelaDireita03").Checked);
+        }
+
+        [Fact]
+        public void ExameNormalEPresetComCostelas()
+        {
+            var form = Abrir();
+            Janelas.Invocar(form, "PB_Laudar_Click");
+            Assert.Contains("[exame_normal]", principal.richEditControl1.Text);
+            form.Prepara_Formulario_para_Teste_de_Qualidade();
+            Janelas.Invocar(form, "PB_Laudar_Click");
+            Assert.Contains("[GB_Costelas_Direita] 1, 3 e 4", principal.richEditControl1.Text);
+            Assert.Contains("[XCH_Transparencia_Medida] 0", principal.richEditControl1.Text);
+        }
+
+        [Fact]
+        public void OutroSemIndicacaoAvisaENaoLauda()
+        {
+            var form = Abrir();
+            principal.richEditControl1.Text = "anterior";
+            Janelas.Campo<RadioButton>(form, "XRB_Comparacao_Outro").Checked = true;
+            Assert.True(Janelas.Campo<TextBox>(form, "TE_Indicacao").Enabled);
+            var avisos = Janelas.Avisos(() => Janelas.Invocar(form, "PB_Laudar_Click"));
+            Assert.Single(avisos);
+            Assert.Equal("anterior", principal.richEditControl1.Text);
+        }
+    }
+}
