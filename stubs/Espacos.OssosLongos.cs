@@ -1,14 +1,7 @@
-// Stand-in for the namespaces FormRXOssosLongos.2.cs imports and never uses: DevExpress.XtraPrinting, DevExpress.XtraSpellChecker, NHapi.Model.V251 (Message, Segment, Datatype, Group), TabOrder and Dicom.
+// Stand-in for the namespaces FormRXOssosLongos.2.cs imports and never uses: DevExpress.XtraPrinting, NHapi.Model.V251 (Message, Segment, Datatype, Group) and TabOrder.
 namespace DevExpress.XtraPrinting
 {
     internal static class EspacoXtraPrintingOssos
-    {
-    }
-}
-
-namespace DevExpress.XtraSpellChecker
-{
-    internal static class EspacoXtraSpellCheckerOssos
     {
     }
 }
@@ -44,13 +37,6 @@ namespace NHapi.Model.V251.Group
 namespace TabOrder
 {
     internal static class EspacoTabOrderOssos
-    {
-    }
-}
-
-namespace Dicom
-{
-    internal static class EspacoDicomOssos
     {
     }
 }

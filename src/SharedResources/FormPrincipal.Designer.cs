@@ -27,6 +27,9 @@ namespace SharedResources
             this.menuStrip1.Name = "menuStrip1";
             this.menuExames.Name = "menuExames";
             this.menuExames.Text = "Exames";
+            this.menuExames.DropDownItems.Add("RX do Crânio", null, this.menuRXCranio_Click);
+            this.menuExames.DropDownItems.Add("RX da Bacia", null, this.menuRXBacia_Click);
+            this.menuExames.DropDownItems.Add("RX Trânsito Intestinal", null, this.menuRXTransitoIntestinal_Click);
             this.menuExames.DropDownItems.Add("RX do Tórax", null, this.menuRXTorax_Click);
             this.menuExames.DropDownItems.Add("RX dos Ossos Longos", null, this.menuRXOssosLongos_Click);
             this.richEditControl1.Dock = System.Windows.Forms.DockStyle.Fill;

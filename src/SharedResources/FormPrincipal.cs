@@ -31,6 +31,11 @@ namespace SharedResources
             configuracao.Save();
         }
 
+        private void menuRXCranio_Click(object sender, EventArgs e) { Abrir(new FormRXCranio()); }
+        private void menuRXBacia_Click(object sender, EventArgs e) { Abrir(new FormRXBacia()); }
+
+        private void menuRXTransitoIntestinal_Click(object sender, EventArgs e) { Abrir(new FormRXTransitoIntestinal()); }
+
         private void menuRXTorax_Click(object sender, EventArgs e) { Abrir(new FormRXTorax()); }
 
         private void menuRXOssosLongos_Click(object sender, EventArgs e) { Abrir(new FormRXOssosLongos()); }
