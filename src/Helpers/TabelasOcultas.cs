@@ -51,3 +51,8 @@ internal static partial class Constantes
 
     public static string Texto(int chave) { return StringTable.giy(chave); }
 }
+
+internal static class IntTable
+{
+    public static int Get(int key) { return key; }
+}

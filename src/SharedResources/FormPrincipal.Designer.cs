@@ -42,6 +42,8 @@ namespace SharedResources
             this.menuExames.DropDownItems.Add("Urografia", null, this.menuUrografia_Click);
             this.menuExames.DropDownItems.Add("RX dos Seios da Face", null, this.menuRXSeiosDaFace_Click);
             this.menuExames.DropDownItems.Add("Histerossalpingografia", null, this.menuHisterossalpingografia_Click);
+            this.menuExames.DropDownItems.Add("RX do Tórax", null, this.menuRXTorax_Click);
+            this.menuExames.DropDownItems.Add("RX dos Ossos Longos", null, this.menuRXOssosLongos_Click);
             this.richEditControl1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.richEditControl1.Name = "richEditControl1";
             this.richEditControl1.TextChanged += new System.EventHandler(this.RegistarExame);

@@ -50,6 +50,9 @@ namespace SharedResources
         private void menuRXSeiosDaFace_Click(object sender, EventArgs e) { Abrir(new FormRXSeiosDaFace()); }
 
         private void menuHisterossalpingografia_Click(object sender, EventArgs e) { Abrir(new FormHisterossalpingografia()); }
+        private void menuRXTorax_Click(object sender, EventArgs e) { Abrir(new FormRXTorax()); }
+
+        private void menuRXOssosLongos_Click(object sender, EventArgs e) { Abrir(new FormRXOssosLongos()); }
 
         private void Abrir(Form form)
         {
