@@ -33,9 +33,13 @@ namespace SharedResources
             this.menuExames.DropDownItems.Add("Identificação do paciente", null, (s, e) => this.Abrir(new FormIdentificacaoDoPaciente()));
             this.menuExames.DropDownItems.Add("Exportação HL7", null, (s, e) => this.Abrir(new FormHL7Export()));
             this.menuExames.DropDownItems.Add("Canais de atendimento", null, (s, e) => this.Abrir(new Turing.csSharedResources.FormCanaisDeAtendimento()));
+            this.menuExames.DropDownItems.Add("RX da Coluna", null, this.menuRXColuna_Click);
             this.menuExames.DropDownItems.Add("RX do Abdome", null, this.menuRXAbdome_Click);
             this.menuExames.DropDownItems.Add("RX dos Arcos Costais", null, this.menuRXArcosCostais_Click);
             this.menuExames.DropDownItems.Add("Enema Opaco", null, this.menuEnemaOpaco_Click);
+            this.menuExames.DropDownItems.Add("Uretrocistografia", null, this.menuUretrocistografia_Click);
+            this.menuExames.DropDownItems.Add("RX Idade Óssea", null, this.menuRXIdadeOssea_Click);
+            this.menuExames.DropDownItems.Add("Urografia", null, this.menuUrografia_Click);
             this.richEditControl1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.richEditControl1.Name = "richEditControl1";
             this.richEditControl1.TextChanged += new System.EventHandler(this.RegistarExame);
