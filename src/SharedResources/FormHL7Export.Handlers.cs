@@ -64,6 +64,7 @@ namespace SharedResources
 			InitializeComponent();
 			Dispor();
 			IniciarConfiguracoes();
+			this.dataGridViewLoinc.CellEndEdit += (s, e) => GuardarLoinc();
 		}
 
 		protected override void Dispose(bool disposing)
