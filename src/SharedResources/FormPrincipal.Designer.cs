@@ -30,9 +30,9 @@ namespace SharedResources
             this.menuExames.DropDownItems.Add("RX do Crânio", null, this.menuRXCranio_Click);
             this.menuExames.DropDownItems.Add("RX da Bacia", null, this.menuRXBacia_Click);
             this.menuExames.DropDownItems.Add("RX Trânsito Intestinal", null, this.menuRXTransitoIntestinal_Click);
-            this.menuExames.DropDownItems.Add("Identificação do paciente", null, (s, e) => this.Abrir(new FormIdentificacaoDoPaciente()));
-            this.menuExames.DropDownItems.Add("Exportação HL7", null, (s, e) => this.Abrir(new FormHL7Export()));
-            this.menuExames.DropDownItems.Add("Canais de atendimento", null, (s, e) => this.Abrir(new Turing.csSharedResources.FormCanaisDeAtendimento()));
+            this.menuExames.DropDownItems.Add("Identificação do paciente", null, this.menuIdentificacaoDoPaciente_Click);
+            this.menuExames.DropDownItems.Add("Exportação HL7", null, this.menuHL7Export_Click);
+            this.menuExames.DropDownItems.Add("Canais de atendimento", null, this.menuCanaisDeAtendimento_Click);
             this.richEditControl1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.richEditControl1.Name = "richEditControl1";
             this.richEditControl1.TextChanged += new System.EventHandler(this.RegistarExame);

@@ -21,6 +21,21 @@ namespace SharedResources
 			get { return Application.OpenForms["FormPrincipal"] as FormPrincipal; }
 		}
 
+		private void menuIdentificacaoDoPaciente_Click(object sender, EventArgs e)
+		{
+			this.Abrir(new FormIdentificacaoDoPaciente());
+		}
+
+		private void menuHL7Export_Click(object sender, EventArgs e)
+		{
+			this.Abrir(new FormHL7Export());
+		}
+
+		private void menuCanaisDeAtendimento_Click(object sender, EventArgs e)
+		{
+			this.Abrir(new Turing.csSharedResources.FormCanaisDeAtendimento());
+		}
+
 		private void RegistarExame(object sender, EventArgs e)
 		{
 			Form exame = Application.OpenForms.Cast<Form>().LastOrDefault(f => FormHL7Export.EhExame(f.GetType().Name));
