@@ -44,6 +44,9 @@ namespace SharedResources
             this.menuExames.DropDownItems.Add("Histerossalpingografia", null, this.menuHisterossalpingografia_Click);
             this.menuExames.DropDownItems.Add("RX do Tórax", null, this.menuRXTorax_Click);
             this.menuExames.DropDownItems.Add("RX dos Ossos Longos", null, this.menuRXOssosLongos_Click);
+            this.menuExames.DropDownItems.Add("Identificação do paciente", null, this.menuIdentificacaoDoPaciente_Click);
+            this.menuExames.DropDownItems.Add("Exportação HL7", null, this.menuHL7Export_Click);
+            this.menuExames.DropDownItems.Add("Canais de atendimento", null, this.menuCanaisDeAtendimento_Click);
             this.richEditControl1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.richEditControl1.Name = "richEditControl1";
             this.richEditControl1.TextChanged += new System.EventHandler(this.RegistarExame);
