@@ -30,9 +30,6 @@ namespace SharedResources
             this.menuExames.DropDownItems.Add("RX do Crânio", null, this.menuRXCranio_Click);
             this.menuExames.DropDownItems.Add("RX da Bacia", null, this.menuRXBacia_Click);
             this.menuExames.DropDownItems.Add("RX Trânsito Intestinal", null, this.menuRXTransitoIntestinal_Click);
-            this.menuExames.DropDownItems.Add("Identificação do paciente", null, (s, e) => this.Abrir(new FormIdentificacaoDoPaciente()));
-            this.menuExames.DropDownItems.Add("Exportação HL7", null, (s, e) => this.Abrir(new FormHL7Export()));
-            this.menuExames.DropDownItems.Add("Canais de atendimento", null, (s, e) => this.Abrir(new Turing.csSharedResources.FormCanaisDeAtendimento()));
             this.menuExames.DropDownItems.Add("RX da Coluna", null, this.menuRXColuna_Click);
             this.menuExames.DropDownItems.Add("RX do Abdome", null, this.menuRXAbdome_Click);
             this.menuExames.DropDownItems.Add("RX dos Arcos Costais", null, this.menuRXArcosCostais_Click);

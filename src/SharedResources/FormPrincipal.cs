@@ -33,25 +33,17 @@ namespace SharedResources
 
         private void menuRXCranio_Click(object sender, EventArgs e) { Abrir(new FormRXCranio()); }
         private void menuRXBacia_Click(object sender, EventArgs e) { Abrir(new FormRXBacia()); }
-
         private void menuRXTransitoIntestinal_Click(object sender, EventArgs e) { Abrir(new FormRXTransitoIntestinal()); }
-
         private void menuRXColuna_Click(object sender, EventArgs e) { Abrir(new FormRXColuna()); }
         private void menuRXAbdome_Click(object sender, EventArgs e) { Abrir(new FormRXAbdome()); }
-
         private void menuRXArcosCostais_Click(object sender, EventArgs e) { Abrir(new FormRXArcosCostais()); }
-
         private void menuEnemaOpaco_Click(object sender, EventArgs e) { Abrir(new FormEnemaOpaco()); }
         private void menuUretrocistografia_Click(object sender, EventArgs e) { Abrir(new FormUretrocistografia()); }
-
         private void menuRXIdadeOssea_Click(object sender, EventArgs e) { Abrir(new FormRXIdadeOssea()); }
-
         private void menuUrografia_Click(object sender, EventArgs e) { Abrir(new FormUrografia()); }
         private void menuRXSeiosDaFace_Click(object sender, EventArgs e) { Abrir(new FormRXSeiosDaFace()); }
-
         private void menuHisterossalpingografia_Click(object sender, EventArgs e) { Abrir(new FormHisterossalpingografia()); }
         private void menuRXTorax_Click(object sender, EventArgs e) { Abrir(new FormRXTorax()); }
-
         private void menuRXOssosLongos_Click(object sender, EventArgs e) { Abrir(new FormRXOssosLongos()); }
 
         private void Abrir(Form form)
