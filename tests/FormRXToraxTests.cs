@@ -58,7 +58,7 @@ namespace Laudos.Tests
             Assert.Contains("[exame_normal]", principal.richEditControl1.Text);
             form.Prepara_Formulario_para_Teste_de_Qualidade();
             Janelas.Invocar(form, "PB_Laudar_Click");
-            Assert.Contains("[GB_Costelas_Direita] 1, 3 e 4", principal.richEditControl1.Text);
+            Assert.Contains("[GB_Costelas_Direita] " + Global.Lista_Formatada("1, 3, 4", 3), principal.richEditControl1.Text);
             Assert.Contains("[XCH_Transparencia_Medida] 0", principal.richEditControl1.Text);
         }
 

@@ -1,5 +1,4 @@
 using System;
-using System.Drawing;
 using System.Windows.Forms;
 
 namespace SharedResources
@@ -32,7 +31,7 @@ namespace SharedResources
 
         private void FormRXTorax_Paint(object sender, PaintEventArgs e)
         {
-            ControlPaint.DrawBorder(e.Graphics, this.ClientRectangle, SystemColors.ActiveCaption, ButtonBorderStyle.Solid);
+            Global.Desenhar_Contorno(this, e);
         }
 
         private void PN_Conteudo_Click(object sender, EventArgs e)
@@ -165,12 +164,6 @@ namespace SharedResources
             }
         }
 
-        private static void Marcar_Achado(CheckBox achado, CheckBox normal)
-        {
-            if (achado.Checked)
-                normal.Checked = false;
-        }
-
         private static void Limpar_Achados(Control painel, CheckBox normal)
         {
             if (!normal.Checked)
@@ -194,7 +187,7 @@ namespace SharedResources
 
         private void Achado_Transparencia(object sender)
         {
-            Marcar_Achado((CheckBox)sender, XCH_Transparencia_Normal);
+            Global.Desmarcar((CheckBox)sender, XCH_Transparencia_Normal);
             Atualizar_Transparencia();
         }
 
@@ -247,14 +240,14 @@ namespace SharedResources
         }
 
         private void XCH_Seios_Normal_CheckedChanged(object sender, EventArgs e) { Limpar_Achados(PN_Seios, XCH_Seios_Normal); }
-        private void XCH_Seios_Opcao1_CheckedChanged(object sender, EventArgs e) { Marcar_Achado(XCH_Seios_Opcao1, XCH_Seios_Normal); }
-        private void XCH_Seios_Opcao2_CheckedChanged(object sender, EventArgs e) { Marcar_Achado(XCH_Seios_Opcao2, XCH_Seios_Normal); }
+        private void XCH_Seios_Opcao1_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar(XCH_Seios_Opcao1, XCH_Seios_Normal); }
+        private void XCH_Seios_Opcao2_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar(XCH_Seios_Opcao2, XCH_Seios_Normal); }
 
         private void XCH_AreaCardiaca_Normal_CheckedChanged(object sender, EventArgs e) { Limpar_Achados(PN_AreaCardiaca, XCH_AreaCardiaca_Normal); }
 
         private void XCH_AreaCardiaca_Opcao1_CheckedChanged(object sender, EventArgs e)
         {
-            Marcar_Achado(XCH_AreaCardiaca_Opcao1, XCH_AreaCardiaca_Normal);
+            Global.Desmarcar(XCH_AreaCardiaca_Opcao1, XCH_AreaCardiaca_Normal);
             NUD_AreaCardiaca_Indice.Enabled = XCH_AreaCardiaca_Opcao1.Checked;
         }
 
@@ -265,12 +258,12 @@ namespace SharedResources
         }
 
         private void XCH_PartesMoles_Normal_CheckedChanged(object sender, EventArgs e) { Limpar_Achados(PN_PartesMoles, XCH_PartesMoles_Normal); }
-        private void XCH_PartesMoles_Opcao1_CheckedChanged(object sender, EventArgs e) { Marcar_Achado(XCH_PartesMoles_Opcao1, XCH_PartesMoles_Normal); }
-        private void XCH_PartesMoles_Opcao2_CheckedChanged(object sender, EventArgs e) { Marcar_Achado(XCH_PartesMoles_Opcao2, XCH_PartesMoles_Normal); }
-        private void XCH_PartesMoles_Opcao3_CheckedChanged(object sender, EventArgs e) { Marcar_Achado(XCH_PartesMoles_Opcao3, XCH_PartesMoles_Normal); }
+        private void XCH_PartesMoles_Opcao1_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar(XCH_PartesMoles_Opcao1, XCH_PartesMoles_Normal); }
+        private void XCH_PartesMoles_Opcao2_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar(XCH_PartesMoles_Opcao2, XCH_PartesMoles_Normal); }
+        private void XCH_PartesMoles_Opcao3_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar(XCH_PartesMoles_Opcao3, XCH_PartesMoles_Normal); }
 
         private void XCH_Arcabouco_Normal_CheckedChanged(object sender, EventArgs e) { Limpar_Achados(PN_Arcabouco, XCH_Arcabouco_Normal); }
-        private void Achado_Arcabouco(object sender) { Marcar_Achado((CheckBox)sender, XCH_Arcabouco_Normal); }
+        private void Achado_Arcabouco(object sender) { Global.Desmarcar((CheckBox)sender, XCH_Arcabouco_Normal); }
         private void XCH_Arcabouco_Opcao1_CheckedChanged(object sender, EventArgs e) { Achado_Arcabouco(sender); }
         private void XCH_Arcabouco_Opcao2_CheckedChanged(object sender, EventArgs e) { Achado_Arcabouco(sender); }
         private void XCH_Arcabouco_Opcao3_CheckedChanged(object sender, EventArgs e) { Achado_Arcabouco(sender); }
