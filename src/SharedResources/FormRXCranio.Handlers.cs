@@ -82,16 +82,9 @@ namespace SharedResources
                 chk_C1, chk_C2, chk_C3, chk_C4, chk_C5, chk_C6, chk_C7, chk_C8, chk_CGeral };
         }
 
-        private static void Desmarcar(params CheckBox[] achados)
-        {
-            foreach (CheckBox achado in achados)
-                achado.Checked = false;
-        }
-
         private void Tecnica_CheckedChanged(object sender, EventArgs e)
         {
-            if (((CheckBox)sender).Checked)
-                chk_TecnicaPadrao.Checked = false;
+            Global.Desmarcar((CheckBox)sender, chk_TecnicaPadrao);
         }
 
         private void chk_Tecnica1_CheckedChanged(object sender, EventArgs e) { Tecnica_CheckedChanged(sender, e); }
@@ -104,14 +97,12 @@ namespace SharedResources
 
         private void chk_TecnicaPadrao_CheckedChanged(object sender, EventArgs e)
         {
-            if (chk_TecnicaPadrao.Checked)
-                Desmarcar(chk_Tecnica1, chk_Tecnica2, chk_Tecnica3, chk_Tecnica4, chk_Tecnica5, chk_Tecnica6, chk_Tecnica7);
+            Global.Desmarcar(chk_TecnicaPadrao, chk_Tecnica1, chk_Tecnica2, chk_Tecnica3, chk_Tecnica4, chk_Tecnica5, chk_Tecnica6, chk_Tecnica7);
         }
 
         private void Aspecto_CheckedChanged(object sender, EventArgs e)
         {
-            if (((CheckBox)sender).Checked)
-                chk_AspectoNormal.Checked = false;
+            Global.Desmarcar((CheckBox)sender, chk_AspectoNormal);
         }
 
         private void chk_Aspecto1_CheckedChanged(object sender, EventArgs e) { Aspecto_CheckedChanged(sender, e); }
@@ -120,28 +111,24 @@ namespace SharedResources
 
         private void chk_AspectoNormal_CheckedChanged(object sender, EventArgs e)
         {
-            if (chk_AspectoNormal.Checked)
-                Desmarcar(chk_Aspecto1, chk_Aspecto2, chk_Aspecto3);
+            Global.Desmarcar(chk_AspectoNormal, chk_Aspecto1, chk_Aspecto2, chk_Aspecto3);
         }
 
         private void chk_Medida1_CheckedChanged(object sender, EventArgs e)
         {
             nud_Medida1.Enabled = chk_Medida1.Checked;
-            if (chk_Medida1.Checked)
-                chk_MedidasNormal.Checked = false;
+            Global.Desmarcar(chk_Medida1, chk_MedidasNormal);
         }
 
         private void chk_Medida2_CheckedChanged(object sender, EventArgs e)
         {
             nud_Medida2.Enabled = chk_Medida2.Checked;
-            if (chk_Medida2.Checked)
-                chk_MedidasNormal.Checked = false;
+            Global.Desmarcar(chk_Medida2, chk_MedidasNormal);
         }
 
         private void chk_MedidasNormal_CheckedChanged(object sender, EventArgs e)
         {
-            if (chk_MedidasNormal.Checked)
-                Desmarcar(chk_Medida1, chk_Medida2);
+            Global.Desmarcar(chk_MedidasNormal, chk_Medida1, chk_Medida2);
         }
 
         private void nud_Medida1_ValueChanged(object sender, EventArgs e)
@@ -158,8 +145,7 @@ namespace SharedResources
 
         private void Estruturas_CheckedChanged(object sender, EventArgs e)
         {
-            if (((CheckBox)sender).Checked)
-                chk_EstruturasNormal.Checked = false;
+            Global.Desmarcar((CheckBox)sender, chk_EstruturasNormal);
         }
 
         private void chk_A1_CheckedChanged(object sender, EventArgs e) { Estruturas_CheckedChanged(sender, e); }
@@ -175,10 +161,10 @@ namespace SharedResources
         private void Grupo_CheckedChanged(CheckBox geral, CheckBox item, CheckBox[] itens)
         {
             Estruturas_CheckedChanged(item, EventArgs.Empty);
-            if (item == geral && geral.Checked)
-                Desmarcar(itens);
-            else if (item != geral && item.Checked)
-                geral.Checked = false;
+            if (item == geral)
+                Global.Desmarcar(geral, itens);
+            else
+                Global.Desmarcar(item, geral);
         }
 
         private CheckBox[] ItensB() { return new[] { chk_B1, chk_B2, chk_B3, chk_B4, chk_B5, chk_B6, chk_B7, chk_B8 }; }
@@ -205,12 +191,9 @@ namespace SharedResources
 
         private void chk_EstruturasNormal_CheckedChanged(object sender, EventArgs e)
         {
-            if (chk_EstruturasNormal.Checked)
-            {
-                Desmarcar(chk_A1, chk_A2, chk_A3, chk_A4, chk_A5, chk_A6, chk_A7, chk_A8, chk_A9, chk_BGeral, chk_CGeral);
-                Desmarcar(ItensB());
-                Desmarcar(ItensC());
-            }
+            Global.Desmarcar(chk_EstruturasNormal, chk_A1, chk_A2, chk_A3, chk_A4, chk_A5, chk_A6, chk_A7, chk_A8, chk_A9, chk_BGeral, chk_CGeral);
+            Global.Desmarcar(chk_EstruturasNormal, ItensB());
+            Global.Desmarcar(chk_EstruturasNormal, ItensC());
         }
 
         private void Outros_Habilitar()
@@ -222,14 +205,12 @@ namespace SharedResources
         private void chk_OutrosAchado_CheckedChanged(object sender, EventArgs e)
         {
             Outros_Habilitar();
-            if (chk_OutrosAchado.Checked)
-                chk_OutrosNormal.Checked = false;
+            Global.Desmarcar(chk_OutrosAchado, chk_OutrosNormal);
         }
 
         private void chk_OutrosNormal_CheckedChanged(object sender, EventArgs e)
         {
-            if (chk_OutrosNormal.Checked)
-                chk_OutrosAchado.Checked = false;
+            Global.Desmarcar(chk_OutrosNormal, chk_OutrosAchado);
         }
 
         private void rdb_Outros4_CheckedChanged(object sender, EventArgs e)
