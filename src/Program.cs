@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Windows.Forms;
 using SharedResources;
@@ -6,11 +7,15 @@ using SharedResources;
 internal static class Program
 {
     [STAThread]
-    private static void Main()
+    private static void Main(string[] args)
     {
+        if (args.Length > 0 && args[0] == "--instalar")
+        {
+            Instalar();
+            return;
+        }
         Application.EnableVisualStyles();
         Application.SetCompatibleTextRenderingDefault(false);
-        CriarPastaDeDados();
         FormAguardeInicializacao.Versao_do_Turing_em_Uso = Application.ProductVersion;
         var aguarde = new FormAguardeInicializacao();
         aguarde.Show();
@@ -23,5 +28,12 @@ internal static class Program
     internal static void CriarPastaDeDados()
     {
         Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + StringTable.giy(1499318465));
+    }
+
+    private static void Instalar()
+    {
+        CriarPastaDeDados();
+        var permissoes = new ProcessStartInfo("chmod", "a+rwx \"" + SharedUtilities.AppDataFolder() + "\"") { UseShellExecute = false };
+        Process.Start(permissoes).WaitForExit();
     }
 }
