@@ -25,7 +25,7 @@ namespace SharedResources
 
         public static float Divisor_Calibre { get { return 1f; } }
 
-        public static string Nome_Programa { get { return Application.ProductName; } }
+        public static string Nome_Programa { get { return VolumeInfo.klg(); } }
 
         private static bool RTF { get { return Modo_RTF == "T"; } }
 
@@ -99,11 +99,7 @@ namespace SharedResources
 
         public static string Corrigir_Texto(string texto)
         {
-            string[] linhas = texto.Split('\n');
-            for (int i = 0; i < linhas.Length; i++)
-                if (linhas[i].Length > 0)
-                    linhas[i] = char.ToUpper(linhas[i][0]) + linhas[i].Substring(1);
-            return string.Join("\n", linhas);
+            return string.Join("\n", texto.Split('\n').Select(SharedUtilities.CapitalizeFirst));
         }
 
         public static void Enviar_Texto(FormPrincipal principal, string chave)
@@ -133,7 +129,7 @@ namespace SharedResources
 
         public static bool Confirmar_Fecho()
         {
-            return MessageBox.Show("Fechar a janela?", Nome_Programa, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes;
+            return SharedUtilities.AskYesNo();
         }
 
         public static string Get_Utilizador(Form form)

@@ -1,18 +1,9 @@
-using System.Drawing;
 using System.Windows.Forms;
 
 namespace SharedResources
 {
     internal static class Marcacao
     {
-        public static void Exclusiva(CheckBox marcada, params CheckBox[] outras)
-        {
-            if (!marcada.Checked)
-                return;
-            foreach (CheckBox outra in outras)
-                outra.Checked = false;
-        }
-
         public static void Limpar(Control pai)
         {
             foreach (Control controlo in pai.Controls)
@@ -25,11 +16,6 @@ namespace SharedResources
                     texto.Clear();
                 Limpar(controlo);
             }
-        }
-
-        public static void Moldura(Form form, PaintEventArgs e)
-        {
-            ControlPaint.DrawBorder(e.Graphics, form.ClientRectangle, SystemColors.ActiveCaption, ButtonBorderStyle.Solid);
         }
     }
 }

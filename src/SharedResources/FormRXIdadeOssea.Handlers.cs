@@ -34,7 +34,7 @@ namespace SharedResources
 
         private void FormRXIdadeOssea_Paint(object sender, PaintEventArgs e)
         {
-            Marcacao.Moldura(this, e);
+            Global.Desenhar_Contorno(this, e);
         }
 
         private void FecharFormulario(object sender, EventArgs e)

@@ -29,7 +29,7 @@ namespace SharedResources
 
         private void FormUretrocistografia_Paint(object sender, PaintEventArgs e)
         {
-            Marcacao.Moldura(this, e);
+            Global.Desenhar_Contorno(this, e);
         }
 
         private void cmdLimpar_Click(object sender, EventArgs e)
@@ -64,24 +64,24 @@ namespace SharedResources
 
         private void chkRadiografiaPadrao_CheckedChanged(object sender, EventArgs e)
         {
-            Marcacao.Exclusiva(chkRadiografiaPadrao, chkGrupo1A1, chkGrupo1A2, chkGrupo1A3, chkGrupo1B1, chkGrupo1B2, chkGrupo1B3,
+            Global.Desmarcar(chkRadiografiaPadrao, chkGrupo1A1, chkGrupo1A2, chkGrupo1A3, chkGrupo1B1, chkGrupo1B2, chkGrupo1B3,
                 chkGrupo2A1, chkGrupo2A2, chkGrupo2A3, chkGrupo2B1, chkGrupo2B2, chkGrupo2B3, chkRadiografiaLista, chkRadiografiaExtra);
         }
 
-        private void chkGrupo1A1_CheckedChanged(object sender, EventArgs e) { Marcacao.Exclusiva(chkGrupo1A1, chkRadiografiaPadrao); }
-        private void chkGrupo1A2_CheckedChanged(object sender, EventArgs e) { Marcacao.Exclusiva(chkGrupo1A2, chkRadiografiaPadrao); }
-        private void chkGrupo1A3_CheckedChanged(object sender, EventArgs e) { Marcacao.Exclusiva(chkGrupo1A3, chkRadiografiaPadrao); }
-        private void chkGrupo1B1_CheckedChanged(object sender, EventArgs e) { Marcacao.Exclusiva(chkGrupo1B1, chkRadiografiaPadrao); }
-        private void chkGrupo1B2_CheckedChanged(object sender, EventArgs e) { Marcacao.Exclusiva(chkGrupo1B2, chkRadiografiaPadrao); }
-        private void chkGrupo1B3_CheckedChanged(object sender, EventArgs e) { Marcacao.Exclusiva(chkGrupo1B3, chkRadiografiaPadrao); }
-        private void chkGrupo2A1_CheckedChanged(object sender, EventArgs e) { Marcacao.Exclusiva(chkGrupo2A1, chkRadiografiaPadrao); }
-        private void chkGrupo2A2_CheckedChanged(object sender, EventArgs e) { Marcacao.Exclusiva(chkGrupo2A2, chkRadiografiaPadrao); }
-        private void chkGrupo2A3_CheckedChanged(object sender, EventArgs e) { Marcacao.Exclusiva(chkGrupo2A3, chkRadiografiaPadrao); }
-        private void chkGrupo2B1_CheckedChanged(object sender, EventArgs e) { Marcacao.Exclusiva(chkGrupo2B1, chkRadiografiaPadrao); }
-        private void chkGrupo2B2_CheckedChanged(object sender, EventArgs e) { Marcacao.Exclusiva(chkGrupo2B2, chkRadiografiaPadrao); }
-        private void chkGrupo2B3_CheckedChanged(object sender, EventArgs e) { Marcacao.Exclusiva(chkGrupo2B3, chkRadiografiaPadrao); }
-        private void chkRadiografiaLista_CheckedChanged(object sender, EventArgs e) { Marcacao.Exclusiva(chkRadiografiaLista, chkRadiografiaPadrao); }
-        private void chkRadiografiaExtra_CheckedChanged(object sender, EventArgs e) { Marcacao.Exclusiva(chkRadiografiaExtra, chkRadiografiaPadrao); }
+        private void chkGrupo1A1_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar(chkGrupo1A1, chkRadiografiaPadrao); }
+        private void chkGrupo1A2_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar(chkGrupo1A2, chkRadiografiaPadrao); }
+        private void chkGrupo1A3_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar(chkGrupo1A3, chkRadiografiaPadrao); }
+        private void chkGrupo1B1_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar(chkGrupo1B1, chkRadiografiaPadrao); }
+        private void chkGrupo1B2_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar(chkGrupo1B2, chkRadiografiaPadrao); }
+        private void chkGrupo1B3_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar(chkGrupo1B3, chkRadiografiaPadrao); }
+        private void chkGrupo2A1_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar(chkGrupo2A1, chkRadiografiaPadrao); }
+        private void chkGrupo2A2_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar(chkGrupo2A2, chkRadiografiaPadrao); }
+        private void chkGrupo2A3_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar(chkGrupo2A3, chkRadiografiaPadrao); }
+        private void chkGrupo2B1_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar(chkGrupo2B1, chkRadiografiaPadrao); }
+        private void chkGrupo2B2_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar(chkGrupo2B2, chkRadiografiaPadrao); }
+        private void chkGrupo2B3_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar(chkGrupo2B3, chkRadiografiaPadrao); }
+        private void chkRadiografiaLista_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar(chkRadiografiaLista, chkRadiografiaPadrao); }
+        private void chkRadiografiaExtra_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar(chkRadiografiaExtra, chkRadiografiaPadrao); }
 
         private void numGrupo1Medida_ValueChanged(object sender, EventArgs e) { chkGrupo1Medida.Checked = true; }
         private void numGrupo2Medida_ValueChanged(object sender, EventArgs e) { chkGrupo2Medida.Checked = true; }
@@ -91,26 +91,26 @@ namespace SharedResources
 
         #region Resíduo, próstata, bexiga e refluxo
 
-        private void chkResiduoPadrao_CheckedChanged(object sender, EventArgs e) { Marcacao.Exclusiva(chkResiduoPadrao, chkResiduoLista, chkResiduoOpcao1, chkResiduoOpcao2); }
-        private void chkResiduoLista_CheckedChanged(object sender, EventArgs e) { Marcacao.Exclusiva(chkResiduoLista, chkResiduoPadrao); }
-        private void chkResiduoOpcao1_CheckedChanged(object sender, EventArgs e) { Marcacao.Exclusiva(chkResiduoOpcao1, chkResiduoPadrao); }
-        private void chkResiduoOpcao2_CheckedChanged(object sender, EventArgs e) { Marcacao.Exclusiva(chkResiduoOpcao2, chkResiduoPadrao); }
+        private void chkResiduoPadrao_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar(chkResiduoPadrao, chkResiduoLista, chkResiduoOpcao1, chkResiduoOpcao2); }
+        private void chkResiduoLista_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar(chkResiduoLista, chkResiduoPadrao); }
+        private void chkResiduoOpcao1_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar(chkResiduoOpcao1, chkResiduoPadrao); }
+        private void chkResiduoOpcao2_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar(chkResiduoOpcao2, chkResiduoPadrao); }
 
-        private void chkProstataPadrao_CheckedChanged(object sender, EventArgs e) { Marcacao.Exclusiva(chkProstataPadrao, chkProstataOpcao1, chkProstataOpcao2, chkProstataLista1, chkProstataLista2, chkProstataLista3); }
-        private void chkProstataOpcao1_CheckedChanged(object sender, EventArgs e) { Marcacao.Exclusiva(chkProstataOpcao1, chkProstataPadrao); }
-        private void chkProstataOpcao2_CheckedChanged(object sender, EventArgs e) { Marcacao.Exclusiva(chkProstataOpcao2, chkProstataPadrao); }
-        private void chkProstataLista1_CheckedChanged(object sender, EventArgs e) { Marcacao.Exclusiva(chkProstataLista1, chkProstataPadrao); }
-        private void chkProstataLista2_CheckedChanged(object sender, EventArgs e) { Marcacao.Exclusiva(chkProstataLista2, chkProstataPadrao); }
-        private void chkProstataLista3_CheckedChanged(object sender, EventArgs e) { Marcacao.Exclusiva(chkProstataLista3, chkProstataPadrao); }
+        private void chkProstataPadrao_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar(chkProstataPadrao, chkProstataOpcao1, chkProstataOpcao2, chkProstataLista1, chkProstataLista2, chkProstataLista3); }
+        private void chkProstataOpcao1_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar(chkProstataOpcao1, chkProstataPadrao); }
+        private void chkProstataOpcao2_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar(chkProstataOpcao2, chkProstataPadrao); }
+        private void chkProstataLista1_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar(chkProstataLista1, chkProstataPadrao); }
+        private void chkProstataLista2_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar(chkProstataLista2, chkProstataPadrao); }
+        private void chkProstataLista3_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar(chkProstataLista3, chkProstataPadrao); }
 
-        private void chkBexigaPadrao_CheckedChanged(object sender, EventArgs e) { Marcacao.Exclusiva(chkBexigaPadrao, chkBexigaOpcao1, chkBexigaOpcao2, chkBexigaOpcao3); }
-        private void chkBexigaOpcao1_CheckedChanged(object sender, EventArgs e) { Marcacao.Exclusiva(chkBexigaOpcao1, chkBexigaPadrao); }
-        private void chkBexigaOpcao2_CheckedChanged(object sender, EventArgs e) { Marcacao.Exclusiva(chkBexigaOpcao2, chkBexigaPadrao); }
-        private void chkBexigaOpcao3_CheckedChanged(object sender, EventArgs e) { Marcacao.Exclusiva(chkBexigaOpcao3, chkBexigaPadrao); }
+        private void chkBexigaPadrao_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar(chkBexigaPadrao, chkBexigaOpcao1, chkBexigaOpcao2, chkBexigaOpcao3); }
+        private void chkBexigaOpcao1_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar(chkBexigaOpcao1, chkBexigaPadrao); }
+        private void chkBexigaOpcao2_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar(chkBexigaOpcao2, chkBexigaPadrao); }
+        private void chkBexigaOpcao3_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar(chkBexigaOpcao3, chkBexigaPadrao); }
 
-        private void chkUreteroPadrao_CheckedChanged(object sender, EventArgs e) { Marcacao.Exclusiva(chkUreteroPadrao, chkUreteroLado1, chkUreteroLado2); }
-        private void chkUreteroLado1_CheckedChanged(object sender, EventArgs e) { Marcacao.Exclusiva(chkUreteroLado1, chkUreteroPadrao); }
-        private void chkUreteroLado2_CheckedChanged(object sender, EventArgs e) { Marcacao.Exclusiva(chkUreteroLado2, chkUreteroPadrao); }
+        private void chkUreteroPadrao_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar(chkUreteroPadrao, chkUreteroLado1, chkUreteroLado2); }
+        private void chkUreteroLado1_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar(chkUreteroLado1, chkUreteroPadrao); }
+        private void chkUreteroLado2_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar(chkUreteroLado2, chkUreteroPadrao); }
 
         #endregion
 

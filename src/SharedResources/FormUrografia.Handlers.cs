@@ -26,7 +26,7 @@ namespace SharedResources
 
         private void FormUrografia_Paint(object sender, PaintEventArgs e)
         {
-            Marcacao.Moldura(this, e);
+            Global.Desenhar_Contorno(this, e);
         }
 
         private void button_cancelar_Click(object sender, EventArgs e)
@@ -53,18 +53,18 @@ namespace SharedResources
 
         private void checkBox_radiografia_normal_CheckedChanged(object sender, EventArgs e)
         {
-            Marcacao.Exclusiva(checkBox_radiografia_normal, checkBox_rad_calculo_lado1_terco1, checkBox_rad_calculo_lado1_terco2, checkBox_rad_calculo_lado1_terco3,
+            Global.Desmarcar(checkBox_radiografia_normal, checkBox_rad_calculo_lado1_terco1, checkBox_rad_calculo_lado1_terco2, checkBox_rad_calculo_lado1_terco3,
                 checkBox_rad_calculo_lado2_terco1, checkBox_rad_calculo_lado2_terco2, checkBox_rad_calculo_lado2_terco3, checkBox_rad_achado, checkBox_rad_outro);
         }
 
-        private void checkBox_rad_calculo_lado1_terco1_CheckedChanged(object sender, EventArgs e) { Marcacao.Exclusiva(checkBox_rad_calculo_lado1_terco1, checkBox_radiografia_normal); }
-        private void checkBox_rad_calculo_lado1_terco2_CheckedChanged(object sender, EventArgs e) { Marcacao.Exclusiva(checkBox_rad_calculo_lado1_terco2, checkBox_radiografia_normal); }
-        private void checkBox_rad_calculo_lado1_terco3_CheckedChanged(object sender, EventArgs e) { Marcacao.Exclusiva(checkBox_rad_calculo_lado1_terco3, checkBox_radiografia_normal); }
-        private void checkBox_rad_calculo_lado2_terco1_CheckedChanged(object sender, EventArgs e) { Marcacao.Exclusiva(checkBox_rad_calculo_lado2_terco1, checkBox_radiografia_normal); }
-        private void checkBox_rad_calculo_lado2_terco2_CheckedChanged(object sender, EventArgs e) { Marcacao.Exclusiva(checkBox_rad_calculo_lado2_terco2, checkBox_radiografia_normal); }
-        private void checkBox_rad_calculo_lado2_terco3_CheckedChanged(object sender, EventArgs e) { Marcacao.Exclusiva(checkBox_rad_calculo_lado2_terco3, checkBox_radiografia_normal); }
-        private void checkBox_rad_achado_CheckedChanged(object sender, EventArgs e) { Marcacao.Exclusiva(checkBox_rad_achado, checkBox_radiografia_normal); }
-        private void checkBox_rad_outro_CheckedChanged(object sender, EventArgs e) { Marcacao.Exclusiva(checkBox_rad_outro, checkBox_radiografia_normal); }
+        private void checkBox_rad_calculo_lado1_terco1_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar(checkBox_rad_calculo_lado1_terco1, checkBox_radiografia_normal); }
+        private void checkBox_rad_calculo_lado1_terco2_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar(checkBox_rad_calculo_lado1_terco2, checkBox_radiografia_normal); }
+        private void checkBox_rad_calculo_lado1_terco3_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar(checkBox_rad_calculo_lado1_terco3, checkBox_radiografia_normal); }
+        private void checkBox_rad_calculo_lado2_terco1_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar(checkBox_rad_calculo_lado2_terco1, checkBox_radiografia_normal); }
+        private void checkBox_rad_calculo_lado2_terco2_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar(checkBox_rad_calculo_lado2_terco2, checkBox_radiografia_normal); }
+        private void checkBox_rad_calculo_lado2_terco3_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar(checkBox_rad_calculo_lado2_terco3, checkBox_radiografia_normal); }
+        private void checkBox_rad_achado_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar(checkBox_rad_achado, checkBox_radiografia_normal); }
+        private void checkBox_rad_outro_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar(checkBox_rad_outro, checkBox_radiografia_normal); }
 
         private void numericUpDown_rad_calculo_medida_ValueChanged(object sender, EventArgs e) { checkBox_rad_calculo_medida.Checked = true; }
         private void numericUpDown_rad_outro_medida_ValueChanged(object sender, EventArgs e) { checkBox_rad_outro_medida.Checked = true; }
@@ -73,26 +73,26 @@ namespace SharedResources
 
         #region Rins e sistema pielocalicinal
 
-        private void checkBox_rins_normais_CheckedChanged(object sender, EventArgs e) { Marcacao.Exclusiva(checkBox_rins_normais, checkBox_rins_opcao1, checkBox_rins_opcao2); }
-        private void checkBox_rins_opcao1_CheckedChanged(object sender, EventArgs e) { Marcacao.Exclusiva(checkBox_rins_opcao1, checkBox_rins_normais); }
-        private void checkBox_rins_opcao2_CheckedChanged(object sender, EventArgs e) { Marcacao.Exclusiva(checkBox_rins_opcao2, checkBox_rins_normais); }
+        private void checkBox_rins_normais_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar(checkBox_rins_normais, checkBox_rins_opcao1, checkBox_rins_opcao2); }
+        private void checkBox_rins_opcao1_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar(checkBox_rins_opcao1, checkBox_rins_normais); }
+        private void checkBox_rins_opcao2_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar(checkBox_rins_opcao2, checkBox_rins_normais); }
 
         private void checkBox_sistema_pielocalicinal_normal_CheckedChanged(object sender, EventArgs e)
         {
-            Marcacao.Exclusiva(checkBox_sistema_pielocalicinal_normal, checkBox_sp_dilatacao_lado1, checkBox_sp_dilatacao_lado2, checkBox_sp_opcao1, checkBox_sp_opcao2,
+            Global.Desmarcar(checkBox_sistema_pielocalicinal_normal, checkBox_sp_dilatacao_lado1, checkBox_sp_dilatacao_lado2, checkBox_sp_opcao1, checkBox_sp_opcao2,
                 checkBox_sp_calculo_lado1_terco1, checkBox_sp_calculo_lado1_terco2, checkBox_sp_calculo_lado1_terco3, checkBox_sp_calculo_lado2_terco1, checkBox_sp_calculo_lado2_terco2, checkBox_sp_calculo_lado2_terco3);
         }
 
-        private void checkBox_sp_dilatacao_lado1_CheckedChanged(object sender, EventArgs e) { Marcacao.Exclusiva(checkBox_sp_dilatacao_lado1, checkBox_sistema_pielocalicinal_normal); }
-        private void checkBox_sp_dilatacao_lado2_CheckedChanged(object sender, EventArgs e) { Marcacao.Exclusiva(checkBox_sp_dilatacao_lado2, checkBox_sistema_pielocalicinal_normal); }
-        private void checkBox_sp_opcao1_CheckedChanged(object sender, EventArgs e) { Marcacao.Exclusiva(checkBox_sp_opcao1, checkBox_sistema_pielocalicinal_normal); }
-        private void checkBox_sp_opcao2_CheckedChanged(object sender, EventArgs e) { Marcacao.Exclusiva(checkBox_sp_opcao2, checkBox_sistema_pielocalicinal_normal); }
-        private void checkBox_sp_calculo_lado1_terco1_CheckedChanged(object sender, EventArgs e) { Marcacao.Exclusiva(checkBox_sp_calculo_lado1_terco1, checkBox_sistema_pielocalicinal_normal); }
-        private void checkBox_sp_calculo_lado1_terco2_CheckedChanged(object sender, EventArgs e) { Marcacao.Exclusiva(checkBox_sp_calculo_lado1_terco2, checkBox_sistema_pielocalicinal_normal); }
-        private void checkBox_sp_calculo_lado1_terco3_CheckedChanged(object sender, EventArgs e) { Marcacao.Exclusiva(checkBox_sp_calculo_lado1_terco3, checkBox_sistema_pielocalicinal_normal); }
-        private void checkBox_sp_calculo_lado2_terco1_CheckedChanged(object sender, EventArgs e) { Marcacao.Exclusiva(checkBox_sp_calculo_lado2_terco1, checkBox_sistema_pielocalicinal_normal); }
-        private void checkBox_sp_calculo_lado2_terco2_CheckedChanged(object sender, EventArgs e) { Marcacao.Exclusiva(checkBox_sp_calculo_lado2_terco2, checkBox_sistema_pielocalicinal_normal); }
-        private void checkBox_sp_calculo_lado2_terco3_CheckedChanged(object sender, EventArgs e) { Marcacao.Exclusiva(checkBox_sp_calculo_lado2_terco3, checkBox_sistema_pielocalicinal_normal); }
+        private void checkBox_sp_dilatacao_lado1_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar(checkBox_sp_dilatacao_lado1, checkBox_sistema_pielocalicinal_normal); }
+        private void checkBox_sp_dilatacao_lado2_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar(checkBox_sp_dilatacao_lado2, checkBox_sistema_pielocalicinal_normal); }
+        private void checkBox_sp_opcao1_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar(checkBox_sp_opcao1, checkBox_sistema_pielocalicinal_normal); }
+        private void checkBox_sp_opcao2_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar(checkBox_sp_opcao2, checkBox_sistema_pielocalicinal_normal); }
+        private void checkBox_sp_calculo_lado1_terco1_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar(checkBox_sp_calculo_lado1_terco1, checkBox_sistema_pielocalicinal_normal); }
+        private void checkBox_sp_calculo_lado1_terco2_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar(checkBox_sp_calculo_lado1_terco2, checkBox_sistema_pielocalicinal_normal); }
+        private void checkBox_sp_calculo_lado1_terco3_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar(checkBox_sp_calculo_lado1_terco3, checkBox_sistema_pielocalicinal_normal); }
+        private void checkBox_sp_calculo_lado2_terco1_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar(checkBox_sp_calculo_lado2_terco1, checkBox_sistema_pielocalicinal_normal); }
+        private void checkBox_sp_calculo_lado2_terco2_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar(checkBox_sp_calculo_lado2_terco2, checkBox_sistema_pielocalicinal_normal); }
+        private void checkBox_sp_calculo_lado2_terco3_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar(checkBox_sp_calculo_lado2_terco3, checkBox_sistema_pielocalicinal_normal); }
 
         private void numericUpDown_sp_calculo_medida_ValueChanged(object sender, EventArgs e) { checkBox_sp_calculo_medida.Checked = true; }
 
@@ -100,16 +100,16 @@ namespace SharedResources
 
         #region Bexiga e resíduo
 
-        private void checkBox_bexiga_normal_CheckedChanged(object sender, EventArgs e) { Marcacao.Exclusiva(checkBox_bexiga_normal, checkBox_bexiga_opcao1, checkBox_bexiga_opcao2, checkBox_bexiga_opcao3, checkBox_bexiga_opcao4); }
-        private void checkBox_bexiga_opcao1_CheckedChanged(object sender, EventArgs e) { Marcacao.Exclusiva(checkBox_bexiga_opcao1, checkBox_bexiga_normal); }
-        private void checkBox_bexiga_opcao2_CheckedChanged(object sender, EventArgs e) { Marcacao.Exclusiva(checkBox_bexiga_opcao2, checkBox_bexiga_normal); }
-        private void checkBox_bexiga_opcao3_CheckedChanged(object sender, EventArgs e) { Marcacao.Exclusiva(checkBox_bexiga_opcao3, checkBox_bexiga_normal); }
-        private void checkBox_bexiga_opcao4_CheckedChanged(object sender, EventArgs e) { Marcacao.Exclusiva(checkBox_bexiga_opcao4, checkBox_bexiga_normal); }
+        private void checkBox_bexiga_normal_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar(checkBox_bexiga_normal, checkBox_bexiga_opcao1, checkBox_bexiga_opcao2, checkBox_bexiga_opcao3, checkBox_bexiga_opcao4); }
+        private void checkBox_bexiga_opcao1_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar(checkBox_bexiga_opcao1, checkBox_bexiga_normal); }
+        private void checkBox_bexiga_opcao2_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar(checkBox_bexiga_opcao2, checkBox_bexiga_normal); }
+        private void checkBox_bexiga_opcao3_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar(checkBox_bexiga_opcao3, checkBox_bexiga_normal); }
+        private void checkBox_bexiga_opcao4_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar(checkBox_bexiga_opcao4, checkBox_bexiga_normal); }
 
-        private void checkBox_residuo_normal_CheckedChanged(object sender, EventArgs e) { Marcacao.Exclusiva(checkBox_residuo_normal, checkBox_residuo_opcao1, checkBox_residuo_opcao2, checkBox_residuo_opcao3); }
-        private void checkBox_residuo_opcao1_CheckedChanged(object sender, EventArgs e) { Marcacao.Exclusiva(checkBox_residuo_opcao1, checkBox_residuo_normal); }
-        private void checkBox_residuo_opcao2_CheckedChanged(object sender, EventArgs e) { Marcacao.Exclusiva(checkBox_residuo_opcao2, checkBox_residuo_normal); }
-        private void checkBox_residuo_opcao3_CheckedChanged(object sender, EventArgs e) { Marcacao.Exclusiva(checkBox_residuo_opcao3, checkBox_residuo_normal); }
+        private void checkBox_residuo_normal_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar(checkBox_residuo_normal, checkBox_residuo_opcao1, checkBox_residuo_opcao2, checkBox_residuo_opcao3); }
+        private void checkBox_residuo_opcao1_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar(checkBox_residuo_opcao1, checkBox_residuo_normal); }
+        private void checkBox_residuo_opcao2_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar(checkBox_residuo_opcao2, checkBox_residuo_normal); }
+        private void checkBox_residuo_opcao3_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar(checkBox_residuo_opcao3, checkBox_residuo_normal); }
 
         #endregion
 
