@@ -16,6 +16,7 @@ internal static class Program
         }
         Application.EnableVisualStyles();
         Application.SetCompatibleTextRenderingDefault(false);
+        CriarPastaDeDados();
         FormAguardeInicializacao.Versao_do_Turing_em_Uso = Application.ProductVersion;
         var aguarde = new FormAguardeInicializacao();
         aguarde.Show();
