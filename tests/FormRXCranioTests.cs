@@ -1,4 +1,6 @@
+using System;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using SharedResources;
 using Xunit;
@@ -48,7 +50,7 @@ namespace Laudos.Tests
         }
 
         [Fact]
-        public void NormalEAchadosExcluemSeELimparRepoe()
+        public void NormalEAchadosExcluemSeELimparMostraAComparacao()
         {
             var cranio = Abrir(out _);
             var normal = Janelas.Campo<CheckBox>(cranio, "chk_EstruturasNormal");
@@ -59,13 +61,13 @@ namespace Laudos.Tests
             normal.Checked = true;
             Assert.False(Janelas.Campo<CheckBox>(cranio, "chk_BGeral").Checked);
 
+            var comparacao = Janelas.Campo<FlowLayoutPanel>(cranio, "flp_Comparacao");
+            Janelas.Campo<Button>(cranio, "btn_Limpar").PerformClick();
+            Assert.True(comparacao.Visible);
             Janelas.Campo<RadioButton>(cranio, "rdb_Comparacao2").Checked = true;
             Assert.True(Janelas.Campo<TextBox>(cranio, "txt_Comparacao").Enabled);
-            Janelas.Campo<CheckBox>(cranio, "chk_A5").Checked = true;
-            Janelas.Invocar(cranio, "btn_Limpar_Click");
-            Assert.True(normal.Checked);
-            Assert.True(Janelas.Campo<RadioButton>(cranio, "rdb_SemComparacao").Checked);
-            Assert.False(Janelas.Campo<TextBox>(cranio, "txt_Comparacao").Enabled);
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Janelas.Campo<Panel>(cranio, "pnl_Principal"), new object[] { EventArgs.Empty });
+            Assert.False(comparacao.Visible);
         }
 
         [Fact]

@@ -40,8 +40,7 @@ namespace SharedResources
 
         private void pnl_Principal_Click(object sender, EventArgs e)
         {
-            flp_Comparacao.Visible = !flp_Comparacao.Visible;
-            flp_Comparacao.BringToFront();
+            flp_Comparacao.Visible = false;
         }
 
         private void btn_Cancelar_Click(object sender, EventArgs e)
@@ -56,30 +55,8 @@ namespace SharedResources
 
         private void btn_Limpar_Click(object sender, EventArgs e)
         {
-            foreach (CheckBox achado in Achados())
-                achado.Checked = false;
-            chk_TecnicaPadrao.Checked = true;
-            chk_AspectoNormal.Checked = true;
-            chk_MedidasNormal.Checked = true;
-            chk_EstruturasNormal.Checked = true;
-            chk_OutrosNormal.Checked = true;
-            chk_PartesMolesNormal.Checked = true;
-            chk_PartesMoles2.Checked = true;
-            nud_Medida1.Value = decimal.Zero;
-            nud_Medida2.Value = decimal.Zero;
-            rdb_Outros1.Checked = true;
-            rdb_SemComparacao.Checked = true;
-            chk_ComData.Checked = false;
-            txt_Comparacao.Text = string.Empty;
-        }
-
-        private CheckBox[] Achados()
-        {
-            return new[] { chk_Tecnica1, chk_Tecnica2, chk_Tecnica3, chk_Tecnica4, chk_Tecnica5, chk_Tecnica6, chk_Tecnica7,
-                chk_Aspecto1, chk_Aspecto2, chk_Aspecto3, chk_Medida1, chk_Medida2, chk_OutrosAchado,
-                chk_A1, chk_A2, chk_A3, chk_A4, chk_A5, chk_A6, chk_A7, chk_A8, chk_A9,
-                chk_B1, chk_B2, chk_B3, chk_B4, chk_B5, chk_B6, chk_B7, chk_B8, chk_BGeral,
-                chk_C1, chk_C2, chk_C3, chk_C4, chk_C5, chk_C6, chk_C7, chk_C8, chk_CGeral };
+            flp_Comparacao.Visible = !flp_Comparacao.Visible;
+            flp_Comparacao.BringToFront();
         }
 
         private void Tecnica_CheckedChanged(object sender, EventArgs e)
