@@ -37,5 +37,34 @@ namespace Laudos.Tests
             }
             File.Delete(arquivo);
         }
+
+        [Fact]
+        public void OKGuardaODocumentoRtfCarregado()
+        {
+            Janelas.AbrirPrincipal();
+            var arquivo = Path.Combine(Path.GetTempPath(), "documento.rtf");
+            File.WriteAllText(arquivo, @"{\rtf1\ansi documento em rtf}");
+            string texto;
+            using (var config = new FormConfigRXCranio())
+            {
+                config.Show();
+                Application.DoEvents();
+                var lista = Janelas.Campo<ListBox>(config, "listBoxDocumentos");
+                lista.Items.Add(arquivo);
+                var item = lista.GetItemRectangle(0);
+                Chamar(config, "listBoxDocumentos_MouseDoubleClick", lista, new MouseEventArgs(MouseButtons.Left, 2, item.X + 2, item.Y + 2, 0));
+                Janelas.Campo<Button>(config, "btnOK").PerformClick();
+            }
+            using (var config = new FormConfigRXCranio())
+            {
+                config.Show();
+                Application.DoEvents();
+                texto = Janelas.Campo<RichEditControl>(config, "richEditControl1").Text;
+                Janelas.Campo<ListBox>(config, "listBoxDocumentos").Items.Clear();
+                Janelas.Campo<Button>(config, "btnOK").PerformClick();
+            }
+            File.Delete(arquivo);
+            Assert.Equal("documento em rtf", texto.Trim());
+        }
     }
 }

@@ -99,6 +99,7 @@ namespace SharedResources
             if (indice == ListBox.NoMatches)
                 return;
             this.richEditControl1.LoadDocument(this.listBoxDocumentos.Items[indice].ToString());
+            this.textoDocumentoAtual = this.richEditControl1.Rtf;
         }
 
         private void listBoxDocumentos_SelectedIndexChanged(object sender, EventArgs e)
