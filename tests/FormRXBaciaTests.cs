@@ -33,6 +33,21 @@ namespace Laudos.Tests
         }
 
         [Fact]
+        public void NormalEChkOssea4ChegamAmbosAoLaudo()
+        {
+            var form = Abrir(out var principal);
+            var normal = Janelas.Campo<CheckBox>(form, "chkOsseaNormal");
+            var ossea4 = Janelas.Campo<CheckBox>(form, "chkOssea4");
+            ossea4.Checked = false;
+            ossea4.Checked = true;
+            normal.Checked = false;
+            normal.Checked = true;
+            Janelas.Campo<Button>(form, "btnGerarLaudo").PerformClick();
+            Assert.Contains("[o.gbn]", principal.richEditControl1.Text);
+            Assert.Contains("[o.gbm]", principal.richEditControl1.Text);
+        }
+
+        [Fact]
         public void UmAchadoUsaOSingular()
         {
             var form = Abrir(out var principal);

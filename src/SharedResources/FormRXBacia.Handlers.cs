@@ -23,7 +23,7 @@ namespace SharedResources
         {
             get
             {
-                return new CheckBox[] { chkOssea1, chkOssea2, chkOssea3, chkOssea4, chkOssea5, chkComposto, chkParA, chkParB, chkLado1, chkLado2,
+                return new CheckBox[] { chkOssea1, chkOssea2, chkOssea3, chkOssea5, chkComposto, chkParA, chkParB, chkLado1, chkLado2,
                     chkAchadoA1, chkAchadoA2, chkAchadoA3, chkAchadoA4, chkAchadoA5, chkAchadoA6, chkAchadoA7,
                     chkAchadoB1, chkAchadoB2, chkAchadoB3, chkAchadoB4, chkAchadoB5, chkAchadoB6, chkAchadoB7,
                     chkOpcao1, chkOpcao2, chkOpcao3, chkOpcao4, chkOpcao5, chkOpcao6, chkOpcao7, chkOpcao8 };
@@ -102,7 +102,7 @@ namespace SharedResources
         }
 
         private void chkOssea3_CheckedChanged(object sender, EventArgs e) { AchadoOsseo_CheckedChanged(chkOssea3, e); }
-        private void chkOssea4_CheckedChanged(object sender, EventArgs e) { AchadoOsseo_CheckedChanged(chkOssea4, e); }
+        private void chkOssea4_CheckedChanged(object sender, EventArgs e) { }
         private void chkOssea5_CheckedChanged(object sender, EventArgs e) { AchadoOsseo_CheckedChanged(chkOssea5, e); }
         private void chkParA_CheckedChanged(object sender, EventArgs e) { AchadoOsseo_CheckedChanged(chkParA, e); }
         private void chkParB_CheckedChanged(object sender, EventArgs e) { AchadoOsseo_CheckedChanged(chkParB, e); }
