@@ -14,6 +14,7 @@ namespace Laudos.Tests
             Janelas.Campo<CheckBox>(form, "chkArcabouco1_Grupo1").Checked = true;
             Janelas.Campo<CheckBox>(form, "chkArcabouco3_Grupo1").Checked = true;
             Janelas.Campo<NumericUpDown>(form, "numMedida2").Value = 2.5m;
+            Assert.True(Janelas.Campo<Label>(form, "lblUnidade2").Enabled);
             Janelas.Invocar(form, "btnInserir_Click");
             string laudo = principal.richEditControl1.Text;
             Assert.False(Janelas.Campo<CheckBox>(form, "chkArcaboucoNormal").Checked);

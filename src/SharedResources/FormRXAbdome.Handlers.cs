@@ -127,6 +127,7 @@ namespace SharedResources
 
         private void chkMedida1_CheckedChanged(object sender, EventArgs e)
         {
+            this.chkMedida1_CheckStateChanged(sender, e);
             if (this.chkMedida1.Checked)
             {
                 this.chkCalcificacao1.Checked = true;
@@ -145,6 +146,7 @@ namespace SharedResources
 
         private void chkMedida2_CheckedChanged(object sender, EventArgs e)
         {
+            this.chkMedida2_CheckStateChanged(sender, e);
             if (this.chkMedida2.Checked)
             {
                 this.chkCalcificacao3.Checked = true;
