@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 using SharedResources;
 using Xunit;
@@ -23,6 +24,46 @@ namespace Laudos.Tests
             Assert.Contains("[Frases.FraturaVariosArcos]", laudo);
             Assert.Contains("[Frases.CaloUmArco]", laudo);
             Assert.Contains("[Frases.ConclusaoCalo]", laudo);
+        }
+
+        [Fact]
+        public void LaudoSemMarcasEComLinhasQuebradas()
+        {
+            var principal = Janelas.AbrirPrincipal();
+            var form = Janelas.Abrir<FormRXArcosCostais>(principal, "RX dos Arcos Costais");
+            FormRXArcosCostais.IncluirTitulo = "1";
+            FormRXArcosCostais.Titulo = "[Titulo]";
+            Configuracao.TituloNegrito = "1";
+            Configuracao.Modo_RTF = "1";
+            try
+            {
+                Janelas.Campo<RadioButton>(form, "rbFratura").Checked = true;
+                Janelas.Campo<Button>(form, "btAplicarEConcluir").PerformClick();
+            }
+            finally
+            {
+                FormRXArcosCostais.IncluirTitulo = null;
+                FormRXArcosCostais.Titulo = null;
+                Configuracao.TituloNegrito = null;
+                Configuracao.Modo_RTF = null;
+            }
+            string laudo = principal.richEditControl1.Text;
+            Assert.DoesNotContain("{", laudo);
+            Assert.Equal(new[] { "[Titulo]", "", "", "[Frases.Indicacao]", "[Frases.NormalParte1]", "[Frases.NormalParte2]", "[Frases.ConclusaoFratura]", "", "", "" }, laudo.Split('\n'));
+        }
+
+        [Fact]
+        public void LimparTudoRepoeAData()
+        {
+            var principal = Janelas.AbrirPrincipal();
+            var form = Janelas.Abrir<FormRXArcosCostais>(principal, "RX dos Arcos Costais");
+            var data = Janelas.Campo<DateTimePicker>(form, "dtpData");
+            Janelas.Campo<RadioButton>(form, "rbNormal").Checked = true;
+            Janelas.Campo<CheckBox>(form, "cbData").Checked = true;
+            data.Value = new DateTime(2001, 2, 3);
+            Janelas.Campo<Button>(form, "btLimparTodas").PerformClick();
+            Assert.False(Janelas.Campo<CheckBox>(form, "cbData").Checked);
+            Assert.Equal(DateTime.Today, data.Value.Date);
         }
 
         [Fact]

@@ -1,3 +1,5 @@
+using System;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
 namespace SharedResources
@@ -19,7 +21,12 @@ namespace SharedResources
         public static string inserirPontoFinal(string lista, int quantidade) { return Global.Lista_Formatada(lista, quantidade); }
         public static void MontarLaudoPorParagrafos() { Global.Juntar_Seccoes(); }
         public static void AnexarTextoComplementar(string complemento) { Global.Gravar_Historico(complemento); }
-        public static void AplicarFormatacao() { Global.Atualizar_Texto(); }
+        public static void AplicarFormatacao()
+        {
+            Global.TextoLaudo = Regex.Replace(Global.TextoLaudo.Replace(Environment.NewLine, Global.Nova_Linha), @"\{/?(TITULO|NEGRITO|ITALICO|SUBLINHADO|FONTE|INICIO_TEXTO|FIM_TEXTO|OBSERVACAO)\}", string.Empty)
+                .Replace("{ENTER}", Global.Nova_Linha).Replace("{LINHA_EM_BRANCO}", Global.Nova_Linha).Replace("{CENTRALIZAR}", Global.Alinhamento_Titulo);
+            Global.Atualizar_Texto();
+        }
         public static void AplicarFonte() { Global.Formatar_Texto(); }
         public static void AtualizarEditor() { Global.Copiar_Texto(); }
         public static string AplicarCorrecoes(string texto) { return Global.Corrigir_Texto(texto); }

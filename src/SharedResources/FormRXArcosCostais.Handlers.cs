@@ -107,6 +107,8 @@ namespace SharedResources
             this.ckbNormal.Checked = true;
             this.rbInformacaoAdicional.Checked = true;
             this.tbObservações.Clear();
+            this.cbData.Checked = false;
+            this.dtpData.Value = DateTime.Today;
         }
 
         private void btAplicarLaudo_Click(object sender, EventArgs e)
