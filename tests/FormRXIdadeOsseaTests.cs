@@ -41,7 +41,7 @@ namespace Laudos.Tests
             Janelas.Campo<CheckBox>(form, "cbOverrideExameMeses").Checked = true;
             Assert.True(Janelas.Campo<NumericUpDown>(form, "updownOverrideExameMeses").Enabled);
             Janelas.Invocar(form, "btnGravar_Click");
-            Assert.Contains("1[Spelling_Portugues.Ano][Paragrafos_RX.Idade_Fim][Paragrafos_RX.Idade_Exame]", principal.richEditControl1.Text);
+            Assert.Contains("1[Spelling_Portugues.Ano][Paragrafos_RX.Idade_Fim]\n[Paragrafos_RX.Idade_Exame]", principal.richEditControl1.Text);
         }
     }
 }

@@ -21,6 +21,7 @@ namespace SharedResources
         {
             if (string.IsNullOrEmpty(Ordem_dos_Paragrafos_RXIdadeOssea))
                 Ordem_dos_Paragrafos_RXIdadeOssea = Ordem_Default_dos_Paragrafos_RXIdadeOssea;
+            SLRXIdadeOssea = SaltarLinhas == Constantes.Sim ? Global.Nova_Linha + Global.Nova_Linha : Global.Nova_Linha;
             updownAnoNascimento.Enabled = true;
             updownMesNascimento.Enabled = true;
             updownOverrideExameAnos.Enabled = cbOverrideExameAnos.Checked;
