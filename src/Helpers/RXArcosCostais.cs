@@ -23,8 +23,9 @@ namespace SharedResources
         public static void AnexarTextoComplementar(string complemento) { Global.Gravar_Historico(complemento); }
         public static void AplicarFormatacao()
         {
-            Global.TextoLaudo = Regex.Replace(Global.TextoLaudo.Replace(Environment.NewLine, Global.Nova_Linha), @"\{/?(TITULO|NEGRITO|ITALICO|SUBLINHADO|FONTE|INICIO_TEXTO|FIM_TEXTO|OBSERVACAO)\}", string.Empty)
-                .Replace("{ENTER}", Global.Nova_Linha).Replace("{LINHA_EM_BRANCO}", Global.Nova_Linha).Replace("{CENTRALIZAR}", Global.Alinhamento_Titulo);
+            Global.TextoLaudo = Regex.Replace(Global.TextoLaudo.Replace(Environment.NewLine, Global.Nova_Linha), @"\{/?(TITULO|ITALICO|SUBLINHADO|FONTE|INICIO_TEXTO|FIM_TEXTO|OBSERVACAO)\}", string.Empty)
+                .Replace("{ENTER}", Global.Nova_Linha).Replace("{LINHA_EM_BRANCO}", Global.Nova_Linha).Replace("{CENTRALIZAR}", Global.Alinhamento_Titulo)
+                .Replace("{NEGRITO}", Global.Modo_RTF == "T" ? "\\b " : string.Empty).Replace("{/NEGRITO}", Global.Modo_RTF == "T" ? "\\b0 " : string.Empty);
             Global.Atualizar_Texto();
         }
         public static void AplicarFonte() { Global.Formatar_Texto(); }
