@@ -70,12 +70,30 @@ namespace Laudos.Tests
             Janelas.Campo<TextBox>(form, "textBox1").Text = "nota";
             Janelas.Campo<Button>(form, "button2").PerformClick();
             Assert.False(Janelas.Campo<CheckBox>(form, "checkBox217").Checked);
-            Assert.True(Janelas.Campo<CheckBox>(form, "checkBox226").Checked);
+            Assert.False(Janelas.Campo<CheckBox>(form, "checkBox226").Checked);
             Assert.True(Janelas.Campo<CheckBox>(form, "checkBox221").Checked);
             Assert.Equal(-1, Janelas.Campo<ComboBox>(form, "comboBox6").SelectedIndex);
             Assert.Equal(0, Janelas.Campo<ComboBox>(form, "comboBox1").SelectedIndex);
             Assert.True(Janelas.Campo<RadioButton>(form, "radioButton1").Checked);
             Assert.Equal(string.Empty, Janelas.Campo<TextBox>(form, "textBox1").Text);
+            Assert.Empty(Janelas.Avisos(() => Janelas.Campo<Button>(form, "button1").PerformClick()));
+        }
+
+        [Fact]
+        public void ModoDeFechoFechaAJanelaAposOLaudo()
+        {
+            var form = Abrir(out var principal);
+            Configuracao.Modo_Fecho = "[302314]";
+            try
+            {
+                Janelas.Campo<Button>(form, "button1").PerformClick();
+            }
+            finally
+            {
+                Configuracao.Modo_Fecho = null;
+            }
+            Assert.True(form.IsDisposed);
+            Assert.Contains("[o.fvz]", principal.richEditControl1.Text);
         }
 
         [Fact]

@@ -207,6 +207,10 @@ namespace SharedResources
 			CheckBoxProxy.SetChecked(udx, ConstantPool.GetInt32(0) != 0);
 			CheckBoxProxy.SetChecked(uiz, ConstantPool.GetInt32(0) != 0);
 			CheckBoxProxy.SetChecked(umb, ConstantPool.GetInt32(0) != 0);
+			foreach (System.Windows.Forms.CheckBox achado in new[] { ukm, ukv, ukx, uld, ulf, ulq, uls, umf, ump, umr, une })
+			{
+				CheckBoxProxy.SetChecked(achado, ConstantPool.GetInt32(0) != 0);
+			}
 			ComboBoxProxy.SetSelectedIndex(und, -1);
 			ComboBoxProxy.SetSelectedIndex(unb, -1);
 			ComboBoxProxy.SetSelectedIndex(ume, -1);

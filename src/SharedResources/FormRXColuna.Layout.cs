@@ -25,7 +25,7 @@ namespace SharedResources
             this.Close();
         }
 
-        private static class ehd { public static void ajsu(FormRXColuna formulario, object sender, EventArgs e) { formulario.LimparFormulario_Click(sender, e); } }
+        private static class ehd { public static void ajsu(FormRXColuna formulario, object sender, EventArgs e) { formulario.button3_Click(sender, e); } }
 
         private void InitializeComponent()
         {
@@ -487,9 +487,9 @@ namespace SharedResources
             this.panel3.Name = "panel3";
             this.panel3.Size = new System.Drawing.Size(780, 150);
             this.panel3.TabIndex = 2;
+            this.flowLayoutPanel1.Controls.Add(this.panel7);
             this.flowLayoutPanel1.Controls.Add(this.panel5);
             this.flowLayoutPanel1.Controls.Add(this.panel6);
-            this.flowLayoutPanel1.Controls.Add(this.panel7);
             this.flowLayoutPanel1.Controls.Add(this.panel8);
             this.flowLayoutPanel1.AutoSize = true;
             this.flowLayoutPanel1.FlowDirection = System.Windows.Forms.FlowDirection.TopDown;
@@ -587,7 +587,7 @@ namespace SharedResources
             this.panel5.Controls.Add(this.groupBox24);
             this.panel5.Name = "panel5";
             this.panel5.Size = new System.Drawing.Size(712, 1269);
-            this.panel5.TabIndex = 0;
+            this.panel5.TabIndex = 1;
             this.checkBox4.AutoSize = true;
             this.checkBox4.Location = new System.Drawing.Point(6, 3);
             this.checkBox4.Name = "checkBox4";
@@ -604,7 +604,7 @@ namespace SharedResources
             this.panel6.Controls.Add(this.groupBox26);
             this.panel6.Name = "panel6";
             this.panel6.Size = new System.Drawing.Size(712, 987);
-            this.panel6.TabIndex = 1;
+            this.panel6.TabIndex = 2;
             this.checkBox5.AutoSize = true;
             this.checkBox5.Location = new System.Drawing.Point(6, 3);
             this.checkBox5.Name = "checkBox5";
@@ -620,7 +620,7 @@ namespace SharedResources
             this.panel7.Controls.Add(this.groupBox18);
             this.panel7.Name = "panel7";
             this.panel7.Size = new System.Drawing.Size(712, 1053);
-            this.panel7.TabIndex = 2;
+            this.panel7.TabIndex = 0;
             this.checkBox6.AutoSize = true;
             this.checkBox6.Location = new System.Drawing.Point(6, 3);
             this.checkBox6.Name = "checkBox6";
