@@ -60,6 +60,51 @@ namespace Laudos.Tests
             Janelas.Invocar(form, "PB_Laudar_Click");
             Assert.Contains("[GB_Costelas_Direita] " + Global.Lista_Formatada("1, 3, 4", 3), principal.richEditControl1.Text);
             Assert.Contains("[XCH_Transparencia_Medida] 0", principal.richEditControl1.Text);
+            Assert.Contains("[XCH_Transparencia_Complemento]", principal.richEditControl1.Text);
+        }
+
+        [Fact]
+        public void AchadoNaoNormalTiraOExameNormal()
+        {
+            foreach (string achado in new[] { "XCH_AreaCardiaca_Opcao3", "XCH_AreaCardiaca_Opcao4", "XCH_AreaCardiaca_Opcao5", "XCH_AreaCardiaca_Indice", "XCH_PartesMoles_Alteracao" })
+            {
+                var form = Abrir();
+                Marcar(form, achado);
+                Janelas.Campo<Button>(form, "PB_Laudar").PerformClick();
+                Assert.DoesNotContain("[exame_normal]", principal.richEditControl1.Text);
+                Assert.Contains("[" + achado + "]", principal.richEditControl1.Text);
+            }
+        }
+
+        [Fact]
+        public void CostelasPelaOrdemDosNumeros()
+        {
+            var form = Abrir();
+            Marcar(form, "XCH_CostelaDireita02");
+            Marcar(form, "XCH_CostelaDireita07");
+            Marcar(form, "XCH_CostelaDireita09");
+            Janelas.Campo<Button>(form, "PB_Laudar").PerformClick();
+            Assert.Contains("[GB_Costelas_Direita] " + Global.Lista_Formatada("2, 7, 9", 3), principal.richEditControl1.Text);
+        }
+
+        [Fact]
+        public void SaltarLinhasSeparaOsParagrafos()
+        {
+            var form = Abrir();
+            Marcar(form, "XCH_Seios_Opcao1");
+            var saltar = Janelas.Campo<Button>(form, "PB_Icone");
+            saltar.PerformClick();
+            try
+            {
+                Janelas.Campo<Button>(form, "PB_Laudar").PerformClick();
+                Assert.Contains("[XCH_Transparencia_Normal]\n\n[XCH_Seios_Opcao1]", principal.richEditControl1.Text);
+            }
+            finally
+            {
+                saltar.PerformClick();
+            }
+            Janelas.Campo<Button>(form, "PB_Laudar").PerformClick();
+            Assert.Contains("[XCH_Transparencia_Normal]\n[XCH_Seios_Opcao1]", principal.richEditControl1.Text);
         }
 
         [Fact]

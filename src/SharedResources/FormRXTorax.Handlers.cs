@@ -19,6 +19,8 @@ namespace SharedResources
             DTP_DataEstudoPassado.Value = DateTime.Today;
             if (string.IsNullOrEmpty(Ordem_dos_Paragrafos_RXTorax))
                 Ordem_dos_Paragrafos_RXTorax = Ordem_Default_dos_Paragrafos_RXTorax;
+            if (string.IsNullOrEmpty(SLRXTor))
+                SLRXTor = Global.Nova_Linha;
         }
 
         private static void Preencher_Lista(ComboBox lista)
@@ -53,6 +55,7 @@ namespace SharedResources
         private void PB_Icone_Click(object sender, EventArgs e)
         {
             SaltarLinhas = SaltarLinhas == "T" ? "F" : "T";
+            SLRXTor = SaltarLinhas == "T" ? Global.Nova_Linha + Global.Nova_Linha : Global.Nova_Linha;
         }
 
         private void PB_Laudar_Click(object sender, EventArgs e)
@@ -72,8 +75,6 @@ namespace SharedResources
             if (IncluirTitulo == "T")
                 Global.Texto = Global.Texto + Global.Salto_Linha + Global.Alinhamento_Titulo + TituloFormatado;
             Global.Texto = Global.Texto + Global.Formato_Paragrafo + Global.Fonte_Texto;
-            if (SaltarLinhas == "T")
-                Global.Texto = Global.Texto + Global.Salto_Linha;
 
             string ordem = Ordem_dos_Paragrafos_RXTorax;
             int PosTecnica = Global.Get_PosIndex("técnica_do_exame", ordem);
@@ -88,14 +89,14 @@ namespace SharedResources
             if (ConfigRXToraxCitarTecnica == "T")
             {
                 if (XCH_Tecnica_Titulo.Checked)
-                    Global.SB[PosTecnica] += Global.Nova_Linha + "[" + XCH_Tecnica_Titulo.Name + "]";
+                    Global.SB[PosTecnica] += SLRXTor + "[" + XCH_Tecnica_Titulo.Name + "]";
                 foreach (RadioButton opcao in new[] { XRB_Tecnica_Padrao, XRB_Tecnica_Opcao1, XRB_Tecnica_Opcao2 })
                     if (opcao.Checked)
-                        Global.SB[PosTecnica] += Global.Nova_Linha + "[" + opcao.Name + "]";
+                        Global.SB[PosTecnica] += SLRXTor + "[" + opcao.Name + "]";
             }
             bool exameNormal = XCH_PartesMoles_Normal.Checked && XCH_Arcabouco_Normal.Checked && XCH_Transparencia_Normal.Checked && XCH_Seios_Normal.Checked && XCH_AreaCardiaca_Normal.Checked;
             if (exameNormal)
-                Global.SB[PosNormal] += Global.Nova_Linha + "[exame_normal]";
+                Global.SB[PosNormal] += SLRXTor + "[exame_normal]";
             Laudar_Secao(PosPartesMoles, PN_PartesMoles, exameNormal);
             Laudar_Secao(PosArcabouco, PN_Arcabouco, exameNormal);
             Laudar_Secao(PosTransparencia, PN_Transparencia, exameNormal);
@@ -107,11 +108,11 @@ namespace SharedResources
             if (!XRB_Comparacao_Nenhuma.Checked)
             {
                 if (XCH_Comparacao_Titulo.Checked)
-                    Global.Texto = Global.Texto + Global.Nova_Linha + "[" + XCH_Comparacao_Titulo.Name + "]";
+                    Global.Texto = Global.Texto + SLRXTor + "[" + XCH_Comparacao_Titulo.Name + "]";
                 RadioButton opcao = XRB_Comparacao_ExamePrevio.Checked ? XRB_Comparacao_ExamePrevio : XRB_Comparacao_Outro.Checked ? XRB_Comparacao_Outro : XRB_Comparacao_SemPrevio;
                 string data = XCH_Comparacao_InformarData.Checked ? DTP_DataEstudoPassado.Value.ToShortDateString() : string.Empty;
                 string indicacao = XRB_Comparacao_Outro.Checked ? TE_Indicacao.Text : string.Empty;
-                Global.Texto = Global.Texto + Global.Nova_Linha + Global.Preencher("[" + opcao.Name + "]", data, indicacao, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
+                Global.Texto = Global.Texto + SLRXTor + Global.Preencher("[" + opcao.Name + "]", data, indicacao, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
             }
 
             Global.Texto = Global.Texto + Global.Rodape;
@@ -141,13 +142,13 @@ namespace SharedResources
                 {
                     string costelas = string.Empty;
                     int n = 0;
-                    for (int j = controlo.Controls.Count - 1; j >= 0; j--)
-                        if (((CheckBox)controlo.Controls[j]).Checked)
+                    for (int j = 1; j <= controlo.Controls.Count; j++)
+                        if (((CheckBox)controlo.Controls[controlo.Name.Replace("GB_Costelas_", "XCH_Costela") + j.ToString("00")]).Checked)
                         {
-                            costelas += (n++ > 0 ? ", " : string.Empty) + int.Parse(controlo.Controls[j].Name.Substring(controlo.Controls[j].Name.Length - 2));
+                            costelas += (n++ > 0 ? ", " : string.Empty) + j;
                         }
                     if (n > 0)
-                        Global.SB[pos] += Global.Nova_Linha + Global.Preencher("[" + controlo.Name + "]", Global.Lista_Formatada(costelas, n), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
+                        Global.SB[pos] += SLRXTor + Global.Preencher("[" + controlo.Name + "]", Global.Lista_Formatada(costelas, n), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
                 }
                 else if (controlo is GroupBox)
                     Laudar_Secao(pos, controlo, exameNormal);
@@ -159,7 +160,7 @@ namespace SharedResources
                         complemento = this.Controls.Find(caixa.Name.Replace("XCH_", "NUD_"), true);
                     if (complemento.Length > 0)
                         valor = complemento[0].Text;
-                    Global.SB[pos] += Global.Nova_Linha + Global.Preencher("[" + caixa.Name + "]", valor, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
+                    Global.SB[pos] += SLRXTor + Global.Preencher("[" + caixa.Name + "]", valor, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
                 }
             }
         }
@@ -181,6 +182,10 @@ namespace SharedResources
         {
             XCH_Transparencia_Complemento.Enabled = XCH_Transparencia_A1.Checked || XCH_Transparencia_A2.Checked || XCH_Transparencia_A3.Checked || XCH_Transparencia_B1.Checked || XCH_Transparencia_B2.Checked || XCH_Transparencia_B3.Checked;
             XCH_Transparencia_Medida.Enabled = XCH_Transparencia_C1.Checked || XCH_Transparencia_C2.Checked || XCH_Transparencia_C3.Checked || XCH_Transparencia_D1.Checked || XCH_Transparencia_D2.Checked || XCH_Transparencia_D3.Checked;
+        }
+
+        private void XCH_Transparencia_Complemento_EnabledChanged(object sender, EventArgs e)
+        {
             if (!XCH_Transparencia_Complemento.Enabled)
                 XCH_Transparencia_Complemento.Checked = false;
         }
@@ -251,6 +256,11 @@ namespace SharedResources
             NUD_AreaCardiaca_Indice.Enabled = XCH_AreaCardiaca_Opcao1.Checked;
         }
 
+        private void XCH_AreaCardiaca_Indice_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar(XCH_AreaCardiaca_Indice, XCH_AreaCardiaca_Normal); }
+        private void XCH_AreaCardiaca_Opcao3_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar(XCH_AreaCardiaca_Opcao3, XCH_AreaCardiaca_Normal); }
+        private void XCH_AreaCardiaca_Opcao4_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar(XCH_AreaCardiaca_Opcao4, XCH_AreaCardiaca_Normal); }
+        private void XCH_AreaCardiaca_Opcao5_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar(XCH_AreaCardiaca_Opcao5, XCH_AreaCardiaca_Normal); }
+
         private void NUD_AreaCardiaca_Indice_ValueChanged(object sender, EventArgs e)
         {
             if (NUD_AreaCardiaca_Indice.Value > 0)
@@ -261,6 +271,7 @@ namespace SharedResources
         private void XCH_PartesMoles_Opcao1_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar(XCH_PartesMoles_Opcao1, XCH_PartesMoles_Normal); }
         private void XCH_PartesMoles_Opcao2_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar(XCH_PartesMoles_Opcao2, XCH_PartesMoles_Normal); }
         private void XCH_PartesMoles_Opcao3_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar(XCH_PartesMoles_Opcao3, XCH_PartesMoles_Normal); }
+        private void XCH_PartesMoles_Alteracao_CheckedChanged(object sender, EventArgs e) { Global.Desmarcar(XCH_PartesMoles_Alteracao, XCH_PartesMoles_Normal); }
 
         private void XCH_Arcabouco_Normal_CheckedChanged(object sender, EventArgs e) { Limpar_Achados(PN_Arcabouco, XCH_Arcabouco_Normal); }
         private void Achado_Arcabouco(object sender) { Global.Desmarcar((CheckBox)sender, XCH_Arcabouco_Normal); }

@@ -683,6 +683,7 @@ namespace SharedResources
             this.XCH_Transparencia_Complemento.TabIndex = 2;
             this.XCH_Transparencia_Complemento.UseVisualStyleBackColor = true;
             this.XCH_Transparencia_Complemento.CheckedChanged += new EventHandler(this.XCH_Transparencia_Complemento_CheckedChanged);
+            this.XCH_Transparencia_Complemento.EnabledChanged += new EventHandler(this.XCH_Transparencia_Complemento_EnabledChanged);
             // 
             // XCH_Transparencia_B3
             // 
@@ -799,18 +800,22 @@ namespace SharedResources
             // XCH_AreaCardiaca_Opcao5
             // 
             this.XCH_AreaCardiaca_Opcao5.AutoSize = true;
+            this.XCH_AreaCardiaca_Opcao5.CheckedChanged += new EventHandler(this.XCH_AreaCardiaca_Opcao5_CheckedChanged);
             // 
             // XCH_AreaCardiaca_Opcao4
             // 
             this.XCH_AreaCardiaca_Opcao4.AutoSize = true;
+            this.XCH_AreaCardiaca_Opcao4.CheckedChanged += new EventHandler(this.XCH_AreaCardiaca_Opcao4_CheckedChanged);
             // 
             // XCH_AreaCardiaca_Opcao3
             // 
             this.XCH_AreaCardiaca_Opcao3.AutoSize = true;
+            this.XCH_AreaCardiaca_Opcao3.CheckedChanged += new EventHandler(this.XCH_AreaCardiaca_Opcao3_CheckedChanged);
             // 
             // XCH_AreaCardiaca_Indice
             // 
             this.XCH_AreaCardiaca_Indice.AutoSize = true;
+            this.XCH_AreaCardiaca_Indice.CheckedChanged += new EventHandler(this.XCH_AreaCardiaca_Indice_CheckedChanged);
             // 
             // XCH_AreaCardiaca_Opcao1
             // 
@@ -893,6 +898,7 @@ namespace SharedResources
             // XCH_PartesMoles_Alteracao
             // 
             this.XCH_PartesMoles_Alteracao.AutoSize = true;
+            this.XCH_PartesMoles_Alteracao.CheckedChanged += new EventHandler(this.XCH_PartesMoles_Alteracao_CheckedChanged);
             // 
             // XCH_PartesMoles_Normal
             // 
