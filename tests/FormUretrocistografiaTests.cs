@@ -43,5 +43,17 @@ namespace Laudos.Tests
             Assert.Equal(new[] { "[05:015]" }, avisos);
             Assert.False(Janelas.Campo<CheckBox>(form, "chkRadiografiaPadrao").Checked);
         }
+
+        [Fact]
+        public void ListaComItemEscolhidoChegaAoLaudo()
+        {
+            var principal = Janelas.AbrirPrincipal();
+            var form = Janelas.Abrir<FormUretrocistografia>(principal, "Uretrocistografia");
+            Janelas.Campo<ComboBox>(form, "cmbTipoExame").SelectedIndex = 2;
+            Janelas.Campo<CheckBox>(form, "chkRadiografiaLista").Checked = true;
+            Janelas.Campo<ComboBox>(form, "cmbRadiografiaLista").SelectedIndex = 1;
+            Assert.Empty(Janelas.Avisos(() => Janelas.Campo<Button>(form, "cmdEnviarReport").PerformClick()));
+            Assert.Contains("[Frases.RadiografiaLista] [cmbRadiografiaLista.Items1]", principal.richEditControl1.Text);
+        }
     }
 }

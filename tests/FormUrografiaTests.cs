@@ -22,6 +22,17 @@ namespace Laudos.Tests
         }
 
         [Fact]
+        public void OpcaoComItemEscolhidoChegaAoLaudo()
+        {
+            var principal = Janelas.AbrirPrincipal();
+            var form = Janelas.Abrir<FormUrografia>(principal, "Urografia");
+            Janelas.Campo<CheckBox>(form, "checkBox_rins_opcao1").Checked = true;
+            Janelas.Campo<ComboBox>(form, "comboBox_rins_opcao1").SelectedIndex = 1;
+            Assert.Empty(Janelas.Avisos(() => Janelas.Campo<Button>(form, "button_inserir_relatorio_urografia").PerformClick()));
+            Assert.Contains("[FrasesUrografia.RinsOpcao1] [comboBox_rins_opcao1.Items1]", principal.richEditControl1.Text);
+        }
+
+        [Fact]
         public void OpcaoSemEscolhaAvisaENaoInsere()
         {
             var principal = Janelas.AbrirPrincipal();

@@ -1055,9 +1055,9 @@ namespace SharedResources
             // 
             this.cmbProstataLista3.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbProstataLista3.Items.AddRange(new object[] {
-            "",
-            "",
-            ""});
+            "[cmbProstataLista3.Items0]",
+            "[cmbProstataLista3.Items1]",
+            "[cmbProstataLista3.Items2]"});
             this.cmbProstataLista3.Location = new System.Drawing.Point(229, 259);
             this.cmbProstataLista3.Name = "cmbProstataLista3";
             this.cmbProstataLista3.Size = new System.Drawing.Size(131, 21);
@@ -1078,9 +1078,9 @@ namespace SharedResources
             // 
             this.cmbProstataLista2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbProstataLista2.Items.AddRange(new object[] {
-            "",
-            "",
-            ""});
+            "[cmbProstataLista2.Items0]",
+            "[cmbProstataLista2.Items1]",
+            "[cmbProstataLista2.Items2]"});
             this.cmbProstataLista2.Location = new System.Drawing.Point(131, 34);
             this.cmbProstataLista2.Name = "cmbProstataLista2";
             this.cmbProstataLista2.Size = new System.Drawing.Size(131, 21);
@@ -1101,8 +1101,8 @@ namespace SharedResources
             // 
             this.cmbProstataLista1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbProstataLista1.Items.AddRange(new object[] {
-            "",
-            ""});
+            "[cmbProstataLista1.Items0]",
+            "[cmbProstataLista1.Items1]"});
             this.cmbProstataLista1.Location = new System.Drawing.Point(224, 229);
             this.cmbProstataLista1.Name = "cmbProstataLista1";
             this.cmbProstataLista1.Size = new System.Drawing.Size(170, 21);
@@ -1466,9 +1466,9 @@ namespace SharedResources
             // 
             this.cmbRadiografiaLista.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbRadiografiaLista.Items.AddRange(new object[] {
-            "",
-            "",
-            ""});
+            "[cmbRadiografiaLista.Items0]",
+            "[cmbRadiografiaLista.Items1]",
+            "[cmbRadiografiaLista.Items2]"});
             this.cmbRadiografiaLista.Location = new System.Drawing.Point(131, 289);
             this.cmbRadiografiaLista.Name = "cmbRadiografiaLista";
             this.cmbRadiografiaLista.Size = new System.Drawing.Size(170, 21);
@@ -1800,9 +1800,9 @@ namespace SharedResources
             // 
             this.cmbResiduoLista.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbResiduoLista.Items.AddRange(new object[] {
-            "",
-            "",
-            ""});
+            "[cmbResiduoLista.Items0]",
+            "[cmbResiduoLista.Items1]",
+            "[cmbResiduoLista.Items2]"});
             this.cmbResiduoLista.Location = new System.Drawing.Point(289, 171);
             this.cmbResiduoLista.Name = "cmbResiduoLista";
             this.cmbResiduoLista.Size = new System.Drawing.Size(255, 21);

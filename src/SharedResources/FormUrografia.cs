@@ -803,7 +803,7 @@ namespace SharedResources
             // comboBox_sp_opcao2
             // 
             this.comboBox_sp_opcao2.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.comboBox_sp_opcao2.Items.AddRange(new object[] { "", "", "" });
+            this.comboBox_sp_opcao2.Items.AddRange(new object[] { "[comboBox_sp_opcao2.Items0]", "[comboBox_sp_opcao2.Items1]", "[comboBox_sp_opcao2.Items2]" });
             // 
             // checkBox_sp_opcao2
             // 
@@ -813,7 +813,7 @@ namespace SharedResources
             // comboBox_sp_opcao1
             // 
             this.comboBox_sp_opcao1.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.comboBox_sp_opcao1.Items.AddRange(new object[] { "", "", "" });
+            this.comboBox_sp_opcao1.Items.AddRange(new object[] { "[comboBox_sp_opcao1.Items0]", "[comboBox_sp_opcao1.Items1]", "[comboBox_sp_opcao1.Items2]" });
             // 
             // checkBox_sp_opcao1
             // 
@@ -954,7 +954,7 @@ namespace SharedResources
             // comboBox_bexiga_opcao4
             // 
             this.comboBox_bexiga_opcao4.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.comboBox_bexiga_opcao4.Items.AddRange(new object[] { "", "", "" });
+            this.comboBox_bexiga_opcao4.Items.AddRange(new object[] { "[comboBox_bexiga_opcao4.Items0]", "[comboBox_bexiga_opcao4.Items1]", "[comboBox_bexiga_opcao4.Items2]" });
             // 
             // checkBox_bexiga_opcao4
             // 
@@ -964,7 +964,7 @@ namespace SharedResources
             // comboBox_bexiga_opcao3
             // 
             this.comboBox_bexiga_opcao3.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.comboBox_bexiga_opcao3.Items.AddRange(new object[] { "", "" });
+            this.comboBox_bexiga_opcao3.Items.AddRange(new object[] { "[comboBox_bexiga_opcao3.Items0]", "[comboBox_bexiga_opcao3.Items1]" });
             // 
             // checkBox_bexiga_opcao2
             // 
@@ -1084,7 +1084,7 @@ namespace SharedResources
             // comboBox_rad_achado
             // 
             this.comboBox_rad_achado.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.comboBox_rad_achado.Items.AddRange(new object[] { "", "", "" });
+            this.comboBox_rad_achado.Items.AddRange(new object[] { "[comboBox_rad_achado.Items0]", "[comboBox_rad_achado.Items1]", "[comboBox_rad_achado.Items2]" });
             // 
             // checkBox_rad_achado
             // 
@@ -1199,12 +1199,12 @@ namespace SharedResources
             // comboBox_rins_opcao4
             // 
             this.comboBox_rins_opcao4.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.comboBox_rins_opcao4.Items.AddRange(new object[] { "", "", "" });
+            this.comboBox_rins_opcao4.Items.AddRange(new object[] { "[comboBox_rins_opcao4.Items0]", "[comboBox_rins_opcao4.Items1]", "[comboBox_rins_opcao4.Items2]" });
             // 
             // comboBox_rins_opcao5
             // 
             this.comboBox_rins_opcao5.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.comboBox_rins_opcao5.Items.AddRange(new object[] { "", "", "" });
+            this.comboBox_rins_opcao5.Items.AddRange(new object[] { "[comboBox_rins_opcao5.Items0]", "[comboBox_rins_opcao5.Items1]", "[comboBox_rins_opcao5.Items2]" });
             // 
             // checkBox_rins_opcao5
             // 
@@ -1219,7 +1219,7 @@ namespace SharedResources
             // comboBox_rins_opcao3
             // 
             this.comboBox_rins_opcao3.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.comboBox_rins_opcao3.Items.AddRange(new object[] { "", "", "" });
+            this.comboBox_rins_opcao3.Items.AddRange(new object[] { "[comboBox_rins_opcao3.Items0]", "[comboBox_rins_opcao3.Items1]", "[comboBox_rins_opcao3.Items2]" });
             // 
             // checkBox_rins_opcao3
             // 
@@ -1228,7 +1228,7 @@ namespace SharedResources
             // comboBox_rins_opcao2
             // 
             this.comboBox_rins_opcao2.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.comboBox_rins_opcao2.Items.AddRange(new object[] { "", "" });
+            this.comboBox_rins_opcao2.Items.AddRange(new object[] { "[comboBox_rins_opcao2.Items0]", "[comboBox_rins_opcao2.Items1]" });
             // 
             // checkBox_rins_opcao2
             // 
@@ -1238,7 +1238,7 @@ namespace SharedResources
             // comboBox_rins_opcao1
             // 
             this.comboBox_rins_opcao1.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.comboBox_rins_opcao1.Items.AddRange(new object[] { "", "", "" });
+            this.comboBox_rins_opcao1.Items.AddRange(new object[] { "[comboBox_rins_opcao1.Items0]", "[comboBox_rins_opcao1.Items1]", "[comboBox_rins_opcao1.Items2]" });
             // 
             // checkBox_rins_opcao1
             // 
