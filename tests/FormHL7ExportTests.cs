@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
@@ -27,21 +28,42 @@ namespace Laudos.Tests
         [Fact]
         public void EnvioAoRisEAceite()
         {
-            int porta = PortaLivre();
-            new Thread(() => Ris.Program.Main(new[] { porta.ToString() })) { IsBackground = true }.Start();
-            while (!Conecta(porta))
-                Thread.Sleep(50);
             var principal = Janelas.AbrirPrincipal();
             FormPrincipal.IdentificadorDoPaciente = "P01";
             FormPrincipal.Exame = "FormRXAbdome";
             FormHL7Export.LOINC_RXABD = "36643-5";
             principal.richEditControl1.Text = "Laudo normal";
-            var hl7 = Janelas.Abrir<FormHL7Export>(principal, "Exportação HL7");
-            Janelas.Campo<TextBox>(hl7, "textEditHost").Text = "127.0.0.1";
-            Janelas.Campo<TextBox>(hl7, "textEditPorta").Text = porta.ToString();
-            var avisos = Janelas.Avisos(() => Janelas.Invocar(hl7, "buttonEnviar_Click"), DialogResult.Yes);
-            Assert.Contains("MSA|AA|", Janelas.Campo<TextBox>(hl7, "textBoxLog").Text);
+            var avisos = EnviarAoRis(principal, out string log);
+            Assert.Contains("MSA|AA|", log);
             Assert.StartsWith("Resultado: Recebido pelo RIS!", avisos.Last());
+        }
+
+        [Fact]
+        public void MensagemNomeiaOExameDoLaudoNoEditor()
+        {
+            var principal = Janelas.AbrirPrincipal();
+            FormHL7Export.LOINC_RXBAC = "36627-8";
+            FormHL7Export.LOINC_RXTOR = "36643-5";
+            var bacia = Janelas.Abrir<FormRXBacia>(principal, "RX da Bacia");
+            Janelas.Abrir<FormRXTorax>(principal, "RX do Tórax");
+            Janelas.Campo<Button>(bacia, "btnGerarLaudo").PerformClick();
+            EnviarAoRis(principal, out string log);
+            Assert.Contains("OBR|1|||36627-8", log);
+        }
+
+        [Fact]
+        public void ExameSemLoincNaoLevaOCodigoDeOutro()
+        {
+            var principal = Janelas.AbrirPrincipal();
+            FormHL7Export.LOINC_RXBAC = "36627-8";
+            var bacia = Janelas.Abrir<FormRXBacia>(principal, "RX da Bacia");
+            Janelas.Campo<Button>(bacia, "btnGerarLaudo").PerformClick();
+            bacia.Close();
+            var transito = Janelas.Abrir<FormRXTransitoIntestinal>(principal, "RX Trânsito Intestinal");
+            Janelas.Campo<Button>(transito, "BTNConfirmar").PerformClick();
+            var avisos = EnviarAoRis(principal, out string log);
+            Assert.Contains("[cly.agcm]", avisos);
+            Assert.DoesNotContain("36627-8", log);
         }
 
         [Fact]
@@ -51,6 +73,20 @@ namespace Laudos.Tests
             Janelas.Campo<TextBox>(hl7, "textEditHost").Text = "";
             Assert.Equal(new[] { "[cwm.agxm]" }, Janelas.Avisos(() => Janelas.Invocar(hl7, "buttonEnviar_Click")));
             Assert.Equal(new[] { "[cly.agcm]" }, Janelas.Avisos(() => Assert.Equal("", FormHL7Export.CreateHL7Message(cd.zgr(229925), "x", false, "", "P01", "ANA", "F"))));
+        }
+
+        private static List<string> EnviarAoRis(FormPrincipal principal, out string log)
+        {
+            int porta = PortaLivre();
+            new Thread(() => Ris.Program.Main(new[] { porta.ToString() })) { IsBackground = true }.Start();
+            while (!Conecta(porta))
+                Thread.Sleep(50);
+            var hl7 = Janelas.Abrir<FormHL7Export>(principal, "Exportação HL7");
+            Janelas.Campo<TextBox>(hl7, "textEditHost").Text = "127.0.0.1";
+            Janelas.Campo<TextBox>(hl7, "textEditPorta").Text = porta.ToString();
+            var avisos = Janelas.Avisos(() => Janelas.Campo<Button>(hl7, "buttonEnviar").PerformClick(), DialogResult.Yes);
+            log = Janelas.Campo<TextBox>(hl7, "textBoxLog").Text;
+            return avisos;
         }
 
         private static int PortaLivre()

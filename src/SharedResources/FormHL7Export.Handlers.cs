@@ -45,6 +45,7 @@ namespace SharedResources
 			{ "FormRXOssosLongos", () => LOINC_OSSOS },
 			{ "FormRXSeiosDaFace", () => LOINC_SFACE },
 			{ "FormRXTorax", () => LOINC_RXTOR },
+			{ "FormRXTransitoIntestinal", () => null },
 			{ "FormUretrocistografia", () => LOINC_UCIST },
 			{ "FormUrografia", () => LOINC_UROGR }
 		};

@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.Linq;
 using System.Windows.Forms;
 
@@ -38,10 +39,10 @@ namespace SharedResources
 
 		private void RegistarExame(object sender, EventArgs e)
 		{
-			Form exame = Application.OpenForms.Cast<Form>().LastOrDefault(f => FormHL7Export.EhExame(f.GetType().Name));
+			Type exame = new StackTrace().GetFrames().Select(f => f.GetMethod()?.DeclaringType).FirstOrDefault(t => t != null && FormHL7Export.EhExame(t.Name));
 			if (exame != null)
 			{
-				Exame = exame.GetType().Name;
+				Exame = exame.Name;
 			}
 		}
 	}
