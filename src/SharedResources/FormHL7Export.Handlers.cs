@@ -129,12 +129,13 @@ namespace SharedResources
 			this.radioButtonTexto.Bounds = new Rectangle(10, 18, 190, 20);
 			this.radioButtonRtf.Bounds = new Rectangle(10, 40, 190, 20);
 			this.labelLoinc.Bounds = new Rectangle(440, 165, 210, 20);
-			this.dataGridViewLoinc.Bounds = new Rectangle(440, 185, 210, 250);
+			this.dataGridViewLoinc.Bounds = new Rectangle(440, 185, 370, 250);
+			this.columnRegiao.AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
 			this.buttonLoinc1.Bounds = new Rectangle(440, 440, 100, 25);
 			this.buttonLoinc2.Bounds = new Rectangle(550, 440, 100, 25);
 			this.groupBoxAviso.Bounds = new Rectangle(440, 470, 210, 80);
 			this.labelAviso.Bounds = new Rectangle(10, 18, 190, 55);
-			this.ClientSize = new Size(660, 560);
+			this.ClientSize = new Size(820, 560);
 		}
 
 		private void GuardarLoinc()
