@@ -1,4 +1,7 @@
+using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
+using SharedResources;
 using Xunit;
 
 namespace Laudos.Tests
@@ -12,6 +15,34 @@ namespace Laudos.Tests
             Assert.Same(principal, Application.OpenForms["FormPrincipal"]);
             principal.richEditControl1.Text = "laudo";
             Assert.Equal("laudo", principal.richEditControl1.Document.StartSearch("laudo").FindNext() ? principal.richEditControl1.Text : null);
+        }
+
+        [Theory]
+        [InlineData("RX do Crânio")]
+        [InlineData("RX da Bacia")]
+        [InlineData("RX do Abdome")]
+        [InlineData("RX dos Seios da Face")]
+        [InlineData("Histerossalpingografia")]
+        [InlineData("Canais de atendimento")]
+        [InlineData("Enema Opaco")]
+        [InlineData("RX dos Arcos Costais")]
+        [InlineData("RX Idade Óssea")]
+        [InlineData("Uretrocistografia")]
+        public void EcraAbertoPeloMenuTemCadaControloAoAlcance(string itemDoMenu)
+        {
+            var form = Janelas.Abrir<Form>(Janelas.AbrirPrincipal(), itemDoMenu);
+            Assert.Empty(ForaDeAlcance(form));
+        }
+
+        private static string[] ForaDeAlcance(Control pai)
+        {
+            if (!(pai is Form || pai is Panel || pai is GroupBox))
+                return new string[0];
+            Rectangle alcance = pai is ScrollableControl rolavel && rolavel.AutoScroll ? rolavel.DisplayRectangle : pai.ClientRectangle;
+            Control[] visiveis = pai.Controls.Cast<Control>().Where(c => c.Visible).ToArray();
+            return visiveis.Where(c => !alcance.Contains(c.Bounds)).Select(c => c.Name + " fora de " + pai.Name)
+                .Concat(visiveis.SelectMany((c, i) => visiveis.Skip(i + 1).Where(o => o.Bounds.IntersectsWith(c.Bounds)).Select(o => c.Name + " sobre " + o.Name)))
+                .Concat(visiveis.SelectMany(ForaDeAlcance)).ToArray();
         }
     }
 }

@@ -11,6 +11,7 @@ namespace SharedResources
         public FormEnemaOpaco()
         {
             InitializeComponent();
+            Disposicao.Aplicar(this);
         }
 
         protected override void Dispose(bool disposing)

@@ -7,6 +7,7 @@ namespace SharedResources
         public FormHisterossalpingografia()
         {
             InitializeComponent();
+            Disposicao.Aplicar(this);
         }
 
         protected override void Dispose(bool disposing)

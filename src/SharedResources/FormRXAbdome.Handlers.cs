@@ -22,6 +22,7 @@ namespace SharedResources
         public FormRXAbdome()
         {
             InitializeComponent();
+            Disposicao.Aplicar(this);
         }
 
         protected override void Dispose(bool disposing)

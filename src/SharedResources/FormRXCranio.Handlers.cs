@@ -8,6 +8,7 @@ namespace SharedResources
         public FormRXCranio()
         {
             InitializeComponent();
+            Disposicao.Aplicar(this);
         }
 
         protected override void Dispose(bool disposing)

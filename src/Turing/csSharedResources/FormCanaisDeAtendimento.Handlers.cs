@@ -9,6 +9,7 @@ namespace Turing.csSharedResources
 		public FormCanaisDeAtendimento()
 		{
 			InitializeComponent();
+			SharedResources.Disposicao.Aplicar(this);
 		}
 
 		protected override void Dispose(bool disposing)
