@@ -34,6 +34,25 @@ namespace Laudos.Tests
             Assert.Empty(ForaDeAlcance(form));
         }
 
+        [Fact]
+        public void ExameAbreAoLadoDoEditorESubstituiOAnterior()
+        {
+            var principal = Janelas.AbrirPrincipal();
+            var bacia = Janelas.Abrir<FormRXBacia>(principal, "RX da Bacia");
+            Janelas.Campo<Button>(bacia, "btnGerarLaudo").PerformClick();
+            Assert.NotEqual(string.Empty, principal.richEditControl1.Text);
+            Assert.False(Ecra(bacia).IntersectsWith(Ecra(principal.richEditControl1)));
+            var arcos = Janelas.Abrir<FormRXArcosCostais>(principal, "RX dos Arcos Costais");
+            Assert.True(bacia.IsDisposed);
+            Assert.False(Ecra(arcos).IntersectsWith(Ecra(principal.richEditControl1)));
+            Assert.True(principal.richEditControl1.Width > 0);
+        }
+
+        private static Rectangle Ecra(Control controlo)
+        {
+            return controlo.RectangleToScreen(controlo.ClientRectangle);
+        }
+
         private static string[] ForaDeAlcance(Control pai)
         {
             if (!(pai is Form || pai is Panel || pai is GroupBox))

@@ -23,17 +23,17 @@ namespace SharedResources
 
 		private void menuIdentificacaoDoPaciente_Click(object sender, EventArgs e)
 		{
-			this.Abrir(new FormIdentificacaoDoPaciente());
+			new FormIdentificacaoDoPaciente().Show(this);
 		}
 
 		private void menuHL7Export_Click(object sender, EventArgs e)
 		{
-			this.Abrir(new FormHL7Export());
+			new FormHL7Export().Show(this);
 		}
 
 		private void menuCanaisDeAtendimento_Click(object sender, EventArgs e)
 		{
-			this.Abrir(new Turing.csSharedResources.FormCanaisDeAtendimento());
+			new Turing.csSharedResources.FormCanaisDeAtendimento().Show(this);
 		}
 
 		private void RegistarExame(object sender, EventArgs e)

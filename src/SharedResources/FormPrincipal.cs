@@ -1,4 +1,6 @@
 using System;
+using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using Turing.Properties;
 
@@ -6,6 +8,8 @@ namespace SharedResources
 {
     public partial class FormPrincipal : Form
     {
+        private const int LarguraDoEditor = 400;
+
         public FormPrincipal()
         {
             InitializeComponent();
@@ -48,7 +52,17 @@ namespace SharedResources
 
         private void Abrir(Form form)
         {
-            form.Show(this);
+            foreach (Form aberto in this.Controls.OfType<Form>().ToList())
+                aberto.Close();
+            Size tamanho = new Size(Math.Max(this.ClientSize.Width, form.Width + LarguraDoEditor), Math.Max(this.ClientSize.Height, form.Height + this.menuStrip1.Height));
+            if (this.WindowState == FormWindowState.Normal)
+                this.Bounds = Rectangle.Intersect(Screen.FromControl(this).WorkingArea, new Rectangle(this.Location, this.SizeFromClientSize(tamanho)));
+            form.TopLevel = false;
+            form.AutoScroll = true;
+            form.Dock = DockStyle.Left;
+            this.Controls.Add(form);
+            this.Controls.SetChildIndex(form, 1);
+            form.Show();
         }
     }
 }
