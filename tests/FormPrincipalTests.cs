@@ -28,6 +28,7 @@ namespace Laudos.Tests
         [InlineData("RX dos Arcos Costais")]
         [InlineData("RX Idade Óssea")]
         [InlineData("Uretrocistografia")]
+        [InlineData("Urografia")]
         public void EcraAbertoPeloMenuTemCadaControloAoAlcance(string itemDoMenu)
         {
             var form = Janelas.Abrir<Form>(Janelas.AbrirPrincipal(), itemDoMenu);

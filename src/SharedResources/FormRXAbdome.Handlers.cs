@@ -16,7 +16,7 @@ namespace SharedResources
 
         private static class Cores
         {
-            public static Color TextoCabecalho() { return Color.White; }
+            public static Color TextoCabecalho() { return SystemColors.ControlText; }
         }
 
         public FormRXAbdome()
