@@ -16,12 +16,13 @@ namespace SharedResources
 
         private static class Cores
         {
-            public static Color TextoCabecalho() { return Color.White; }
+            public static Color TextoCabecalho() { return SystemColors.ControlText; }
         }
 
         public FormRXAbdome()
         {
             InitializeComponent();
+            Disposicao.Aplicar(this);
         }
 
         protected override void Dispose(bool disposing)
