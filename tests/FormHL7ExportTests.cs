@@ -45,8 +45,9 @@ namespace Laudos.Tests
             FormHL7Export.LOINC_RXBAC = "36627-8";
             FormHL7Export.LOINC_RXTOR = "36643-5";
             var bacia = Janelas.Abrir<FormRXBacia>(principal, "RX da Bacia");
-            Janelas.Abrir<FormRXTorax>(principal, "RX do Tórax");
             Janelas.Campo<Button>(bacia, "btnGerarLaudo").PerformClick();
+            Janelas.Abrir<FormRXTorax>(principal, "RX do Tórax");
+            principal.richEditControl1.AppendText(" ");
             EnviarAoRis(principal, out string log);
             Assert.Contains("OBR|1|||36627-8", log);
         }
