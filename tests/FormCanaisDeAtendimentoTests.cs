@@ -28,5 +28,18 @@ namespace Laudos.Tests
                 Thread.Sleep(50);
             Assert.Equal(3, File.ReadAllLines(marca).Length);
         }
+
+        [Fact]
+        public void LinkQueNaoAbreAvisaEOProgramaContinua()
+        {
+            var principal = Janelas.AbrirPrincipal();
+            var canais = Janelas.Abrir<FormCanaisDeAtendimento>(principal, "Canais de atendimento");
+            var link = Janelas.Campo<Label>(canais, "labelLink2");
+            string erro = Assert.ThrowsAny<Exception>(() => System.Diagnostics.Process.Start(link.Text)).Message;
+            var avisos = Janelas.Avisos(() => typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(link, new object[] { EventArgs.Empty }));
+            Assert.Equal(new[] { erro }, avisos);
+            Assert.Same(principal, Application.OpenForms["FormPrincipal"]);
+            Assert.False(canais.IsDisposed);
+        }
     }
 }

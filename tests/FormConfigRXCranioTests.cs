@@ -16,6 +16,29 @@ namespace Laudos.Tests
         }
 
         [Fact]
+        public void CadaControloApareceInteiroESemCobrirOutro()
+        {
+            Janelas.AbrirPrincipal();
+            using (var config = new FormConfigRXCranio())
+            {
+                config.Show();
+                Application.DoEvents();
+                var controlos = new[] { "label1", "panel1", "groupBoxPedidoConcreto", "rbtPedido_PedirProvidencias", "rbtPedido_Responder", "groupBoxPedido", "ckbxPedido",
+                    "txbxDoc_Nome", "groupBoxDocumento", "label2", "listBoxDocumentos", "groupBoxTexto", "richEditControl1", "btnOK", "btnCancel" }
+                    .ToDictionary(nome => nome, nome => Janelas.Campo<Control>(config, nome));
+                foreach (var controlo in controlos)
+                {
+                    var ecra = controlo.Value.Parent.RectangleToScreen(controlo.Value.Bounds);
+                    Assert.True(ecra.Width > 20 && ecra.Height > 10, controlo.Key);
+                    for (var pai = controlo.Value.Parent; pai != null; pai = pai.Parent)
+                        Assert.True(pai.RectangleToScreen(pai.ClientRectangle).Contains(ecra), controlo.Key + " fora de " + pai.Name);
+                    foreach (var outro in controlos.Where(o => o.Value != controlo.Value && !o.Value.Contains(controlo.Value) && !controlo.Value.Contains(o.Value)))
+                        Assert.False(ecra.IntersectsWith(outro.Value.Parent.RectangleToScreen(outro.Value.Bounds)), controlo.Key + " sobre " + outro.Key);
+                }
+            }
+        }
+
+        [Fact]
         public void ArquivoSoltoNaListaEListadoEAbreNoEditor()
         {
             Janelas.AbrirPrincipal();

@@ -39,7 +39,11 @@ namespace Laudos.Tests
         public void ExameAbreAoLadoDoEditorESubstituiOAnterior()
         {
             var principal = Janelas.AbrirPrincipal();
+            Rectangle area = Screen.FromControl(principal).WorkingArea;
+            principal.Location = new Point(area.Right - 50, area.Bottom - 50);
             var bacia = Janelas.Abrir<FormRXBacia>(principal, "RX da Bacia");
+            Assert.True(area.Contains(principal.Bounds));
+            Assert.Equal(bacia.ClientSize, bacia.DisplayRectangle.Size);
             Janelas.Campo<Button>(bacia, "btnGerarLaudo").PerformClick();
             Assert.NotEqual(string.Empty, principal.richEditControl1.Text);
             Assert.False(Ecra(bacia).IntersectsWith(Ecra(principal.richEditControl1)));

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 
@@ -20,7 +21,27 @@ namespace SharedResources
         public FormConfigRXCranio()
         {
             InitializeComponent();
+            Dispor();
             this.listBoxDocumentos.AllowDrop = true;
+        }
+
+        private void Dispor()
+        {
+            this.label1.Location = new Point(15, 10);
+            this.panel1.Bounds = new Rectangle(15, 35, 700, 465);
+            this.groupBoxPedidoConcreto.Bounds = new Rectangle(5, 5, 450, 72);
+            this.rbtPedido_PedirProvidencias.Location = new Point(10, 20);
+            this.rbtPedido_Responder.Location = new Point(10, 45);
+            this.groupBoxPedido.Bounds = new Rectangle(5, 85, 450, 55);
+            this.ckbxPedido.Bounds = new Rectangle(10, 0, 100, 17);
+            this.txbxDoc_Nome.Bounds = new Rectangle(10, 24, 430, 20);
+            this.groupBoxDocumento.Bounds = new Rectangle(465, 5, 225, 135);
+            this.label2.Location = new Point(10, 18);
+            this.listBoxDocumentos.Bounds = new Rectangle(10, 40, 205, 87);
+            this.groupBoxTexto.Bounds = new Rectangle(5, 148, 685, 310);
+            this.btnOK.Bounds = new Rectangle(15, 510, 110, 45);
+            this.btnCancel.Bounds = new Rectangle(605, 510, 110, 45);
+            this.ClientSize = new Size(730, 570);
         }
 
         protected override void Dispose(bool disposing)

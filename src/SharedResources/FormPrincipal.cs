@@ -56,7 +56,12 @@ namespace SharedResources
                 aberto.Close();
             Size tamanho = new Size(Math.Max(this.ClientSize.Width, form.Width + LarguraDoEditor), Math.Max(this.ClientSize.Height, form.Height + this.menuStrip1.Height));
             if (this.WindowState == FormWindowState.Normal)
-                this.Bounds = Rectangle.Intersect(Screen.FromControl(this).WorkingArea, new Rectangle(this.Location, this.SizeFromClientSize(tamanho)));
+            {
+                Rectangle area = Screen.FromControl(this).WorkingArea;
+                Size pedido = this.SizeFromClientSize(tamanho);
+                Size janela = new Size(Math.Min(pedido.Width, area.Width), Math.Min(pedido.Height, area.Height));
+                this.Bounds = new Rectangle(Math.Max(area.Left, Math.Min(this.Left, area.Right - janela.Width)), Math.Max(area.Top, Math.Min(this.Top, area.Bottom - janela.Height)), janela.Width, janela.Height);
+            }
             form.TopLevel = false;
             form.AutoScroll = true;
             form.Dock = DockStyle.Left;

@@ -23,17 +23,29 @@ namespace Turing.csSharedResources
 
 		private void fbw(object sender, EventArgs e)
 		{
-			Process.Start(labelLink1.Text);
+			AbrirLink(labelLink1);
 		}
 
 		private void fbx(object sender, EventArgs e)
 		{
-			Process.Start(labelLink2.Text);
+			AbrirLink(labelLink2);
 		}
 
 		private void fbv(object sender, EventArgs e)
 		{
-			Process.Start(labelLink3.Text);
+			AbrirLink(labelLink3);
+		}
+
+		private void AbrirLink(Label link)
+		{
+			try
+			{
+				Process.Start(link.Text);
+			}
+			catch (Exception ex)
+			{
+				MessageBox.Show(ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
 		}
 	}
 }
