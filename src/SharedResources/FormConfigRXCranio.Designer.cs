@@ -614,7 +614,7 @@ namespace SharedResources
             // 
             // btnCancel
             // 
-            btnCancel.Location = new System.Drawing.Point(336, 335);
+            btnCancel.Location = new System.Drawing.Point(239, 335);
             btnCancel.Margin = new System.Windows.Forms.Padding(4);
             btnCancel.Name = "mda";
             btnCancel.Size = new System.Drawing.Size(110, 45);
