@@ -1,4 +1,4 @@
-// Stand-in for nHapi (NHapi.Base, NHapi.Model.V23/V231/V24/V25/V251/V26): ORU^R01 and ACK built, encoded and parsed as pipe-delimited HL7.
+// Stand-in for nHapi (NHapi.Base, NHapi.Model.V23/V231/V24/V25/V251/V26): ORU^R01 and ACK built, encoded and parsed as pipe-delimited HL7, and read by Terser paths.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -339,6 +339,24 @@ namespace NHapi.Base.Model.Primitive
     public class TSComponentOne : AbstractPrimitive
     {
         public void SetLongDate(DateTime data) { Value = data.ToString("yyyyMMddHHmmss"); }
+    }
+}
+
+namespace NHapi.Base.Util
+{
+    using NHapi.Base.Model;
+
+    public class Terser
+    {
+        private readonly AbstractMessage mensagem;
+
+        public Terser(IMessage mensagem) { this.mensagem = (AbstractMessage)mensagem; }
+
+        public string Get(string caminho)
+        {
+            string[] partes = caminho.TrimStart('/').Split('-');
+            return ((AbstractPrimitive)mensagem.GetStructure(partes[0]).GetField(int.Parse(partes[1]), 0)).Value;
+        }
     }
 }
 

@@ -597,7 +597,7 @@ namespace SharedResources
 						string mensagem = CreateHL7Message(tr.aasc(comboBoxVersaoHL7), cvb.aguq(), false, cvd.aguu(cvc.agus()), bxi.aezg(), bxg.aezc(), bxj.aezi(), bxn.aezq());
 						if (!em.zoe(mensagem))
 						{
-							string controleMensagem = cvq.agvu(cmq.agdw(cmb.agcs(cvp.agvs(clz.agco(), mensagem) as NHapi.Model.V231.Message.ORU_R01)));
+							string controleMensagem = new NHapi.Base.Util.Terser(cvp.agvs(clz.agco(), mensagem)).Get("/MSH-10");
 							TcpClient tcpClient = cvr.agvw(tr.aasc(textEditHost), lq.aace(tr.aasc(textEditPorta)));
 							cvs.agvy(tcpClient, 20000);
 							cvt.agwa(tcpClient, 20000);
@@ -670,7 +670,7 @@ namespace SharedResources
 					string mensagemRtf = CreateHL7Message(tr.aasc(comboBoxVersaoHL7), laudo, true, cvd.aguu(cvc.agus()), bxi.aezg(), bxg.aezc(), bxj.aezi(), bxn.aezq());
 					if (!em.zoe(mensagemRtf))
 					{
-						string controleMensagemRtf = cvq.agvu(cmq.agdw(cmb.agcs(cvp.agvs(clz.agco(), mensagemRtf) as NHapi.Model.V231.Message.ORU_R01)));
+						string controleMensagemRtf = new NHapi.Base.Util.Terser(cvp.agvs(clz.agco(), mensagemRtf)).Get("/MSH-10");
 						TcpClient tcpClientRtf = cvr.agvw(tr.aasc(textEditHost), lq.aace(tr.aasc(textEditPorta)));
 						cvs.agvy(tcpClientRtf, 20000);
 						cvt.agwa(tcpClientRtf, 20000);
