@@ -48,6 +48,16 @@ namespace Laudos.Tests
         }
 
         [Fact]
+        public void UmItemA8ComItensA9LevaOInicioDoSingular()
+        {
+            var form = Abrir(out var principal);
+            Marcar(form, "checkBox213");
+            Marcar(form, "checkBox208");
+            Assert.Empty(Janelas.Avisos(() => Janelas.Campo<Button>(form, "button1").PerformClick()));
+            Assert.Contains("[290007][265148][289668][289376][265148][268179]", principal.richEditControl1.Text);
+        }
+
+        [Fact]
         public void ValorObrigatorioVazioAvisaENaoEnvia()
         {
             var form = Abrir(out var principal);

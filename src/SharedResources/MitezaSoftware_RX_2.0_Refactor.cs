@@ -701,9 +701,16 @@ namespace SharedResources
 					}
 					if (countA8 > cg.zgv(0) && countA9 > cg.zgv(0))
 					{
-						// The A8 part here takes cd.zgr(289559) whatever countA8 is and ends with
-						// cd.zgr(289668). Only the A9 part below picks its lead-in by count.
-						che.afsy()[rowIndexA] = dv.zmw(new string[] { che.afsy()[rowIndexA], ehc.ajss(), cd.zgr(289559), re.aanc(itemsA8, countA8), cd.zgr(289668) });
+						// The A8 part here picks its lead-in by count and ends with cd.zgr(289668).
+						// The A9 part below also picks its lead-in by count.
+						if (countA8 == cg.zgv(2))
+						{
+							che.afsy()[rowIndexA] = dv.zmw(new string[] { che.afsy()[rowIndexA], ehc.ajss(), cd.zgr(290007), re.aanc(itemsA8, countA8), cd.zgr(289668) });
+						}
+						else
+						{
+							che.afsy()[rowIndexA] = dv.zmw(new string[] { che.afsy()[rowIndexA], ehc.ajss(), cd.zgr(289559), re.aanc(itemsA8, countA8), cd.zgr(289668) });
+						}
 						if (countA9 == cg.zgv(2))
 						{
 							che.afsy()[rowIndexA] = el.zoc(che.afsy()[rowIndexA], cd.zgr(289376), re.aanc(itemsA9, countA9), cd.zgr(268179));
