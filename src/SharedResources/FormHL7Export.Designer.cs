@@ -263,10 +263,10 @@ namespace SharedResources
 			string headerValue = akt.acae();
 			if (es.zoq(VersaoHL7, cd.zgr(229925)) && es.zoq(VersaoHL7, cd.zgr(229903)) && es.zoq(VersaoHL7, cd.zgr(229984)) && es.zoq(VersaoHL7, cd.zgr(229996)) && es.zoq(VersaoHL7, cd.zgr(229977)))
 			{
-				MessageBox.Show(db.zkc(clw.agci(), VersaoHL7, clx.agck()), bus.aeua(), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+				MessageBox.Show(string.Concat(clw.agci(), VersaoHL7, clx.agck()), bus.aeua(), MessageBoxButtons.OK, MessageBoxIcon.Hand);
 				return result;
 			}
-			if (em.zoe(LOINCIdentifier))
+			if (string.IsNullOrEmpty(LOINCIdentifier))
 			{
 				MessageBox.Show(cly.agcm(), bus.aeua(), MessageBoxButtons.OK, MessageBoxIcon.Hand);
 				return result;
@@ -275,7 +275,7 @@ namespace SharedResources
 			{
 				NHapi.Base.Parser.PipeParser pipeParser = clz.agco();
 				headerValue = cd.zgr(229957);
-				if (ew.zoy(VersaoHL7, cd.zgr(229925)))
+				if (VersaoHL7 == cd.zgr(229925))
 				{
 					NHapi.Model.V231.Message.ORU_R01 message = cma.agcq();
 					cme.agcy(cmd.agcw(cmc.agcu(cmb.agcs(message))), cd.zgr(229963));
@@ -334,7 +334,7 @@ namespace SharedResources
 					}
 					result = coe.aggy(pipeParser, message);
 				}
-				if (ew.zoy(VersaoHL7, cd.zgr(229903)))
+				if (VersaoHL7 == cd.zgr(229903))
 				{
 					NHapi.Model.V24.Message.ORU_R01 message = cof.agha();
 					cme.agcy(coi.aghg(coh.aghe(cog.aghc(message))), cd.zgr(229963));
@@ -393,7 +393,7 @@ namespace SharedResources
 					}
 					result = coe.aggy(pipeParser, message);
 				}
-				if (ew.zoy(VersaoHL7, cd.zgr(229984)))
+				if (VersaoHL7 == cd.zgr(229984))
 				{
 					NHapi.Model.V25.Message.ORU_R01 message = cpy.agkk();
 					cme.agcy(cqb.agkq(cqa.agko(cpz.agkm(message))), cd.zgr(229963));
@@ -452,7 +452,7 @@ namespace SharedResources
 					}
 					result = coe.aggy(pipeParser, message);
 				}
-				if (ew.zoy(VersaoHL7, cd.zgr(229996)))
+				if (VersaoHL7 == cd.zgr(229996))
 				{
 					NHapi.Model.V251.Message.ORU_R01 message = crq.agnu();
 					cme.agcy(crt.agoa(crs.agny(crr.agnw(message))), cd.zgr(229963));
@@ -511,7 +511,7 @@ namespace SharedResources
 					}
 					result = coe.aggy(pipeParser, message);
 				}
-				if (ew.zoy(VersaoHL7, cd.zgr(229977)))
+				if (VersaoHL7 == cd.zgr(229977))
 				{
 					NHapi.Model.V26.Message.ORU_R01 message = cti.agre();
 					cme.agcy(ctl.agrk(ctk.agri(ctj.agrg(message))), cd.zgr(229963));
@@ -595,7 +595,7 @@ namespace SharedResources
 					if (adj.ablk(radioButtonTexto))
 					{
 						string mensagem = CreateHL7Message(tr.aasc(comboBoxVersaoHL7), cvb.aguq(), false, cvd.aguu(cvc.agus()), bxi.aezg(), bxg.aezc(), bxj.aezi(), bxn.aezq());
-						if (!em.zoe(mensagem))
+						if (!string.IsNullOrEmpty(mensagem))
 						{
 							string controleMensagem = new NHapi.Base.Util.Terser(cvp.agvs(clz.agco(), mensagem)).Get("/MSH-10");
 							TcpClient tcpClient = cvr.agvw(tr.aasc(textEditHost), lq.aace(tr.aasc(textEditPorta)));
@@ -614,26 +614,26 @@ namespace SharedResources
 										string resposta = cvz.agwm(mllp);
 										textBoxLog.Text = tr.aasc(textBoxLog) + DateTime.Now.ToString(cd.zgr(251849)) + cd.zgr(251424) + cwa.agwo() + resposta + Environment.NewLine;
 										NHapi.Model.V231.Message.ACK ack = cvp.agvs(clz.agco(), resposta) as NHapi.Model.V231.Message.ACK;
-										if (ew.zoy(cvq.agvu(cwc.agws(cwb.agwq(ack))), controleMensagem))
+										if (cvq.agvu(cwc.agws(cwb.agwq(ack))) == controleMensagem)
 										{
-											if (ew.zoy(cvq.agvu(cwd.agwu(cwb.agwq(ack))), cd.zgr(251288)))
+											if (cvq.agvu(cwd.agwu(cwb.agwq(ack))) == cd.zgr(251288))
 											{
 												resultado = "Resultado: Recebido pelo RIS! Mensagem HL7 de transferência de Laudo aceita pelo RIS" + Environment.NewLine;
 											}
-											if (ew.zoy(cvq.agvu(cwd.agwu(cwb.agwq(ack))), cd.zgr(250894)))
+											if (cvq.agvu(cwd.agwu(cwb.agwq(ack))) == cd.zgr(250894))
 											{
 												resultado = "Resultado: Erro!" + Environment.NewLine + "Mensagem HL7 de transferência de Laudo rejeitada pelo RIS!" + Environment.NewLine;
 												if (cwf.agwy(cwe.agww(cwb.agwq(ack))) != null)
 												{
-													resultado = db.zkc(resultado, cd.zgr(251081), cvq.agvu(cwg.agxa(cwb.agwq(ack))));
+													resultado = string.Concat(resultado, cd.zgr(251081), cvq.agvu(cwg.agxa(cwb.agwq(ack))));
 												}
 											}
-											if (ew.zoy(cvq.agvu(cwd.agwu(cwb.agwq(ack))), cd.zgr(250706)))
+											if (cvq.agvu(cwd.agwu(cwb.agwq(ack))) == cd.zgr(250706))
 											{
 												resultado = "Resultado: Erro!" + Environment.NewLine + "Não foi possível reconhecer a mensagem automática." + Environment.NewLine;
 												if (cwf.agwy(cwe.agww(cwb.agwq(ack))) != null)
 												{
-													resultado = db.zkc(resultado, cd.zgr(251081), cvq.agvu(cwg.agxa(cwb.agwq(ack))));
+													resultado = string.Concat(resultado, cd.zgr(251081), cvq.agvu(cwg.agxa(cwb.agwq(ack))));
 												}
 											}
 										}
@@ -665,10 +665,10 @@ namespace SharedResources
 						return;
 					}
 					string textoBase = en.zog();
-					string laudo = db.zkc(textoBase, DateTime.Now.ToString(cd.zgr(250452)), cd.zgr(250608));
+					string laudo = string.Concat(textoBase, DateTime.Now.ToString(cd.zgr(250452)), cd.zgr(250608));
 					cvj.agvg(xj.aazm(xi.aazk(), cd.zgr(250131)) as FormPrincipal, laudo, DevExpress.XtraRichEdit.DocumentFormat.Rtf, true);
 					string mensagemRtf = CreateHL7Message(tr.aasc(comboBoxVersaoHL7), laudo, true, cvd.aguu(cvc.agus()), bxi.aezg(), bxg.aezc(), bxj.aezi(), bxn.aezq());
-					if (!em.zoe(mensagemRtf))
+					if (!string.IsNullOrEmpty(mensagemRtf))
 					{
 						string controleMensagemRtf = new NHapi.Base.Util.Terser(cvp.agvs(clz.agco(), mensagemRtf)).Get("/MSH-10");
 						TcpClient tcpClientRtf = cvr.agvw(tr.aasc(textEditHost), lq.aace(tr.aasc(textEditPorta)));
@@ -687,26 +687,26 @@ namespace SharedResources
 									string respostaRtf = cvz.agwm(mllpRtf);
 									textBoxLog.Text = tr.aasc(textBoxLog) + DateTime.Now.ToString(cd.zgr(251849)) + cd.zgr(251424) + cwa.agwo() + respostaRtf + Environment.NewLine;
 									NHapi.Model.V231.Message.ACK ackRtf = cvp.agvs(clz.agco(), respostaRtf) as NHapi.Model.V231.Message.ACK;
-									if (ew.zoy(cvq.agvu(cwc.agws(cwb.agwq(ackRtf))), controleMensagemRtf))
+									if (cvq.agvu(cwc.agws(cwb.agwq(ackRtf))) == controleMensagemRtf)
 									{
-										if (ew.zoy(cvq.agvu(cwd.agwu(cwb.agwq(ackRtf))), cd.zgr(251288)))
+										if (cvq.agvu(cwd.agwu(cwb.agwq(ackRtf))) == cd.zgr(251288))
 										{
 											resultadoRtf = "Resultado: Recebido pelo RIS! Mensagem HL7 de transferência de Laudo aceita pelo RIS" + Environment.NewLine;
 										}
-										if (ew.zoy(cvq.agvu(cwd.agwu(cwb.agwq(ackRtf))), cd.zgr(250894)))
+										if (cvq.agvu(cwd.agwu(cwb.agwq(ackRtf))) == cd.zgr(250894))
 										{
 											resultadoRtf = "Resultado: Erro!" + Environment.NewLine + "Mensagem HL7 de transferência de Laudo rejeitada pelo RIS!" + Environment.NewLine;
 											if (cwf.agwy(cwe.agww(cwb.agwq(ackRtf))) != null)
 											{
-												resultadoRtf = db.zkc(resultadoRtf, cd.zgr(251081), cvq.agvu(cwg.agxa(cwb.agwq(ackRtf))));
+												resultadoRtf = string.Concat(resultadoRtf, cd.zgr(251081), cvq.agvu(cwg.agxa(cwb.agwq(ackRtf))));
 											}
 										}
-										if (ew.zoy(cvq.agvu(cwd.agwu(cwb.agwq(ackRtf))), cd.zgr(250706)))
+										if (cvq.agvu(cwd.agwu(cwb.agwq(ackRtf))) == cd.zgr(250706))
 										{
 											resultadoRtf = "Resultado: Erro!" + Environment.NewLine + "Não foi possível reconhecer a mensagem automática." + Environment.NewLine;
 											if (cwf.agwy(cwe.agww(cwb.agwq(ackRtf))) != null)
 											{
-												resultadoRtf = db.zkc(resultadoRtf, cd.zgr(251081), cvq.agvu(cwg.agxa(cwb.agwq(ackRtf))));
+												resultadoRtf = string.Concat(resultadoRtf, cd.zgr(251081), cvq.agvu(cwg.agxa(cwb.agwq(ackRtf))));
 											}
 										}
 									}
@@ -740,7 +740,7 @@ namespace SharedResources
 				{
 					Cursor.Current = Cursors.Default;
 					textBoxLog.Text = tr.aasc(textBoxLog) + DateTime.Now.ToString(cd.zgr(251849)) + cd.zgr(251424) + gn.zsg(ex3) + Environment.NewLine;
-					ld.aabe(dw.zmy(cwl.agxk(), gn.zsg(ex3)), la.aaay(), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+					ld.aabe(string.Concat(cwl.agxk(), gn.zsg(ex3)), la.aaay(), MessageBoxButtons.OK, MessageBoxIcon.Hand);
 				}
 			}
 		}

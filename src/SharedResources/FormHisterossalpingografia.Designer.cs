@@ -79,45 +79,45 @@ namespace SharedResources
             string titleText ;
             string extraText = string . Empty ;
             cgu . afse ( ) ;
-            titleText = dw . zmy ( cd . zgr ( 239068 ) , bhg . adtc ( ) ) ;
-            if(ew . zoy ( aki . abzi ( ) , cd . zgr ( 238654 ) ))
+            titleText = string.Concat(cd . zgr ( 239068 ), bhg . adtc ( )) ;
+            if(aki . abzi ( ) == cd . zgr ( 238654 ))
             {
-                titleText = fp . zqk ( titleText ) ;
+                titleText = titleText.ToUpper() ;
             }
-            if(ew . zoy ( akj . abzk ( ) , cd . zgr ( 238654 ) ))
+            if(akj . abzk ( ) == cd . zgr ( 238654 ))
             {
-                titleText = db . zkc ( cd . zgr ( 238710 ) , jw . zyq ( titleText ) , cd . zgr ( 245622 ) ) ;
+                titleText = string.Concat(cd . zgr ( 238710 ), titleText.Trim(), cd . zgr ( 245622 )) ;
             }
-            if(ew . zoy ( akg . abze ( ) , cd . zgr ( 238654 ) ))
+            if(akg . abze ( ) == cd . zgr ( 238654 ))
             {
-                titleText = db . zkc ( cd . zgr ( 245610 ) , jw . zyq ( titleText ) , cd . zgr ( 245684 ) ) ;
+                titleText = string.Concat(cd . zgr ( 245610 ), titleText.Trim(), cd . zgr ( 245684 )) ;
             }
-            if(ew . zoy ( akh . abzg ( ) , cd . zgr ( 238654 ) ))
+            if(akh . abzg ( ) == cd . zgr ( 238654 ))
             {
-                titleText = db . zkc ( cd . zgr ( 245652 ) , jw . zyq ( titleText ) , cd . zgr ( 245749 ) ) ;
+                titleText = string.Concat(cd . zgr ( 245652 ), titleText.Trim(), cd . zgr ( 245749 )) ;
             }
-            titleText = db . zkc ( cd . zgr ( 245287 ) , titleText , cd . zgr ( 245367 ) ) ;
-            if(ew . zoy ( bhh . adte ( ) , cd . zgr ( 238654 ) ))
+            titleText = string.Concat(cd . zgr ( 245287 ), titleText, cd . zgr ( 245367 )) ;
+            if(bhh . adte ( ) == cd . zgr ( 238654 ))
             {
-                cgx . afsk ( dw . zmy ( cgv . afsg ( ) , cgw . afsi ( ) ) ) ;
+                cgx . afsk ( string.Concat(cgv . afsg ( ), cgw . afsi ( )) ) ;
                 string[] titleLines = new string[cg . zgv ( 1 )];
                 titleLines [ cg . zgv ( 0 )] = cgv . afsg ( ) ;
                 titleLines [ cg . zgv ( 2 )] = cgy . afsm ( ) ;
                 titleLines [ cg . zgv ( 3 )] = cd . zgr ( 245477 ) ;
                 titleLines [ cg . zgv ( 4 )] = titleText ;
                 titleLines [ cg . zgv ( 5 )] = cd . zgr ( 244999 ) ;
-                cgx . afsk ( dv . zmw ( titleLines ) ) ;
+                cgx . afsk ( string.Concat(titleLines) ) ;
             }
-            cgx . afsk ( dw . zmy ( cgv . afsg ( ) , cgz . afso ( ) ) ) ;
-            cgx . afsk ( dw . zmy ( cgv . afsg ( ) , cha . afsq ( ) ) ) ;
-            if(ew . zoy ( ako . abzu ( ) , cd . zgr ( 238654 ) ))
+            cgx . afsk ( string.Concat(cgv . afsg ( ), cgz . afso ( )) ) ;
+            cgx . afsk ( string.Concat(cgv . afsg ( ), cha . afsq ( )) ) ;
+            if(ako . abzu ( ) == cd . zgr ( 238654 ))
             {
-                cgx . afsk ( dw . zmy ( cgv . afsg ( ) , cd . zgr ( 243732 ) ) ) ;
+                cgx . afsk ( string.Concat(cgv . afsg ( ), cd . zgr ( 243732 )) ) ;
             }
-            cgx . afsk ( dw . zmy ( cgv . afsg ( ) , cd . zgr ( 243808 ) ) ) ;
-            if(! em . zoe ( o . ggs ))
+            cgx . afsk ( string.Concat(cgv . afsg ( ), cd . zgr ( 243808 )) ) ;
+            if(! string.IsNullOrEmpty(o . ggs))
             {
-                cgx . afsk ( db . zkc ( cgv . afsg ( ) , cjq . afxw ( ) , o . ggs ) ) ;
+                cgx . afsk ( string.Concat(cgv . afsg ( ), Global.Nova_Linha, o . ggs) ) ;
             }
             paragraph1Index = chc . afsu ( cd . zgr ( 243901 ) , bhf . adta ( ) ) ;
             paragraph2Index = chc . afsu ( cd . zgr ( 243880 ) , bhf . adta ( ) ) ;
@@ -126,81 +126,81 @@ namespace SharedResources
             chd . afsw ( ) ;
             if(kz . aaaw ( checkBox6 ))
             {
-                che . afsy ( ) [ paragraph1Index] = db . zkc ( che . afsy ( ) [ paragraph1Index] , cjq . afxw ( ) , o . gen ) ;
+                che . afsy ( ) [ paragraph1Index] = string.Concat(che . afsy ( ) [ paragraph1Index], Global.Nova_Linha, o . gen) ;
             }
             if(kz . aaaw ( checkBox5 ))
             {
-                if(em . zoe ( tr . aasc ( comboBox1 ) ))
+                if(string.IsNullOrEmpty(tr . aasc ( comboBox1 )))
                 {
                     ld . aabe ( cd . zgr ( 233235 ) ,
                         akt . acae ( ) , (System.Windows.Forms.MessageBoxButtons) cg . zgv ( 0 ) ,
                     (System.Windows.Forms.MessageBoxIcon) cg . zgv ( 45 )) ;
                     return ;
                 }
-                che . afsy ( ) [ paragraph1Index] = db . zkc ( che . afsy ( ) [ paragraph1Index] , cjq . afxw ( ) , chf . afta ( o . gem , tr . aasc ( comboBox1 ) , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty )) ;
+                che . afsy ( ) [ paragraph1Index] = string.Concat(che . afsy ( ) [ paragraph1Index], Global.Nova_Linha, chf . afta ( o . gem , tr . aasc ( comboBox1 ) , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty )) ;
             }
             if(kz . aaaw ( checkBox12 ))
             {
-                che . afsy ( ) [ paragraph2Index] = db . zkc ( che . afsy ( ) [ paragraph2Index] , cjq . afxw ( ) , o . gel ) ;
+                che . afsy ( ) [ paragraph2Index] = string.Concat(che . afsy ( ) [ paragraph2Index], Global.Nova_Linha, o . gel) ;
             }
             else
             if(kz . aaaw ( checkBox22 ))
             {
-                che . afsy ( ) [ paragraph2Index] = db . zkc ( che . afsy ( ) [ paragraph2Index] , cjq . afxw ( ) , o . fuy ) ;
+                che . afsy ( ) [ paragraph2Index] = string.Concat(che . afsy ( ) [ paragraph2Index], Global.Nova_Linha, o . fuy) ;
             }
             else
             {
-                che . afsy ( ) [ paragraph2Index] = db . zkc ( che . afsy ( ) [ paragraph2Index] , cjq . afxw ( ) , o . fuz ) ;
+                che . afsy ( ) [ paragraph2Index] = string.Concat(che . afsy ( ) [ paragraph2Index], Global.Nova_Linha, o . fuz) ;
             }
             if(kz . aaaw ( checkBox11 ))
             {
-                if(em . zoe ( tr . aasc ( comboBox2 ) ))
+                if(string.IsNullOrEmpty(tr . aasc ( comboBox2 )))
                 {
                     ld . aabe ( cd . zgr ( 233398 ) ,
                         akt . acae ( ) , (System.Windows.Forms.MessageBoxButtons) cg . zgv ( 0 ) ,
                     (System.Windows.Forms.MessageBoxIcon) cg . zgv ( 45 )) ;
                     return ;
                 }
-                che . afsy ( ) [ paragraph2Index] = dw . zmy ( che . afsy ( ) [ paragraph2Index] , chf . afta ( o . gek , tr . aasc ( comboBox2 ) , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty )) ;
+                che . afsy ( ) [ paragraph2Index] = string.Concat(che . afsy ( ) [ paragraph2Index], chf . afta ( o . gek , tr . aasc ( comboBox2 ) , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty )) ;
             }
             if(kz . aaaw ( checkBox10 ))
             {
-                if(em . zoe ( tr . aasc ( comboBox6 ) ))
+                if(string.IsNullOrEmpty(tr . aasc ( comboBox6 )))
                 {
                     ld . aabe ( cd . zgr ( 233467 ) ,
                         akt . acae ( ) , (System.Windows.Forms.MessageBoxButtons) cg . zgv ( 0 ) ,
                     (System.Windows.Forms.MessageBoxIcon) cg . zgv ( 45 )) ;
                     return ;
                 }
-                che . afsy ( ) [ paragraph2Index] = dw . zmy ( che . afsy ( ) [ paragraph2Index] , chf . afta ( o . gej , tr . aasc ( comboBox6 ) , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty )) ;
+                che . afsy ( ) [ paragraph2Index] = string.Concat(che . afsy ( ) [ paragraph2Index], chf . afta ( o . gej , tr . aasc ( comboBox6 ) , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty )) ;
             }
             if(kz . aaaw ( checkBox19 ))
             {
-                che . afsy ( ) [ paragraph2Index] = dw . zmy ( che . afsy ( ) [ paragraph2Index] , cd . zgr ( 232997 ) ) ;
+                che . afsy ( ) [ paragraph2Index] = string.Concat(che . afsy ( ) [ paragraph2Index], cd . zgr ( 232997 )) ;
             }
             if(kz . aaaw ( checkBox18 ))
             {
-                if(em . zoe ( tr . aasc ( comboBox5 ) ))
+                if(string.IsNullOrEmpty(tr . aasc ( comboBox5 )))
                 {
                     ld . aabe ( cd . zgr ( 232970 ) ,
                         akt . acae ( ) , (System.Windows.Forms.MessageBoxButtons) cg . zgv ( 0 ) ,
                     (System.Windows.Forms.MessageBoxIcon) cg . zgv ( 45 )) ;
                     return ;
                 }
-                che . afsy ( ) [ paragraph2Index] = db . zkc ( che . afsy ( ) [ paragraph2Index] , cjq . afxw ( ) , chf . afta ( o . gei , tr . aasc ( comboBox5 ) , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty )) ;
+                che . afsy ( ) [ paragraph2Index] = string.Concat(che . afsy ( ) [ paragraph2Index], Global.Nova_Linha, chf . afta ( o . gei , tr . aasc ( comboBox5 ) , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty )) ;
             }
             if(kz . aaaw ( checkBox8 ))
             {
-                che . afsy ( ) [ paragraph3Index] = db . zkc ( che . afsy ( ) [ paragraph3Index] , cjq . afxw ( ) , o . geh ) ;
+                che . afsy ( ) [ paragraph3Index] = string.Concat(che . afsy ( ) [ paragraph3Index], Global.Nova_Linha, o . geh) ;
             }
-            if(kz . aaaw ( checkBox15 ) && em . zoe ( tr . aasc ( comboBox4 ) ))
+            if(kz . aaaw ( checkBox15 ) && string.IsNullOrEmpty(tr . aasc ( comboBox4 )))
             {
                 ld . aabe ( cd . zgr ( 233127 ) ,
                     akt . acae ( ) , (System.Windows.Forms.MessageBoxButtons) cg . zgv ( 0 ) ,
             (System.Windows.Forms.MessageBoxIcon) cg . zgv ( 45 )) ;
                 return ;
             }
-            if(kz . aaaw ( checkBox14 ) && em . zoe ( tr . aasc ( comboBox3 ) ))
+            if(kz . aaaw ( checkBox14 ) && string.IsNullOrEmpty(tr . aasc ( comboBox3 )))
             {
                 ld . aabe ( cd . zgr ( 233178 ) , akt . acae ( ) ,
                 (System.Windows.Forms.MessageBoxButtons) cg . zgv ( 0 ) ,
@@ -209,55 +209,55 @@ namespace SharedResources
             }
             if(kz . aaaw ( checkBox15 ) &&! kz . aaaw ( checkBox14 ))
             {
-                che . afsy ( ) [ paragraph3Index] = db . zkc ( che . afsy ( ) [ paragraph3Index] , cjq . afxw ( ) , chf . afta ( o . geg , tr . aasc ( comboBox4 ) , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty )) ;
+                che . afsy ( ) [ paragraph3Index] = string.Concat(che . afsy ( ) [ paragraph3Index], Global.Nova_Linha, chf . afta ( o . geg , tr . aasc ( comboBox4 ) , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty )) ;
             }
             if(!kz . aaaw ( checkBox15 ) && kz . aaaw ( checkBox14 ))
             {
-                che . afsy ( ) [ paragraph3Index] = db . zkc ( che . afsy ( ) [ paragraph3Index] , cjq . afxw ( ) , chf . afta ( o . gef , tr . aasc ( comboBox3 ) , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty )) ;
+                che . afsy ( ) [ paragraph3Index] = string.Concat(che . afsy ( ) [ paragraph3Index], Global.Nova_Linha, chf . afta ( o . gef , tr . aasc ( comboBox3 ) , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty )) ;
             }
             if(kz . aaaw ( checkBox15 ) && kz . aaaw ( checkBox14 ))
             {
-                if(ew . zoy ( tr . aasc ( comboBox4 ) , tr . aasc ( comboBox3 ) ))
+                if(tr . aasc ( comboBox4 ) == tr . aasc ( comboBox3 ))
                 {
-                    che . afsy ( ) [ paragraph3Index] = db . zkc ( che . afsy ( ) [ paragraph3Index] , cjq . afxw ( ) , chf . afta ( o . gee , tr . aasc ( comboBox4 ) , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty )) ;
+                    che . afsy ( ) [ paragraph3Index] = string.Concat(che . afsy ( ) [ paragraph3Index], Global.Nova_Linha, chf . afta ( o . gee , tr . aasc ( comboBox4 ) , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty )) ;
                 }
                 else
                 {
-                    che . afsy ( ) [ paragraph3Index] = db . zkc ( che . afsy ( ) [ paragraph3Index] , cjq . afxw ( ) , chf . afta ( o . ged , tr . aasc ( comboBox4 ) , tr . aasc ( comboBox3 ) , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty )) ;
+                    che . afsy ( ) [ paragraph3Index] = string.Concat(che . afsy ( ) [ paragraph3Index], Global.Nova_Linha, chf . afta ( o . ged , tr . aasc ( comboBox4 ) , tr . aasc ( comboBox3 ) , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty )) ;
                 }
             }
             if(kz . aaaw ( checkBox21 ))
             {
-                if(em . zoe ( tr . aasc ( comboBox7 ) ))
+                if(string.IsNullOrEmpty(tr . aasc ( comboBox7 )))
                 {
                     ld . aabe ( cd . zgr ( 232813 ) ,
                         akt . acae ( ) , (System.Windows.Forms.MessageBoxButtons) cg . zgv ( 0 ) ,
                     (System.Windows.Forms.MessageBoxIcon) cg . zgv ( 45 )) ;
                     return ;
                 }
-                che . afsy ( ) [ paragraph3Index] = db . zkc ( che . afsy ( ) [ paragraph3Index] , cjq . afxw ( ) , chf . afta ( o . fva , tr . aasc ( comboBox7 ) , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty )) ;
+                che . afsy ( ) [ paragraph3Index] = string.Concat(che . afsy ( ) [ paragraph3Index], Global.Nova_Linha, chf . afta ( o . fva , tr . aasc ( comboBox7 ) , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty )) ;
             }
             if(kz . aaaw ( checkBox9 ))
             {
-                che . afsy ( ) [ paragraph4Index] = db . zkc ( che . afsy ( ) [ paragraph4Index] , cjq . afxw ( ) , o . gec ) ;
+                che . afsy ( ) [ paragraph4Index] = string.Concat(che . afsy ( ) [ paragraph4Index], Global.Nova_Linha, o . gec) ;
             }
             if(kz . aaaw ( checkBox17 ))
             {
-                che . afsy ( ) [ paragraph4Index] = db . zkc ( che . afsy ( ) [ paragraph4Index] , cjq . afxw ( ) , o . geb ) ;
+                che . afsy ( ) [ paragraph4Index] = string.Concat(che . afsy ( ) [ paragraph4Index], Global.Nova_Linha, o . geb) ;
             }
             if(kz . aaaw ( checkBox16 ))
             {
-                che . afsy ( ) [ paragraph4Index] = db . zkc ( che . afsy ( ) [ paragraph4Index] , cjq . afxw ( ) , o . gea ) ;
+                che . afsy ( ) [ paragraph4Index] = string.Concat(che . afsy ( ) [ paragraph4Index], Global.Nova_Linha, o . gea) ;
             }
             if(kz . aaaw ( checkBox20 ))
             {
-                che . afsy ( ) [ paragraph4Index] = db . zkc ( che . afsy ( ) [ paragraph4Index] , cjq . afxw ( ) , o . gdz ) ;
+                che . afsy ( ) [ paragraph4Index] = string.Concat(che . afsy ( ) [ paragraph4Index], Global.Nova_Linha, o . gdz) ;
             }
             chg . aftc ( ) ;
             chd . afsw ( ) ;
             if(adj . ablk ( radioButton4 ))
             {
-                cgx . afsk ( db . zkc ( cgv . afsg ( ) , cjq . afxw ( ) , o . gfz ) ) ;
+                cgx . afsk ( string.Concat(cgv . afsg ( ), Global.Nova_Linha, o . gfz) ) ;
             }
             System . DateTime examDate ;
             if(adj . ablk ( radioButton2 ))
@@ -265,60 +265,58 @@ namespace SharedResources
                 if(kz . aaaw ( checkBox1 ))
                 {
                     examDate = caq . affw ( dateTimePicker1 ) ;
-                    cgx . afsk ( db . zkc ( cgv . afsg ( ) , cjq . afxw ( ) , chf . afta ( o . gga , dw . zmy ( cd . zgr ( 232588 ) ,
-                                                                                                              dt . zms ( ref examDate ) ) , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty ) )) ;
+                    cgx . afsk ( string.Concat(cgv . afsg ( ), Global.Nova_Linha, chf . afta ( o . gga , string.Concat(cd . zgr ( 232588 ), examDate.ToShortDateString()) , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty ))) ;
                 }
                 else
                 {
-                    cgx . afsk ( db . zkc ( cgv . afsg ( ) , cjq . afxw ( ) , chf . afta ( o . gga , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty )) ) ;
+                    cgx . afsk ( string.Concat(cgv . afsg ( ), Global.Nova_Linha, chf . afta ( o . gga , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty )) ) ;
                 }
             }
             if(adj . ablk ( radioButton5 ))
             {
-                cgx . afsk ( db . zkc ( cgv . afsg ( ) , cjq . afxw ( ) , o . ggc ) ) ;
+                cgx . afsk ( string.Concat(cgv . afsg ( ), Global.Nova_Linha, o . ggc) ) ;
             }
             if(adj . ablk ( radioButton3 ))
             {
                 if(kz . aaaw ( checkBox1 ))
                 {
                     examDate = caq . affw ( dateTimePicker1 ) ;
-                    cgx . afsk ( db . zkc ( cgv . afsg ( ) , cjq . afxw ( ) , chf . afta ( o . ggb , dw . zmy ( cd . zgr ( 232588 ) ,
-                                                                                                              dt . zms ( ref examDate ) ) , tr . aasc ( textBox1 ) , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty ) ));
+                    cgx . afsk ( string.Concat(cgv . afsg ( ), Global.Nova_Linha, chf . afta ( o . ggb , string.Concat(cd . zgr ( 232588 ), examDate.ToShortDateString()) , tr . aasc ( textBox1 ) , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty )));
                 }
                 else
                 {
-                    cgx . afsk ( db . zkc ( cgv . afsg ( ) , cjq . afxw ( ) , chf . afta ( o . ggb , string . Empty , tr . aasc ( textBox1 ) , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty ) )) ;
+                    cgx . afsk ( string.Concat(cgv . afsg ( ), Global.Nova_Linha, chf . afta ( o . ggb , string . Empty , tr . aasc ( textBox1 ) , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty ))) ;
                 }
             }
-            if(ew . zoy ( bft . adqc ( ) , cd . zgr ( 238654 ) ))
+            if(bft . adqc ( ) == cd . zgr ( 238654 ))
             {
-                cgx . afsk ( dw . zmy ( cgv . afsg ( ) , cd . zgr ( 232700 ) ) ) ;
+                cgx . afsk ( string.Concat(cgv . afsg ( ), cd . zgr ( 232700 )) ) ;
             }
-            if(ew . zoy ( ako . abzu ( ) , cd . zgr ( 238654 ) ))
+            if(ako . abzu ( ) == cd . zgr ( 238654 ))
             {
-                cgx . afsk ( dw . zmy ( cgv . afsg ( ) , cd . zgr ( 232660 ) ) ) ;
+                cgx . afsk ( string.Concat(cgv . afsg ( ), cd . zgr ( 232660 )) ) ;
             }
-            cgx . afsk ( dw . zmy ( cgv . afsg ( ) , cd . zgr ( 245367 ) ) ) ;
-            cgx . afsk ( dw . zmy ( cgv . afsg ( ) , chh . afte ( ) ) ) ;
-            if(ew . zoy ( bfv . adqg ( ) , cd . zgr ( 238654 ) ))
+            cgx . afsk ( string.Concat(cgv . afsg ( ), cd . zgr ( 245367 )) ) ;
+            cgx . afsk ( string.Concat(cgv . afsg ( ), chh . afte ( )) ) ;
+            if(bfv . adqg ( ) == cd . zgr ( 238654 ))
             {
                 chi . aftg ( extraText ) ;
             }
             
-            cgx . afsk ( dw . zmy ( cgv . afsg ( ) , cd . zgr ( 232665 ) ) ) ;
+            cgx . afsk ( string.Concat(cgv . afsg ( ), cd . zgr ( 232665 )) ) ;
             chj . afti ( ) ;
             chk . aftk ( ) ;
             chl . aftm ( ) ;
-            if(ew . zoy ( bfu . adqe ( ) , cd . zgr ( 238654 ) ))
+            if(bfu . adqe ( ) == cd . zgr ( 238654 ))
             {
                 cgx . afsk ( chm . afto ( cgv . afsg ( ) ) ) ;
             }
             chn . aftq ( xj . aazm ( xi . aazk ( ) , cd . zgr ( 232245 ) ) as FormPrincipal , cd . zgr ( 232231 ) ) ;
-            if(ew . zoy ( bfk . adpk ( ) , cd . zgr ( 232225 ) ))
+            if(bfk . adpk ( ) == cd . zgr ( 232225 ))
             {
                 cjr . afxy ( this , null , null ) ;
             }
-            if(ew . zoy ( bfk . adpk ( ) , cd . zgr ( 232196 ) ) && chp . aftu ( ))
+            if((bfk . adpk ( ) == cd . zgr ( 232196 )) && chp . aftu ( ))
             {
                 cjr . afxy ( this , null , null ) ;
             }

@@ -158,19 +158,19 @@ namespace SharedResources
         private static void Acrescentar(int indice, string texto)
         {
             // The array is fetched again on every call, and only the element at indice is
-            // replaced, with the result of dw.zmy on its current text and texto; an indice outside
+            // replaced, with the result of string.Concat on its current text and texto; an indice outside
             // the array throws IndexOutOfRangeException.
             string[] paragrafos = che.afsy();
-            paragrafos[indice] = dw.zmy(paragrafos[indice], texto);
+            paragrafos[indice] = string.Concat(paragrafos[indice], texto);
         }
 
         private static void Acrescentar(int indice, string texto1, string texto2)
         {
-            // Works like the two-argument overload, but db.zkc combines the current paragraph text
-            // with two pieces; most callers pass egp.ajrs() as the first piece, ahead of a
+            // Works like the two-argument overload, but string.Concat combines the current paragraph text
+            // with two pieces; most callers pass Global.Nova_Linha as the first piece, ahead of a
             // sentence.
             string[] paragrafos = che.afsy();
-            paragrafos[indice] = db.zkc(paragrafos[indice], texto1, texto2);
+            paragrafos[indice] = string.Concat(paragrafos[indice], texto1, texto2);
         }
 
         private static void Avisar(string mensagem)
@@ -203,39 +203,39 @@ namespace SharedResources
             cgu.afse();
 
             // Título do laudo
-            titulo = dw.zmy(cd.zgr(279211), boe.aegy());
+            titulo = string.Concat(cd.zgr(279211), boe.aegy());
             // The title is built in layers: this check and the next three each compare a setting
             // with cd.zgr(279175) and, on a match, rewrap the current title. The wrappers
             // therefore nest in the order the checks run, and the last assignment always adds one
             // outer wrapper.
-            if (ew.zoy(aki.abzi(), cd.zgr(279175)))
-                titulo = fp.zqk(titulo);
-            if (ew.zoy(akj.abzk(), cd.zgr(279175)))
-                titulo = db.zkc(cd.zgr(279267), jw.zyq(titulo), cd.zgr(279276));
-            if (ew.zoy(akg.abze(), cd.zgr(279175)))
-                titulo = db.zkc(cd.zgr(279252), jw.zyq(titulo), cd.zgr(279237));
-            if (ew.zoy(akh.abzg(), cd.zgr(279175)))
-                titulo = db.zkc(cd.zgr(278614), jw.zyq(titulo), cd.zgr(278693));
-            titulo = db.zkc(cd.zgr(278689), titulo, cd.zgr(278699));
+            if (aki.abzi() == cd.zgr(279175))
+                titulo = titulo.ToUpper();
+            if (akj.abzk() == cd.zgr(279175))
+                titulo = string.Concat(cd.zgr(279267), titulo.Trim(), cd.zgr(279276));
+            if (akg.abze() == cd.zgr(279175))
+                titulo = string.Concat(cd.zgr(279252), titulo.Trim(), cd.zgr(279237));
+            if (akh.abzg() == cd.zgr(279175))
+                titulo = string.Concat(cd.zgr(278614), titulo.Trim(), cd.zgr(278693));
+            titulo = string.Concat(cd.zgr(278689), titulo, cd.zgr(278699));
 
             // These two header lines are written only when bof.aeha() matches cd.zgr(279175); the
             // title built above is used only here, so with no match it never reaches cgx.afsk.
-            if (ew.zoy(bof.aeha(), cd.zgr(279175)))
+            if (bof.aeha() == cd.zgr(279175))
             {
-                cgx.afsk(dw.zmy(cgv.afsg(), cgw.afsi()));
-                cgx.afsk(dv.zmw(new string[] { cgv.afsg(), cgy.afsm(), cd.zgr(278676), titulo, cd.zgr(286235) }));
+                cgx.afsk(string.Concat(cgv.afsg(), cgw.afsi()));
+                cgx.afsk(string.Concat(new string[] { cgv.afsg(), cgy.afsm(), cd.zgr(278676), titulo, cd.zgr(286235) }));
             }
             // Each cgx.afsk call in this run gets cgv.afsg() plus one more piece, and the calls
             // always happen in this order; the ako.abzu() test is made again with the same
             // comparison among the closing lines.
-            cgx.afsk(dw.zmy(cgv.afsg(), cgz.afso()));
-            cgx.afsk(dw.zmy(cgv.afsg(), cha.afsq()));
-            if (ew.zoy(ako.abzu(), cd.zgr(279175)))
-                cgx.afsk(dw.zmy(cgv.afsg(), cd.zgr(286222)));
-            cgx.afsk(dw.zmy(cgv.afsg(), cd.zgr(286293)));
-            // The extra line is written only when em.zoe(o.ggt) is false.
-            if (!em.zoe(o.ggt))
-                cgx.afsk(db.zkc(cgv.afsg(), egp.ajrs(), o.ggt));
+            cgx.afsk(string.Concat(cgv.afsg(), cgz.afso()));
+            cgx.afsk(string.Concat(cgv.afsg(), cha.afsq()));
+            if (ako.abzu() == cd.zgr(279175))
+                cgx.afsk(string.Concat(cgv.afsg(), cd.zgr(286222)));
+            cgx.afsk(string.Concat(cgv.afsg(), cd.zgr(286293)));
+            // The extra line is written only when string.IsNullOrEmpty(o.ggt) is false.
+            if (!string.IsNullOrEmpty(o.ggt))
+                cgx.afsk(string.Concat(cgv.afsg(), Global.Nova_Linha, o.ggt));
 
             // Índices dos parágrafos do laudo
             idxEstruturasOsseas = chc.afsu(cd.zgr(286273), bod.aegw());
@@ -249,11 +249,11 @@ namespace SharedResources
             // three that is ticked adds its own sentence, in this order. chkOsseaNormal and
             // chkOssea4 both start ticked, so both contribute on an untouched form.
             if (chkOsseaNormal.Checked)
-                Acrescentar(idxEstruturasOsseas, egp.ajrs(), o.gbn);
+                Acrescentar(idxEstruturasOsseas, Global.Nova_Linha, o.gbn);
             if (chkOssea4.Checked)
-                Acrescentar(idxEstruturasOsseas, egp.ajrs(), o.gbm);
+                Acrescentar(idxEstruturasOsseas, Global.Nova_Linha, o.gbm);
             if (chkOssea3.Checked)
-                Acrescentar(idxEstruturasOsseas, egp.ajrs(), o.gbl);
+                Acrescentar(idxEstruturasOsseas, Global.Nova_Linha, o.gbl);
 
             // Primeiro grupo de achados
             int qtdA1 = 0;
@@ -269,53 +269,53 @@ namespace SharedResources
             if (chkAchadoA1.Checked)
             {
                 qtdA1 += 1;
-                listaA1 = dw.zmy(listaA1, cd.zgr(286366));
+                listaA1 = string.Concat(listaA1, cd.zgr(286366));
             }
             if (chkAchadoA2.Checked)
             {
                 qtdA1 += 1;
-                listaA1 = dw.zmy(listaA1, cd.zgr(286339));
+                listaA1 = string.Concat(listaA1, cd.zgr(286339));
             }
             if (chkAchadoA3.Checked)
             {
                 qtdA1 += 1;
-                listaA1 = dw.zmy(listaA1, cd.zgr(286436));
+                listaA1 = string.Concat(listaA1, cd.zgr(286436));
             }
             if (chkAchadoA4.Checked)
             {
                 qtdA2 += 1;
-                listaA2 = dw.zmy(listaA2, cd.zgr(286366));
+                listaA2 = string.Concat(listaA2, cd.zgr(286366));
             }
             if (chkAchadoA5.Checked)
             {
                 qtdA2 += 1;
-                listaA2 = dw.zmy(listaA2, cd.zgr(286339));
+                listaA2 = string.Concat(listaA2, cd.zgr(286339));
             }
             if (chkAchadoA6.Checked)
             {
                 qtdA2 += 1;
-                listaA2 = dw.zmy(listaA2, cd.zgr(286436));
+                listaA2 = string.Concat(listaA2, cd.zgr(286436));
             }
             if (chkAchadoA7.Checked)
             {
                 qtdA3 += 1;
-                listaA3 = dw.zmy(listaA3, cd.zgr(286445));
+                listaA3 = string.Concat(listaA3, cd.zgr(286445));
             }
 
             int totalA = qtdA1 + qtdA2 + qtdA3;
             // Exactly one tick, for example only A5: qtdA2 = 1 and totalA = 0 + 1 + 0 = 1. The
-            // singular opener cd.zgr(286413) is used, then re.aanc(listaA2, 1) with its closing
+            // singular opener cd.zgr(286413) is used, then Global.Lista_Formatada(listaA2, 1) with its closing
             // word cd.zgr(285973), then cd.zgr(285958). Only one of the three inner checks can
             // fire, because their counts sum to one.
             if (totalA == 1)
             {
-                Acrescentar(idxEstruturasOsseas, egp.ajrs(), cd.zgr(286413));
+                Acrescentar(idxEstruturasOsseas, Global.Nova_Linha, cd.zgr(286413));
                 if (qtdA1 > 0)
-                    Acrescentar(idxEstruturasOsseas, re.aanc(listaA1, qtdA1), cd.zgr(285985));
+                    Acrescentar(idxEstruturasOsseas, Global.Lista_Formatada(listaA1, qtdA1), cd.zgr(285985));
                 if (qtdA2 > 0)
-                    Acrescentar(idxEstruturasOsseas, re.aanc(listaA2, qtdA2), cd.zgr(285973));
+                    Acrescentar(idxEstruturasOsseas, Global.Lista_Formatada(listaA2, qtdA2), cd.zgr(285973));
                 if (qtdA3 > 0)
-                    Acrescentar(idxEstruturasOsseas, re.aanc(listaA3, qtdA3));
+                    Acrescentar(idxEstruturasOsseas, Global.Lista_Formatada(listaA3, qtdA3));
                 Acrescentar(idxEstruturasOsseas, cd.zgr(285958));
             }
             else if (totalA > 1)
@@ -323,26 +323,26 @@ namespace SharedResources
                 // Two or more ticks, for example A1, A3 and A7: qtdA1 = 2, qtdA3 = 1 and totalA =
                 // 3. The plural opener is used, and partesA gets two parts, each prefixed with
                 // cd.zgr(286128), the first one included. qtdPartesA = 2 is then passed with them
-                // to re.aanc. With no ticks neither branch runs and the group adds nothing.
-                Acrescentar(idxEstruturasOsseas, egp.ajrs(), cd.zgr(286057));
+                // to Global.Lista_Formatada. With no ticks neither branch runs and the group adds nothing.
+                Acrescentar(idxEstruturasOsseas, Global.Nova_Linha, cd.zgr(286057));
                 string partesA = string.Empty;
                 int qtdPartesA = 0;
                 if (qtdA1 > 0)
                 {
-                    partesA = el.zoc(partesA, cd.zgr(286128), re.aanc(listaA1, qtdA1), cd.zgr(285985));
+                    partesA = string.Concat(partesA, cd.zgr(286128), Global.Lista_Formatada(listaA1, qtdA1), cd.zgr(285985));
                     qtdPartesA += 1;
                 }
                 if (qtdA2 > 0)
                 {
-                    partesA = el.zoc(partesA, cd.zgr(286128), re.aanc(listaA2, qtdA2), cd.zgr(285973));
+                    partesA = string.Concat(partesA, cd.zgr(286128), Global.Lista_Formatada(listaA2, qtdA2), cd.zgr(285973));
                     qtdPartesA += 1;
                 }
                 if (qtdA3 > 0)
                 {
-                    partesA = db.zkc(partesA, cd.zgr(286128), re.aanc(listaA3, qtdA3));
+                    partesA = string.Concat(partesA, cd.zgr(286128), Global.Lista_Formatada(listaA3, qtdA3));
                     qtdPartesA += 1;
                 }
-                Acrescentar(idxEstruturasOsseas, re.aanc(partesA, qtdPartesA));
+                Acrescentar(idxEstruturasOsseas, Global.Lista_Formatada(partesA, qtdPartesA));
                 Acrescentar(idxEstruturasOsseas, cd.zgr(285958));
             }
 
@@ -359,60 +359,60 @@ namespace SharedResources
             if (chkAchadoB1.Checked)
             {
                 qtdB1 += 1;
-                listaB1 = dw.zmy(listaB1, cd.zgr(286366));
+                listaB1 = string.Concat(listaB1, cd.zgr(286366));
             }
             if (chkAchadoB2.Checked)
             {
                 qtdB1 += 1;
-                listaB1 = dw.zmy(listaB1, cd.zgr(286339));
+                listaB1 = string.Concat(listaB1, cd.zgr(286339));
             }
             if (chkAchadoB3.Checked)
             {
                 qtdB1 += 1;
-                listaB1 = dw.zmy(listaB1, cd.zgr(286436));
+                listaB1 = string.Concat(listaB1, cd.zgr(286436));
             }
             if (chkAchadoB4.Checked)
             {
                 qtdB2 += 1;
-                listaB2 = dw.zmy(listaB2, cd.zgr(286366));
+                listaB2 = string.Concat(listaB2, cd.zgr(286366));
             }
             if (chkAchadoB5.Checked)
             {
                 qtdB2 += 1;
-                listaB2 = dw.zmy(listaB2, cd.zgr(286339));
+                listaB2 = string.Concat(listaB2, cd.zgr(286339));
             }
             if (chkAchadoB6.Checked)
             {
                 qtdB2 += 1;
-                listaB2 = dw.zmy(listaB2, cd.zgr(286436));
+                listaB2 = string.Concat(listaB2, cd.zgr(286436));
             }
             if (chkAchadoB7.Checked)
             {
                 qtdB3 += 1;
-                listaB3 = dw.zmy(listaB3, cd.zgr(286445));
+                listaB3 = string.Concat(listaB3, cd.zgr(286445));
             }
 
             if (qtdB1 + qtdB2 + qtdB3 > 0)
             {
-                Acrescentar(idxEstruturasOsseas, egp.ajrs(), cd.zgr(286176));
+                Acrescentar(idxEstruturasOsseas, Global.Nova_Linha, cd.zgr(286176));
                 string partesB = string.Empty;
                 int qtdPartesB = 0;
                 if (qtdB1 > 0)
                 {
-                    partesB = el.zoc(partesB, cd.zgr(286128), re.aanc(listaB1, qtdB1), cd.zgr(285985));
+                    partesB = string.Concat(partesB, cd.zgr(286128), Global.Lista_Formatada(listaB1, qtdB1), cd.zgr(285985));
                     qtdPartesB += 1;
                 }
                 if (qtdB2 > 0)
                 {
-                    partesB = el.zoc(partesB, cd.zgr(286128), re.aanc(listaB2, qtdB2), cd.zgr(285973));
+                    partesB = string.Concat(partesB, cd.zgr(286128), Global.Lista_Formatada(listaB2, qtdB2), cd.zgr(285973));
                     qtdPartesB += 1;
                 }
                 if (qtdB3 > 0)
                 {
-                    partesB = db.zkc(partesB, cd.zgr(286128), re.aanc(listaB3, qtdB3));
+                    partesB = string.Concat(partesB, cd.zgr(286128), Global.Lista_Formatada(listaB3, qtdB3));
                     qtdPartesB += 1;
                 }
-                Acrescentar(idxEstruturasOsseas, re.aanc(partesB, qtdPartesB));
+                Acrescentar(idxEstruturasOsseas, Global.Lista_Formatada(partesB, qtdPartesB));
                 // The extra phrase depends on the total of ticked B boxes, not on the number of
                 // parts: one box picks cd.zgr(285738), and two or more pick cd.zgr(285701).
                 // Because this check sits inside the block, ticking the extra box alone adds
@@ -433,41 +433,41 @@ namespace SharedResources
             // their Text is either a listed item or empty when none is selected.
             if (chkOssea1.Checked)
             {
-                if (em.zoe(cboOssea1.Text))
+                if (string.IsNullOrEmpty(cboOssea1.Text))
                 {
                     Avisar(cd.zgr(285789));
                     return;
                 }
                 // chf.afta always takes a template from o followed by seven texts; only the
                 // leading ones are filled here, and the rest are empty strings.
-                Acrescentar(idxEstruturasOsseas, egp.ajrs(), chf.afta(o.gbh, cboOssea1.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
+                Acrescentar(idxEstruturasOsseas, Global.Nova_Linha, chf.afta(o.gbh, cboOssea1.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
             }
             if (chkOssea5.Checked)
-                Acrescentar(idxEstruturasOsseas, egp.ajrs(), o.gbc);
+                Acrescentar(idxEstruturasOsseas, Global.Nova_Linha, o.gbc);
             // Three exclusive cases: only A gives o.gbe, only B gives o.gbd, and both give o.gbf;
             // neither adds nothing.
             if (chkParA.Checked && !chkParB.Checked)
-                Acrescentar(idxEstruturasOsseas, egp.ajrs(), o.gbe);
+                Acrescentar(idxEstruturasOsseas, Global.Nova_Linha, o.gbe);
             if (!chkParA.Checked && chkParB.Checked)
-                Acrescentar(idxEstruturasOsseas, egp.ajrs(), o.gbd);
+                Acrescentar(idxEstruturasOsseas, Global.Nova_Linha, o.gbd);
             if (chkParA.Checked && chkParB.Checked)
-                Acrescentar(idxEstruturasOsseas, egp.ajrs(), o.gbf);
+                Acrescentar(idxEstruturasOsseas, Global.Nova_Linha, o.gbf);
 
             // Lado2 is checked and appended before Lado1 is validated, so a conflict found in the
             // Lado1 block stops the method after Lado2's sentence has already been passed to
             // Acrescentar.
             if (chkLado2.Checked)
             {
-                if (em.zoe(cboLado2.Text))
+                if (string.IsNullOrEmpty(cboLado2.Text))
                 {
                     Avisar(cd.zgr(285928));
                     return;
                 }
-                Acrescentar(idxEstruturasOsseas, egp.ajrs(), chf.afta(o.gbg, cboLado2.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
+                Acrescentar(idxEstruturasOsseas, Global.Nova_Linha, chf.afta(o.gbg, cboLado2.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
             }
             if (chkLado1.Checked)
             {
-                if (em.zoe(cboLado1.Text))
+                if (string.IsNullOrEmpty(cboLado1.Text))
                 {
                     Avisar(cd.zgr(285443));
                     return;
@@ -478,33 +478,33 @@ namespace SharedResources
                     // Besides two equal choices, the pair is also rejected when either side
                     // matches cd.zgr(285593), so that choice is accepted only while the other box
                     // is unticked.
-                    if (ew.zoy(cboLado1.Text, cboLado2.Text) || ew.zoy(cboLado1.Text, cd.zgr(285593)) || ew.zoy(cboLado2.Text, cd.zgr(285593)))
+                    if ((cboLado1.Text == cboLado2.Text) || (cboLado1.Text == cd.zgr(285593)) || (cboLado2.Text == cd.zgr(285593)))
                     {
                         Avisar(cd.zgr(283343));
                         return;
                     }
                 }
-                Acrescentar(idxEstruturasOsseas, egp.ajrs(), chf.afta(o.gbi, cboLado1.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
+                Acrescentar(idxEstruturasOsseas, Global.Nova_Linha, chf.afta(o.gbi, cboLado1.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
             }
             if (chkOssea2.Checked)
             {
-                if (em.zoe(cboOssea2.Text))
+                if (string.IsNullOrEmpty(cboOssea2.Text))
                 {
                     Avisar(cd.zgr(305175));
                     return;
                 }
-                Acrescentar(idxEstruturasOsseas, egp.ajrs(), chf.afta(o.gbj, cboOssea2.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
+                Acrescentar(idxEstruturasOsseas, Global.Nova_Linha, chf.afta(o.gbj, cboOssea2.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
             }
             // Only cboCompostoA must be chosen; cboCompostoB lists an empty first item, and
-            // whatever it holds is joined to the A choice by dw.zmy and passed as one text.
+            // whatever it holds is joined to the A choice by string.Concat and passed as one text.
             if (chkComposto.Checked)
             {
-                if (em.zoe(cboCompostoA.Text))
+                if (string.IsNullOrEmpty(cboCompostoA.Text))
                 {
                     Avisar(cd.zgr(305341));
                     return;
                 }
-                Acrescentar(idxEstruturasOsseas, egp.ajrs(), chf.afta(o.gbk, dw.zmy(cboCompostoA.Text, cboCompostoB.Text), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
+                Acrescentar(idxEstruturasOsseas, Global.Nova_Linha, chf.afta(o.gbk, string.Concat(cboCompostoA.Text, cboCompostoB.Text), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
             }
 
             // Eight boxes, each adding one word to a single list; none of them requires a
@@ -514,53 +514,53 @@ namespace SharedResources
             if (chkOpcao1.Checked)
             {
                 qtdOpcoes += 1;
-                listaOpcoes = dw.zmy(listaOpcoes, cd.zgr(305378));
+                listaOpcoes = string.Concat(listaOpcoes, cd.zgr(305378));
             }
             if (chkOpcao2.Checked)
             {
                 qtdOpcoes += 1;
-                listaOpcoes = dw.zmy(listaOpcoes, cd.zgr(304958));
+                listaOpcoes = string.Concat(listaOpcoes, cd.zgr(304958));
             }
             if (chkOpcao3.Checked)
             {
                 qtdOpcoes += 1;
-                listaOpcoes = dw.zmy(listaOpcoes, cd.zgr(304473));
+                listaOpcoes = string.Concat(listaOpcoes, cd.zgr(304473));
             }
             if (chkOpcao4.Checked)
             {
                 qtdOpcoes += 1;
-                listaOpcoes = dw.zmy(listaOpcoes, cd.zgr(304560));
+                listaOpcoes = string.Concat(listaOpcoes, cd.zgr(304560));
             }
             if (chkOpcao5.Checked)
             {
                 qtdOpcoes += 1;
-                listaOpcoes = dw.zmy(listaOpcoes, cd.zgr(304577));
+                listaOpcoes = string.Concat(listaOpcoes, cd.zgr(304577));
             }
             if (chkOpcao6.Checked)
             {
                 qtdOpcoes += 1;
-                listaOpcoes = dw.zmy(listaOpcoes, cd.zgr(304173));
+                listaOpcoes = string.Concat(listaOpcoes, cd.zgr(304173));
             }
             if (chkOpcao7.Checked)
             {
                 qtdOpcoes += 1;
-                listaOpcoes = dw.zmy(listaOpcoes, cd.zgr(304291));
+                listaOpcoes = string.Concat(listaOpcoes, cd.zgr(304291));
             }
             if (chkOpcao8.Checked)
             {
                 qtdOpcoes += 1;
-                listaOpcoes = dw.zmy(listaOpcoes, cd.zgr(303899));
+                listaOpcoes = string.Concat(listaOpcoes, cd.zgr(303899));
             }
             // The opener depends on the count: one box, for example only Opcao6, gives qtdOpcoes =
             // 1 and cd.zgr(303943), while Opcao2 plus Opcao7 give 2 and cd.zgr(304083). The list
-            // and its count then go to re.aanc, followed by cd.zgr(285958).
+            // and its count then go to Global.Lista_Formatada, followed by cd.zgr(285958).
             if (qtdOpcoes > 0)
             {
                 if (qtdOpcoes == 1)
-                    Acrescentar(idxEstruturasOsseas, egp.ajrs(), cd.zgr(303943));
+                    Acrescentar(idxEstruturasOsseas, Global.Nova_Linha, cd.zgr(303943));
                 else
-                    Acrescentar(idxEstruturasOsseas, egp.ajrs(), cd.zgr(304083));
-                Acrescentar(idxEstruturasOsseas, re.aanc(listaOpcoes, qtdOpcoes), cd.zgr(285958));
+                    Acrescentar(idxEstruturasOsseas, Global.Nova_Linha, cd.zgr(304083));
+                Acrescentar(idxEstruturasOsseas, Global.Lista_Formatada(listaOpcoes, qtdOpcoes), cd.zgr(285958));
             }
             #endregion
 
@@ -568,119 +568,119 @@ namespace SharedResources
             // chkArticularNormal starts ticked, and as in the bone section it does not stop the
             // other boxes from adding their sentences.
             if (chkArticularNormal.Checked)
-                Acrescentar(idxEspacoArticular, egp.ajrs(), o.gbr);
+                Acrescentar(idxEspacoArticular, Global.Nova_Linha, o.gbr);
             if (chkArticular1.Checked)
             {
-                if (em.zoe(cboArticular1.Text))
+                if (string.IsNullOrEmpty(cboArticular1.Text))
                 {
                     Avisar(cd.zgr(303805));
                     return;
                 }
                 // The complement drop-down is optional, with an empty first item, and is joined to
                 // the required main choice before both go in as the first template text.
-                Acrescentar(idxEspacoArticular, egp.ajrs(), chf.afta(o.gbq, dw.zmy(cboArticular1.Text, cboArticular1Complemento.Text), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
+                Acrescentar(idxEspacoArticular, Global.Nova_Linha, chf.afta(o.gbq, string.Concat(cboArticular1.Text, cboArticular1Complemento.Text), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
             }
             if (chkArticular2.Checked)
             {
-                if (em.zoe(cboArticular2.Text))
+                if (string.IsNullOrEmpty(cboArticular2.Text))
                 {
                     Avisar(cd.zgr(303813));
                     return;
                 }
-                Acrescentar(idxEspacoArticular, egp.ajrs(), chf.afta(o.gbp, dw.zmy(cboArticular2.Text, cboArticular2Complemento.Text), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
+                Acrescentar(idxEspacoArticular, Global.Nova_Linha, chf.afta(o.gbp, string.Concat(cboArticular2.Text, cboArticular2Complemento.Text), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
             }
             // Unlike the first two boxes, chkArticular3 has no required choice: cboArticular3.Text
             // is passed as is, and it may be empty when nothing is selected or the empty first
             // item is picked.
             if (chkArticular3.Checked)
-                Acrescentar(idxEspacoArticular, egp.ajrs(), chf.afta(o.gbo, cboArticular3.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
+                Acrescentar(idxEspacoArticular, Global.Nova_Linha, chf.afta(o.gbo, cboArticular3.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
             #endregion
 
             #region Lesoes
             // Lesao1 and Lesao3 need a drop-down choice and stop the method without one; Lesao2
             // and Lesao4 add fixed sentences.
             if (chkLesoesNormal.Checked)
-                Acrescentar(idxLesoes, egp.ajrs(), o.gbs);
+                Acrescentar(idxLesoes, Global.Nova_Linha, o.gbs);
             if (chkLesao1.Checked)
             {
-                if (em.zoe(cboLesao1.Text))
+                if (string.IsNullOrEmpty(cboLesao1.Text))
                 {
                     Avisar(cd.zgr(303452));
                     return;
                 }
-                Acrescentar(idxLesoes, egp.ajrs(), chf.afta(o.gbu, cboLesao1.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
+                Acrescentar(idxLesoes, Global.Nova_Linha, chf.afta(o.gbu, cboLesao1.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
             }
             if (chkLesao2.Checked)
-                Acrescentar(idxLesoes, egp.ajrs(), o.gbt);
+                Acrescentar(idxLesoes, Global.Nova_Linha, o.gbt);
             if (chkLesao3.Checked)
             {
-                if (em.zoe(cboLesao3.Text))
+                if (string.IsNullOrEmpty(cboLesao3.Text))
                 {
                     Avisar(cd.zgr(303497));
                     return;
                 }
-                Acrescentar(idxLesoes, egp.ajrs(), chf.afta(o.gbv, cboLesao3.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
+                Acrescentar(idxLesoes, Global.Nova_Linha, chf.afta(o.gbv, cboLesao3.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
             }
             if (chkLesao4.Checked)
-                Acrescentar(idxLesoes, egp.ajrs(), o.gbw);
+                Acrescentar(idxLesoes, Global.Nova_Linha, o.gbw);
             #endregion
 
             #region Linhas
             // In each pair B is handled before A. The A check rejects the pair when the two
-            // choices match each other through ew.zoy, or when either matches cd.zgr(303324), and
+            // choices match each other through string equality, or when either matches cd.zgr(303324), and
             // by then B's sentence has already been passed on. Both pairs use the same rule and
             // the same special value.
             if (chkLinhas1B.Checked)
             {
-                if (em.zoe(cboLinhas1B.Text))
+                if (string.IsNullOrEmpty(cboLinhas1B.Text))
                 {
                     Avisar(cd.zgr(303121));
                     return;
                 }
-                Acrescentar(idxLinhas, egp.ajrs(), chf.afta(o.gbx, cboLinhas1B.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
+                Acrescentar(idxLinhas, Global.Nova_Linha, chf.afta(o.gbx, cboLinhas1B.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
             }
             if (chkLinhas1A.Checked)
             {
-                if (em.zoe(cboLinhas1A.Text))
+                if (string.IsNullOrEmpty(cboLinhas1A.Text))
                 {
                     Avisar(cd.zgr(303295));
                     return;
                 }
                 if (chkLinhas1B.Checked)
                 {
-                    if (ew.zoy(cboLinhas1A.Text, cboLinhas1B.Text) || ew.zoy(cboLinhas1A.Text, cd.zgr(303324)) || ew.zoy(cboLinhas1B.Text, cd.zgr(303324)))
+                    if ((cboLinhas1A.Text == cboLinhas1B.Text) || (cboLinhas1A.Text == cd.zgr(303324)) || (cboLinhas1B.Text == cd.zgr(303324)))
                     {
                         Avisar(cd.zgr(311103));
                         return;
                     }
                 }
-                Acrescentar(idxLinhas, egp.ajrs(), chf.afta(o.gby, cboLinhas1A.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
+                Acrescentar(idxLinhas, Global.Nova_Linha, chf.afta(o.gby, cboLinhas1A.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
             }
             if (chkLinhas2B.Checked)
             {
-                if (em.zoe(cboLinhas2B.Text))
+                if (string.IsNullOrEmpty(cboLinhas2B.Text))
                 {
                     Avisar(cd.zgr(311180));
                     return;
                 }
-                Acrescentar(idxLinhas, egp.ajrs(), chf.afta(o.gbz, cboLinhas2B.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
+                Acrescentar(idxLinhas, Global.Nova_Linha, chf.afta(o.gbz, cboLinhas2B.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
             }
             if (chkLinhas2A.Checked)
             {
-                if (em.zoe(cboLinhas2A.Text))
+                if (string.IsNullOrEmpty(cboLinhas2A.Text))
                 {
                     Avisar(cd.zgr(310825));
                     return;
                 }
                 if (chkLinhas2B.Checked)
                 {
-                    if (ew.zoy(cboLinhas2A.Text, cboLinhas2B.Text) || ew.zoy(cboLinhas2A.Text, cd.zgr(303324)) || ew.zoy(cboLinhas2B.Text, cd.zgr(303324)))
+                    if ((cboLinhas2A.Text == cboLinhas2B.Text) || (cboLinhas2A.Text == cd.zgr(303324)) || (cboLinhas2B.Text == cd.zgr(303324)))
                     {
                         Avisar(cd.zgr(310958));
                         return;
                     }
                 }
-                Acrescentar(idxLinhas, egp.ajrs(), chf.afta(o.gca, cboLinhas2A.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
+                Acrescentar(idxLinhas, Global.Nova_Linha, chf.afta(o.gca, cboLinhas2A.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
             }
             #endregion
 
@@ -694,11 +694,10 @@ namespace SharedResources
             // checked. None starts checked, and rbConclusao1 adds nothing in this method, so
             // choosing it or choosing none gives no conclusion sentence.
             if (rbConclusao4.Checked)
-                cgx.afsk(db.zkc(cgv.afsg(), egp.ajrs(), o.gfz));
+                cgx.afsk(string.Concat(cgv.afsg(), Global.Nova_Linha, o.gfz));
 
             DateTime data;
-            // The picker value is copied into a local because dt.zms takes it by ref, and a
-            // property cannot be passed by ref.
+            // The picker value is copied into a local, and the date text is taken from that local.
             if (rbConclusao2.Checked)
             {
                 // The date, joined to cd.zgr(310597), goes in as the first template text only when
@@ -707,13 +706,13 @@ namespace SharedResources
                 if (chkIncluirData.Checked)
                 {
                     data = dtpData.Value;
-                    cgx.afsk(db.zkc(cgv.afsg(), egp.ajrs(), chf.afta(o.gga, dw.zmy(cd.zgr(310597), dt.zms(ref data)), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty)));
+                    cgx.afsk(string.Concat(cgv.afsg(), Global.Nova_Linha, chf.afta(o.gga, string.Concat(cd.zgr(310597), data.ToShortDateString()), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty)));
                 }
                 else
-                    cgx.afsk(db.zkc(cgv.afsg(), egp.ajrs(), chf.afta(o.gga, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty)));
+                    cgx.afsk(string.Concat(cgv.afsg(), Global.Nova_Linha, chf.afta(o.gga, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty)));
             }
             if (rbConclusao5.Checked)
-                cgx.afsk(db.zkc(cgv.afsg(), egp.ajrs(), o.ggc));
+                cgx.afsk(string.Concat(cgv.afsg(), Global.Nova_Linha, o.ggc));
             if (rbConclusao3.Checked)
             {
                 if (chkIncluirData.Checked)
@@ -721,28 +720,28 @@ namespace SharedResources
                     data = dtpData.Value;
                     // o.ggb takes the date text first and txtConclusao.Text second; the free text
                     // is passed even when it is empty.
-                    cgx.afsk(db.zkc(cgv.afsg(), egp.ajrs(), chf.afta(o.ggb, dw.zmy(cd.zgr(310597), dt.zms(ref data)), txtConclusao.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty)));
+                    cgx.afsk(string.Concat(cgv.afsg(), Global.Nova_Linha, chf.afta(o.ggb, string.Concat(cd.zgr(310597), data.ToShortDateString()), txtConclusao.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty)));
                 }
                 else
-                    cgx.afsk(db.zkc(cgv.afsg(), egp.ajrs(), chf.afta(o.ggb, string.Empty, txtConclusao.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty)));
+                    cgx.afsk(string.Concat(cgv.afsg(), Global.Nova_Linha, chf.afta(o.ggb, string.Empty, txtConclusao.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty)));
             }
             #endregion
 
             // The closing lines follow in a fixed order, and the ako.abzu() check repeats the one
             // made for the header.
-            if (ew.zoy(bft.adqc(), cd.zgr(279175)))
-                cgx.afsk(dw.zmy(cgv.afsg(), cd.zgr(310719)));
-            if (ew.zoy(ako.abzu(), cd.zgr(279175)))
-                cgx.afsk(dw.zmy(cgv.afsg(), cd.zgr(310703)));
-            cgx.afsk(dw.zmy(cgv.afsg(), cd.zgr(278699)));
-            cgx.afsk(dw.zmy(cgv.afsg(), chh.afte()));
-            if (ew.zoy(bfv.adqg(), cd.zgr(279175)))
+            if (bft.adqc() == cd.zgr(279175))
+                cgx.afsk(string.Concat(cgv.afsg(), cd.zgr(310719)));
+            if (ako.abzu() == cd.zgr(279175))
+                cgx.afsk(string.Concat(cgv.afsg(), cd.zgr(310703)));
+            cgx.afsk(string.Concat(cgv.afsg(), cd.zgr(278699)));
+            cgx.afsk(string.Concat(cgv.afsg(), chh.afte()));
+            if (bfv.adqg() == cd.zgr(279175))
                 chi.aftg(complemento);
-            cgx.afsk(dw.zmy(cgv.afsg(), cd.zgr(310738)));
+            cgx.afsk(string.Concat(cgv.afsg(), cd.zgr(310738)));
             chj.afti();
             chk.aftk();
             chl.aftm();
-            if (ew.zoy(bfu.adqe(), cd.zgr(279175)))
+            if (bfu.adqe() == cd.zgr(279175))
                 cgx.afsk(chm.afto(cgv.afsg()));
 
             // Envia o texto para a janela principal
@@ -750,9 +749,9 @@ namespace SharedResources
 
             // egq.ajru is called on this form when bfk.adpk() matches cd.zgr(310389), or when it
             // matches cd.zgr(310398) and chp.aftu() also returns true; otherwise it is not called.
-            if (ew.zoy(bfk.adpk(), cd.zgr(310389)))
+            if (bfk.adpk() == cd.zgr(310389))
                 egq.ajru(this, null, null);
-            if (ew.zoy(bfk.adpk(), cd.zgr(310398)) && chp.aftu())
+            if ((bfk.adpk() == cd.zgr(310398)) && chp.aftu())
                 egq.ajru(this, null, null);
         }
 

@@ -157,7 +157,7 @@ namespace SharedResources
         private CheckBox checkParagraph5Right1;
 
         /// <summary>
-        /// Fills a new array with the five arguments in order and returns whatever dv.zmw makes of
+        /// Fills a new array with the five arguments in order and returns whatever string.Concat makes of
         /// it. The slot indices come from cg.zgv, so the array size and the five indices must be
         /// changed together.
         /// </summary>
@@ -169,7 +169,7 @@ namespace SharedResources
             parts[cg.zgv(3)] = third;
             parts[cg.zgv(4)] = fourth;
             parts[cg.zgv(5)] = fifth;
-            return dv.zmw(parts);
+            return string.Concat(parts);
         }
 
         /// <summary>
@@ -184,7 +184,7 @@ namespace SharedResources
                 // Each ticked box adds the same step. Callers later compare a count with this step
                 // to tell one ticked box from several.
                 count += cg.zgv(2);
-                list = dw.zmy(list, text);
+                list = string.Concat(list, text);
             }
         }
 
@@ -208,7 +208,7 @@ namespace SharedResources
                     // The paragraph is taken by ref local, so assigning to it writes straight back
                     // into the array element returned by che.afsy.
                     ref string paragraph = ref che.afsy()[paragraphIndex];
-                    paragraph = JoinParts(paragraph, eih.ajvc(), opening, re.aanc(leftList, leftCount), cd.zgr(411102));
+                    paragraph = JoinParts(paragraph, eih.ajvc(), opening, Global.Lista_Formatada(leftList, leftCount), cd.zgr(411102));
                 }
 
                 if (rightCount > cg.zgv(0) && leftCount == 0)
@@ -217,7 +217,7 @@ namespace SharedResources
                     ref string paragraph = ref che.afsy()[paragraphIndex];
                     // The right-only case ends with a different suffix than the left-only case.
                     // The both-sides case below ends its right part with this same suffix.
-                    paragraph = JoinParts(paragraph, eih.ajvc(), opening, re.aanc(rightList, rightCount), cd.zgr(410661));
+                    paragraph = JoinParts(paragraph, eih.ajvc(), opening, Global.Lista_Formatada(rightList, rightCount), cd.zgr(410661));
                 }
 
                 // Both sides are written in two steps. The opening is chosen by the left count and
@@ -227,17 +227,17 @@ namespace SharedResources
                 {
                     string opening = leftCount == cg.zgv(2) ? singularOpeningBoth : pluralOpeningBoth;
                     ref string paragraph = ref che.afsy()[paragraphIndex];
-                    paragraph = JoinParts(paragraph, eih.ajvc(), opening, re.aanc(leftList, leftCount), cd.zgr(410646));
+                    paragraph = JoinParts(paragraph, eih.ajvc(), opening, Global.Lista_Formatada(leftList, leftCount), cd.zgr(410646));
 
                     string join = rightCount == cg.zgv(2) ? singularJoin : pluralJoin;
                     // The slot is fetched again by ref, so the second write builds on the text the
                     // first write just stored.
                     ref string joined = ref che.afsy()[paragraphIndex];
-                    joined = el.zoc(joined, join, re.aanc(rightList, rightCount), cd.zgr(410661));
+                    joined = string.Concat(joined, join, Global.Lista_Formatada(rightList, rightCount), cd.zgr(410661));
                 }
 
                 ref string closing = ref che.afsy()[paragraphIndex];
-                closing = dw.zmy(closing, cd.zgr(410741));
+                closing = string.Concat(closing, cd.zgr(410741));
             }
         }
 
@@ -265,60 +265,60 @@ namespace SharedResources
             {
                 // Both branches start from the same text and differ only in the technique wording.
                 // radioTechniqueDefault starts out checked.
-                techniqueText = dw.zmy(cd.zgr(411278), bsu.aeqe());
+                techniqueText = string.Concat(cd.zgr(411278), bsu.aeqe());
             }
             else
             {
-                techniqueText = dw.zmy(cd.zgr(411278), bsv.aeqg());
+                techniqueText = string.Concat(cd.zgr(411278), bsv.aeqg());
             }
 
             // Every setting below is compared with the same value. The transforms apply in
             // sequence, so each later wrap encloses the earlier ones. The unconditional wrap on
             // the following line is always the outermost.
-            if (ew.zoy(aki.abzi(), cd.zgr(411276)))
+            if (aki.abzi() == cd.zgr(411276))
             {
-                techniqueText = fp.zqk(techniqueText);
+                techniqueText = techniqueText.ToUpper();
             }
 
-            if (ew.zoy(akj.abzk(), cd.zgr(411276)))
+            if (akj.abzk() == cd.zgr(411276))
             {
-                techniqueText = db.zkc(cd.zgr(411273), jw.zyq(techniqueText), cd.zgr(411378));
+                techniqueText = string.Concat(cd.zgr(411273), techniqueText.Trim(), cd.zgr(411378));
             }
 
-            if (ew.zoy(akg.abze(), cd.zgr(411276)))
+            if (akg.abze() == cd.zgr(411276))
             {
-                techniqueText = db.zkc(cd.zgr(411386), jw.zyq(techniqueText), cd.zgr(411366));
+                techniqueText = string.Concat(cd.zgr(411386), techniqueText.Trim(), cd.zgr(411366));
             }
 
-            if (ew.zoy(akh.abzg(), cd.zgr(411276)))
+            if (akh.abzg() == cd.zgr(411276))
             {
-                techniqueText = db.zkc(cd.zgr(411362), jw.zyq(techniqueText), cd.zgr(411374));
+                techniqueText = string.Concat(cd.zgr(411362), techniqueText.Trim(), cd.zgr(411374));
             }
 
-            techniqueText = db.zkc(cd.zgr(411370), techniqueText, cd.zgr(411348));
+            techniqueText = string.Concat(cd.zgr(411370), techniqueText, cd.zgr(411348));
 
             // The technique line itself is written only under this setting. The two lines after
             // the block are always written.
-            if (ew.zoy(bsw.aeqi(), cd.zgr(411276)))
+            if (bsw.aeqi() == cd.zgr(411276))
             {
-                cgx.afsk(dw.zmy(cgv.afsg(), cgw.afsi()));
+                cgx.afsk(string.Concat(cgv.afsg(), cgw.afsi()));
                 cgx.afsk(JoinParts(cgv.afsg(), cgy.afsm(), cd.zgr(411345), techniqueText, cd.zgr(411354)));
             }
 
-            cgx.afsk(dw.zmy(cgv.afsg(), cgz.afso()));
-            cgx.afsk(dw.zmy(cgv.afsg(), cha.afsq()));
+            cgx.afsk(string.Concat(cgv.afsg(), cgz.afso()));
+            cgx.afsk(string.Concat(cgv.afsg(), cha.afsq()));
 
-            if (ew.zoy(ako.abzu(), cd.zgr(411276)))
+            if (ako.abzu() == cd.zgr(411276))
             {
-                cgx.afsk(dw.zmy(cgv.afsg(), cd.zgr(411329)));
+                cgx.afsk(string.Concat(cgv.afsg(), cd.zgr(411329)));
             }
 
-            cgx.afsk(dw.zmy(cgv.afsg(), cd.zgr(411340)));
+            cgx.afsk(string.Concat(cgv.afsg(), cd.zgr(411340)));
 
-            // An extra line is written only when o.ggg passes the em.zoe check.
-            if (!em.zoe(o.ggg))
+            // An extra line is written only when o.ggg passes the string.IsNullOrEmpty check.
+            if (!string.IsNullOrEmpty(o.ggg))
             {
-                cgx.afsk(db.zkc(cgv.afsg(), eih.ajvc(), o.ggg));
+                cgx.afsk(string.Concat(cgv.afsg(), eih.ajvc(), o.ggg));
             }
 
             // All five slot indices are looked up by key before any paragraph is written. Every
@@ -349,7 +349,7 @@ namespace SharedResources
                 // o.fyf is used. Two or more ticked boxes select o.fye.
                 string phrase = transparencyCount == cg.zgv(2) ? o.fyf : o.fye;
                 ref string paragraph = ref che.afsy()[paragraphSinuses];
-                paragraph = el.zoc(paragraph, eih.ajvc(), chf.afta(phrase, re.aanc(transparencyList, transparencyCount), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty), eih.ajvc());
+                paragraph = string.Concat(paragraph, eih.ajvc(), chf.afta(phrase, Global.Lista_Formatada(transparencyList, transparencyCount), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty), eih.ajvc());
             }
 
             // The main box only adds a fixed sentence to the nasal slot. The three finding groups
@@ -357,7 +357,7 @@ namespace SharedResources
             if (kz.aaaw(checkNasalMain))
             {
                 ref string paragraph = ref che.afsy()[paragraphNasal];
-                paragraph = db.zkc(paragraph, eih.ajvc(), o.fyd);
+                paragraph = string.Concat(paragraph, eih.ajvc(), o.fyd);
             }
 
             // Each of groups A, B and C starts from fresh totals and uses the same four item texts
@@ -414,13 +414,13 @@ namespace SharedResources
             if (kz.aaaw(checkParagraph3Main))
             {
                 ref string paragraph = ref che.afsy()[paragraphThird];
-                paragraph = db.zkc(paragraph, eih.ajvc(), o.fyc);
+                paragraph = string.Concat(paragraph, eih.ajvc(), o.fyc);
             }
 
             // When the option box is ticked, a non-empty combo text is required.
             if (kz.aaaw(checkParagraph3Option))
             {
-                if (em.zoe(tr.aasc(comboParagraph3Option)))
+                if (string.IsNullOrEmpty(tr.aasc(comboParagraph3Option)))
                 {
                     // When the combo text is empty, a message is shown and the handler stops here.
                     // Paragraphs written so far stay in the shared slots, but nothing after this
@@ -430,7 +430,7 @@ namespace SharedResources
                 }
 
                 ref string paragraph = ref che.afsy()[paragraphThird];
-                paragraph = db.zkc(paragraph, eih.ajvc(), chf.afta(o.fyb, tr.aasc(comboParagraph3Option), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
+                paragraph = string.Concat(paragraph, eih.ajvc(), chf.afta(o.fyb, tr.aasc(comboParagraph3Option), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
             }
 
             // The fourth section follows the same main-sentence and required-combo pattern as the
@@ -438,25 +438,25 @@ namespace SharedResources
             if (kz.aaaw(checkParagraph4Main))
             {
                 ref string paragraph = ref che.afsy()[paragraphFourth];
-                paragraph = db.zkc(paragraph, eih.ajvc(), o.fya);
+                paragraph = string.Concat(paragraph, eih.ajvc(), o.fya);
             }
 
             if (kz.aaaw(checkParagraph4Option))
             {
-                if (em.zoe(tr.aasc(comboParagraph4Option)))
+                if (string.IsNullOrEmpty(tr.aasc(comboParagraph4Option)))
                 {
                     ld.aabe(cd.zgr(410388), akt.acae(), (MessageBoxButtons)cg.zgv(0), (MessageBoxIcon)cg.zgv(45));
                     return;
                 }
 
                 ref string paragraph = ref che.afsy()[paragraphFourth];
-                paragraph = db.zkc(paragraph, eih.ajvc(), chf.afta(o.fxz, tr.aasc(comboParagraph4Option), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
+                paragraph = string.Concat(paragraph, eih.ajvc(), chf.afta(o.fxz, tr.aasc(comboParagraph4Option), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
             }
 
             if (kz.aaaw(checkParagraph5Main))
             {
                 ref string paragraph = ref che.afsy()[paragraphFifth];
-                paragraph = db.zkc(paragraph, eih.ajvc(), o.fxy);
+                paragraph = string.Concat(paragraph, eih.ajvc(), o.fxy);
             }
 
             // All seven boxes of the fifth section go into one count and one list. Left and right
@@ -475,7 +475,7 @@ namespace SharedResources
             {
                 string phrase = fifthCount == cg.zgv(2) ? o.fxx : o.fxw;
                 ref string paragraph = ref che.afsy()[paragraphFifth];
-                paragraph = db.zkc(paragraph, eih.ajvc(), chf.afta(phrase, re.aanc(fifthList, fifthCount), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
+                paragraph = string.Concat(paragraph, eih.ajvc(), chf.afta(phrase, Global.Lista_Formatada(fifthList, fifthCount), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
             }
 
             // These two calls run after all slot writes and before any conclusion line.
@@ -487,7 +487,7 @@ namespace SharedResources
             // line.
             if (adj.ablk(radioConclusion4))
             {
-                cgx.afsk(db.zkc(cgv.afsg(), eih.ajvc(), o.gfz));
+                cgx.afsk(string.Concat(cgv.afsg(), eih.ajvc(), o.gfz));
             }
 
             if (adj.ablk(radioConclusion2))
@@ -495,20 +495,20 @@ namespace SharedResources
                 if (kz.aaaw(checkIncludeTime))
                 {
                     // The picker's value is read only when the include-time box is ticked. The
-                    // value is passed by ref to dt.zms, prefixed, and placed in the phrase's first
+                    // value's ToShortDateString text is prefixed and placed in the phrase's first
                     // fill slot.
                     DateTime selectedTime = caq.affw(timePicker);
-                    cgx.afsk(db.zkc(cgv.afsg(), eih.ajvc(), chf.afta(o.gga, dw.zmy(cd.zgr(410571), dt.zms(ref selectedTime)), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty)));
+                    cgx.afsk(string.Concat(cgv.afsg(), eih.ajvc(), chf.afta(o.gga, string.Concat(cd.zgr(410571), selectedTime.ToShortDateString()), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty)));
                 }
                 else
                 {
-                    cgx.afsk(db.zkc(cgv.afsg(), eih.ajvc(), chf.afta(o.gga, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty)));
+                    cgx.afsk(string.Concat(cgv.afsg(), eih.ajvc(), chf.afta(o.gga, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty)));
                 }
             }
 
             if (adj.ablk(radioConclusion5))
             {
-                cgx.afsk(db.zkc(cgv.afsg(), eih.ajvc(), o.ggc));
+                cgx.afsk(string.Concat(cgv.afsg(), eih.ajvc(), o.ggc));
             }
 
             // This conclusion also puts the details text box content into the second fill slot.
@@ -518,36 +518,36 @@ namespace SharedResources
                 if (kz.aaaw(checkIncludeTime))
                 {
                     DateTime selectedTime = caq.affw(timePicker);
-                    cgx.afsk(db.zkc(cgv.afsg(), eih.ajvc(), chf.afta(o.ggb, dw.zmy(cd.zgr(410571), dt.zms(ref selectedTime)), tr.aasc(textConclusionDetails), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty)));
+                    cgx.afsk(string.Concat(cgv.afsg(), eih.ajvc(), chf.afta(o.ggb, string.Concat(cd.zgr(410571), selectedTime.ToShortDateString()), tr.aasc(textConclusionDetails), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty)));
                 }
                 else
                 {
-                    cgx.afsk(db.zkc(cgv.afsg(), eih.ajvc(), chf.afta(o.ggb, string.Empty, tr.aasc(textConclusionDetails), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty)));
+                    cgx.afsk(string.Concat(cgv.afsg(), eih.ajvc(), chf.afta(o.ggb, string.Empty, tr.aasc(textConclusionDetails), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty)));
                 }
             }
 
             // Two optional lines are each written under their own setting, ahead of the fixed
             // closing lines.
-            if (ew.zoy(bft.adqc(), cd.zgr(411276)))
+            if (bft.adqc() == cd.zgr(411276))
             {
-                cgx.afsk(dw.zmy(cgv.afsg(), cd.zgr(410164)));
+                cgx.afsk(string.Concat(cgv.afsg(), cd.zgr(410164)));
             }
 
-            if (ew.zoy(ako.abzu(), cd.zgr(411276)))
+            if (ako.abzu() == cd.zgr(411276))
             {
-                cgx.afsk(dw.zmy(cgv.afsg(), cd.zgr(410148)));
+                cgx.afsk(string.Concat(cgv.afsg(), cd.zgr(410148)));
             }
 
             // The closing lines are written unconditionally, in this order.
-            cgx.afsk(dw.zmy(cgv.afsg(), cd.zgr(411348)));
-            cgx.afsk(dw.zmy(cgv.afsg(), chh.afte()));
+            cgx.afsk(string.Concat(cgv.afsg(), cd.zgr(411348)));
+            cgx.afsk(string.Concat(cgv.afsg(), chh.afte()));
 
-            if (ew.zoy(bfv.adqg(), cd.zgr(411276)))
+            if (bfv.adqg() == cd.zgr(411276))
             {
                 chi.aftg(string.Empty);
             }
 
-            cgx.afsk(dw.zmy(cgv.afsg(), cd.zgr(410145)));
+            cgx.afsk(string.Concat(cgv.afsg(), cd.zgr(410145)));
 
             // These three calls run in sequence after the last fixed line and before the optional
             // final transform.
@@ -557,7 +557,7 @@ namespace SharedResources
 
             // When enabled, the built text read from cgv.afsg is transformed by chm.afto and
             // written back as a whole through cgx.afsk.
-            if (ew.zoy(bfu.adqe(), cd.zgr(411276)))
+            if (bfu.adqe() == cd.zgr(411276))
             {
                 cgx.afsk(chm.afto(cgv.afsg()));
             }
@@ -568,12 +568,12 @@ namespace SharedResources
 
             // Two setting values both lead to eii.ajve for this form. The second value also
             // requires chp.aftu() to return true.
-            if (ew.zoy(bfk.adpk(), cd.zgr(410124)))
+            if (bfk.adpk() == cd.zgr(410124))
             {
                 eii.ajve(this, null, null);
             }
 
-            if (ew.zoy(bfk.adpk(), cd.zgr(410121)) && chp.aftu())
+            if ((bfk.adpk() == cd.zgr(410121)) && chp.aftu())
             {
                 eii.ajve(this, null, null);
             }

@@ -40,80 +40,80 @@ namespace SharedResources
 			// provider whose result is joined to cd.zgr(276309). If the value matches none of the
 			// five, the final else uses bpd.aeiw. Adding a new header variant means adding a
 			// branch before that else, because a later duplicate key would never be reached.
-			if (ew.zoy(tr.aasc(uap), cd.zgr(276273)))
+			if (tr.aasc(uap) == cd.zgr(276273))
 			{
-				headerText = dw.zmy(cd.zgr(276309), bpe.aeiy());
+				headerText = string.Concat(cd.zgr(276309), bpe.aeiy());
 			}
-			else if (ew.zoy(tr.aasc(uap), cd.zgr(276315)))
+			else if (tr.aasc(uap) == cd.zgr(276315))
 			{
-				headerText = dw.zmy(cd.zgr(276309), bpf.aeja());
+				headerText = string.Concat(cd.zgr(276309), bpf.aeja());
 			}
-			else if (ew.zoy(tr.aasc(uap), cd.zgr(276405)))
+			else if (tr.aasc(uap) == cd.zgr(276405))
 			{
-				headerText = dw.zmy(cd.zgr(276309), bpg.aejc());
+				headerText = string.Concat(cd.zgr(276309), bpg.aejc());
 			}
-			else if (ew.zoy(tr.aasc(uap), cd.zgr(276381)))
+			else if (tr.aasc(uap) == cd.zgr(276381))
 			{
-				headerText = dw.zmy(cd.zgr(276309), bph.aeje());
+				headerText = string.Concat(cd.zgr(276309), bph.aeje());
 			}
-			else if (ew.zoy(tr.aasc(uap), cd.zgr(276472)))
+			else if (tr.aasc(uap) == cd.zgr(276472))
 			{
-				headerText = dw.zmy(cd.zgr(276309), bpi.aejg());
+				headerText = string.Concat(cd.zgr(276309), bpi.aejg());
 			}
 			else
 			{
-				headerText = dw.zmy(cd.zgr(276309), bpd.aeiw());
+				headerText = string.Concat(cd.zgr(276309), bpd.aeiw());
 			}
 			// Four independent toggles are compared with the same key cd.zgr(276450). Each test
 			// that passes rebuilds headerText from its previous value, so a later wrapper encloses
 			// an earlier one. For example, if the akj and akh tests both pass, the akh pair of
-			// keys ends up around the akj pair, which is itself around the jw.zyq result of the
+			// keys ends up around the akj pair, which is itself around the Trim result of the
 			// plain header.
-			if (ew.zoy(aki.abzi(), cd.zgr(276450)))
+			if (aki.abzi() == cd.zgr(276450))
 			{
 				// This step works on the raw header before any of the three wrapper pairs below
 				// are applied. That keeps it innermost whichever of those toggles pass.
-				headerText = fp.zqk(headerText);
+				headerText = headerText.ToUpper();
 			}
-			if (ew.zoy(akj.abzk(), cd.zgr(276450)))
+			if (akj.abzk() == cd.zgr(276450))
 			{
-				headerText = db.zkc(cd.zgr(276427), jw.zyq(headerText), cd.zgr(275997));
+				headerText = string.Concat(cd.zgr(276427), headerText.Trim(), cd.zgr(275997));
 			}
-			if (ew.zoy(akg.abze(), cd.zgr(276450)))
+			if (akg.abze() == cd.zgr(276450))
 			{
-				headerText = db.zkc(cd.zgr(276050), jw.zyq(headerText), cd.zgr(275211));
+				headerText = string.Concat(cd.zgr(276050), headerText.Trim(), cd.zgr(275211));
 			}
-			if (ew.zoy(akh.abzg(), cd.zgr(276450)))
+			if (akh.abzg() == cd.zgr(276450))
 			{
-				headerText = db.zkc(cd.zgr(275319), jw.zyq(headerText), cd.zgr(275308));
+				headerText = string.Concat(cd.zgr(275319), headerText.Trim(), cd.zgr(275308));
 			}
 			// This pair is applied unconditionally and last, so it always ends up outermost,
 			// around whatever wrappers the toggles above added.
-			headerText = db.zkc(cd.zgr(275293), headerText, cd.zgr(275379));
+			headerText = string.Concat(cd.zgr(275293), headerText, cd.zgr(275379));
 			// The header built above reaches the output only through the second call in this
 			// block. Both calls start from cgv.afsg(), and they are written in this order ahead of
 			// every other line.
-			if (ew.zoy(bpj.aeji(), cd.zgr(276450)))
+			if (bpj.aeji() == cd.zgr(276450))
 			{
-				cgx.afsk(dw.zmy(cgv.afsg(), cgw.afsi()));
-				cgx.afsk(dv.zmw(new string[] { cgv.afsg(), cgy.afsm(), cd.zgr(275329), headerText, cd.zgr(275455) }));
+				cgx.afsk(string.Concat(cgv.afsg(), cgw.afsi()));
+				cgx.afsk(string.Concat(new string[] { cgv.afsg(), cgy.afsm(), cd.zgr(275329), headerText, cd.zgr(275455) }));
 			}
 			// These two lines are written on every call, after the optional header lines and
 			// before the section rows are filled.
-			cgx.afsk(dw.zmy(cgv.afsg(), cgz.afso()));
-			cgx.afsk(dw.zmy(cgv.afsg(), cha.afsq()));
+			cgx.afsk(string.Concat(cgv.afsg(), cgz.afso()));
+			cgx.afsk(string.Concat(cgv.afsg(), cha.afsq()));
 			// ako.abzu is tested against the same key again near the end of the handler, so this
 			// one setting controls two separate fixed lines.
-			if (ew.zoy(ako.abzu(), cd.zgr(276450)))
+			if (ako.abzu() == cd.zgr(276450))
 			{
-				cgx.afsk(dw.zmy(cgv.afsg(), cd.zgr(275426)));
+				cgx.afsk(string.Concat(cgv.afsg(), cd.zgr(275426)));
 			}
-			cgx.afsk(dw.zmy(cgv.afsg(), cd.zgr(274971)));
-			// o.ggu is written only when the em.zoe test on it fails. When written, it is passed
+			cgx.afsk(string.Concat(cgv.afsg(), cd.zgr(274971)));
+			// o.ggu is written only when the string.IsNullOrEmpty test on it fails. When written, it is passed
 			// as the third argument, after cgv.afsg() and ehc.ajss().
-			if (!em.zoe(o.ggu))
+			if (!string.IsNullOrEmpty(o.ggu))
 			{
-				cgx.afsk(db.zkc(cgv.afsg(), ehc.ajss(), o.ggu));
+				cgx.afsk(string.Concat(cgv.afsg(), ehc.ajss(), o.ggu));
 			}
 			// The four row indices come from chc.afsu with different keys but the same bpc.aeiu()
 			// argument. They are fetched once, before chd.afsw runs, and reused to the end.
@@ -128,7 +128,7 @@ namespace SharedResources
 			// order relative to it.
 			chd.afsw();
 			// examDate is declared without a value; each date line near the end assigns it from
-			// caq.affw immediately before passing it by ref to dt.zms.
+			// caq.affw immediately before its ToShortDateString is taken.
 			DateTime examDate;
 			// The four section blocks are independent, and each is gated by chq.aftw on its own
 			// control, so any subset can contribute. They always run in the order A, B, C, D. A
@@ -139,24 +139,24 @@ namespace SharedResources
 				// The same uap value that chose the header can also put a fixed phrase at the
 				// start of this row. Section A reacts to one key only, while sections C and D also
 				// react to cd.zgr(276381).
-				if (ew.zoy(tr.aasc(uap), cd.zgr(275187)))
+				if (tr.aasc(uap) == cd.zgr(275187))
 				{
-					che.afsy()[rowIndexA] = db.zkc(che.afsy()[rowIndexA], ehc.ajss(), cd.zgr(275172));
+					che.afsy()[rowIndexA] = string.Concat(che.afsy()[rowIndexA], ehc.ajss(), cd.zgr(275172));
 				}
 				// Single-option appends all use the same form: the current row, ehc.ajss(), and
 				// one phrase. o.fvz, o.fvy and o.fvw open all four sections in this same order, so
 				// the phrases line up across rows.
 				if (kz.aaaw(ukp))
 				{
-					che.afsy()[rowIndexA] = db.zkc(che.afsy()[rowIndexA], ehc.ajss(), o.fvz);
+					che.afsy()[rowIndexA] = string.Concat(che.afsy()[rowIndexA], ehc.ajss(), o.fvz);
 				}
 				if (kz.aaaw(uko))
 				{
-					che.afsy()[rowIndexA] = db.zkc(che.afsy()[rowIndexA], ehc.ajss(), o.fvy);
+					che.afsy()[rowIndexA] = string.Concat(che.afsy()[rowIndexA], ehc.ajss(), o.fvy);
 				}
 				if (kz.aaaw(ukn))
 				{
-					che.afsy()[rowIndexA] = db.zkc(che.afsy()[rowIndexA], ehc.ajss(), o.fvw);
+					che.afsy()[rowIndexA] = string.Concat(che.afsy()[rowIndexA], ehc.ajss(), o.fvw);
 				}
 				// This option needs two values, ukl and ukj. They are checked in that order, each
 				// with its own warning, and the handler returns right after the first failure. For
@@ -164,12 +164,12 @@ namespace SharedResources
 				// sees the ukj warning only on the next attempt.
 				if (kz.aaaw(ukm))
 				{
-					if (em.zoe(tr.aasc(ukl)))
+					if (string.IsNullOrEmpty(tr.aasc(ukl)))
 					{
 						ld.aabe(cd.zgr(274740), akt.acae(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
 					}
-					if (em.zoe(tr.aasc(ukj)))
+					if (string.IsNullOrEmpty(tr.aasc(ukj)))
 					{
 						ld.aabe(cd.zgr(274461), akt.acae(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
@@ -178,55 +178,55 @@ namespace SharedResources
 					// middle key, the second value, and the closer cd.zgr(265295). The same three
 					// keys appear in the matching append in section B, so those phrases differ
 					// only by their values.
-					che.afsy()[rowIndexA] = dv.zmw(new string[] { che.afsy()[rowIndexA], ehc.ajss(), cd.zgr(274582), tr.aasc(ukl), cd.zgr(274676), tr.aasc(ukj), cd.zgr(265295) });
+					che.afsy()[rowIndexA] = string.Concat(new string[] { che.afsy()[rowIndexA], ehc.ajss(), cd.zgr(274582), tr.aasc(ukl), cd.zgr(274676), tr.aasc(ukj), cd.zgr(265295) });
 				}
 				if (kz.aaaw(uki))
 				{
-					che.afsy()[rowIndexA] = db.zkc(che.afsy()[rowIndexA], ehc.ajss(), o.fvh);
+					che.afsy()[rowIndexA] = string.Concat(che.afsy()[rowIndexA], ehc.ajss(), o.fvh);
 				}
 				if (kz.aaaw(ukr))
 				{
-					che.afsy()[rowIndexA] = db.zkc(che.afsy()[rowIndexA], ehc.ajss(), o.fvx);
+					che.afsy()[rowIndexA] = string.Concat(che.afsy()[rowIndexA], ehc.ajss(), o.fvx);
 				}
 				// This option has one required value, ukt. A failed check returns before anything
 				// of this option is appended.
 				if (kz.aaaw(ukx))
 				{
-					if (em.zoe(tr.aasc(ukt)))
+					if (string.IsNullOrEmpty(tr.aasc(ukt)))
 					{
 						ld.aabe(cd.zgr(265293), akt.acae(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
 					}
-					che.afsy()[rowIndexA] = dv.zmw(new string[] { che.afsy()[rowIndexA], ehc.ajss(), cd.zgr(265440), tr.aasc(ukt), cd.zgr(265295) });
+					che.afsy()[rowIndexA] = string.Concat(new string[] { che.afsy()[rowIndexA], ehc.ajss(), cd.zgr(265440), tr.aasc(ukt), cd.zgr(265295) });
 				}
 				if (kz.aaaw(ukw))
 				{
-					che.afsy()[rowIndexA] = db.zkc(che.afsy()[rowIndexA], ehc.ajss(), o.fvq);
+					che.afsy()[rowIndexA] = string.Concat(che.afsy()[rowIndexA], ehc.ajss(), o.fvq);
 				}
 				// Same one-value rule as above, for uks, with its own warning key and its own
 				// lead-in cd.zgr(265028). Section B uses that lead-in too.
 				if (kz.aaaw(ukv))
 				{
-					if (em.zoe(tr.aasc(uks)))
+					if (string.IsNullOrEmpty(tr.aasc(uks)))
 					{
 						ld.aabe(cd.zgr(265411), akt.acae(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
 					}
-					che.afsy()[rowIndexA] = dv.zmw(new string[] { che.afsy()[rowIndexA], ehc.ajss(), cd.zgr(265028), tr.aasc(uks), cd.zgr(265295) });
+					che.afsy()[rowIndexA] = string.Concat(new string[] { che.afsy()[rowIndexA], ehc.ajss(), cd.zgr(265028), tr.aasc(uks), cd.zgr(265295) });
 				}
 				// The order of these single-option blocks fixes the order of their phrases in the
 				// row; reordering the blocks reorders the report text.
 				if (kz.aaaw(uku))
 				{
-					che.afsy()[rowIndexA] = db.zkc(che.afsy()[rowIndexA], ehc.ajss(), o.fvp);
+					che.afsy()[rowIndexA] = string.Concat(che.afsy()[rowIndexA], ehc.ajss(), o.fvp);
 				}
 				if (kz.aaaw(uhl))
 				{
-					che.afsy()[rowIndexA] = db.zkc(che.afsy()[rowIndexA], ehc.ajss(), o.fvo);
+					che.afsy()[rowIndexA] = string.Concat(che.afsy()[rowIndexA], ehc.ajss(), o.fvo);
 				}
 				if (kz.aaaw(uni))
 				{
-					che.afsy()[rowIndexA] = db.zkc(che.afsy()[rowIndexA], ehc.ajss(), o.fvl);
+					che.afsy()[rowIndexA] = string.Concat(che.afsy()[rowIndexA], ehc.ajss(), o.fvl);
 				}
 				// Each group keeps a count and an item string. Every passing guard adds the same
 				// step cg.zgv(2) to the count and joins its item key onto the items. With a
@@ -245,92 +245,92 @@ namespace SharedResources
 				if (kz.aaaw(uhk))
 				{
 					countA1 += cg.zgv(2);
-					itemsA1 = dw.zmy(itemsA1, cd.zgr(265148));
+					itemsA1 = string.Concat(itemsA1, cd.zgr(265148));
 				}
 				if (kz.aaaw(ugz))
 				{
 					countA1 += cg.zgv(2);
-					itemsA1 = dw.zmy(itemsA1, cd.zgr(265164));
+					itemsA1 = string.Concat(itemsA1, cd.zgr(265164));
 				}
 				if (kz.aaaw(ugx))
 				{
 					countA1 += cg.zgv(2);
-					itemsA1 = dw.zmy(itemsA1, cd.zgr(264736));
+					itemsA1 = string.Concat(itemsA1, cd.zgr(264736));
 				}
 				if (kz.aaaw(ugv))
 				{
 					countA1 += cg.zgv(2);
-					itemsA1 = dw.zmy(itemsA1, cd.zgr(264747));
+					itemsA1 = string.Concat(itemsA1, cd.zgr(264747));
 				}
 				if (kz.aaaw(uhe))
 				{
 					countA1 += cg.zgv(2);
-					itemsA1 = dw.zmy(itemsA1, cd.zgr(264728));
+					itemsA1 = string.Concat(itemsA1, cd.zgr(264728));
 				}
 				if (kz.aaaw(uhc))
 				{
 					countA1 += cg.zgv(2);
-					itemsA1 = dw.zmy(itemsA1, cd.zgr(263931));
+					itemsA1 = string.Concat(itemsA1, cd.zgr(263931));
 				}
 				if (kz.aaaw(uhi))
 				{
 					countA2 += cg.zgv(2);
-					itemsA2 = dw.zmy(itemsA2, cd.zgr(265148));
+					itemsA2 = string.Concat(itemsA2, cd.zgr(265148));
 				}
 				if (kz.aaaw(uha))
 				{
 					countA2 += cg.zgv(2);
-					itemsA2 = dw.zmy(itemsA2, cd.zgr(265164));
+					itemsA2 = string.Concat(itemsA2, cd.zgr(265164));
 				}
 				if (kz.aaaw(ugy))
 				{
 					countA2 += cg.zgv(2);
-					itemsA2 = dw.zmy(itemsA2, cd.zgr(264736));
+					itemsA2 = string.Concat(itemsA2, cd.zgr(264736));
 				}
 				if (kz.aaaw(ugw))
 				{
 					countA2 += cg.zgv(2);
-					itemsA2 = dw.zmy(itemsA2, cd.zgr(264747));
+					itemsA2 = string.Concat(itemsA2, cd.zgr(264747));
 				}
 				if (kz.aaaw(ugt))
 				{
 					countA2 += cg.zgv(2);
-					itemsA2 = dw.zmy(itemsA2, cd.zgr(264728));
+					itemsA2 = string.Concat(itemsA2, cd.zgr(264728));
 				}
 				if (kz.aaaw(uhb))
 				{
 					countA2 += cg.zgv(2);
-					itemsA2 = dw.zmy(itemsA2, cd.zgr(263931));
+					itemsA2 = string.Concat(itemsA2, cd.zgr(263931));
 				}
 				if (kz.aaaw(uhj))
 				{
 					countA3 += cg.zgv(2);
-					itemsA3 = dw.zmy(itemsA3, cd.zgr(265148));
+					itemsA3 = string.Concat(itemsA3, cd.zgr(265148));
 				}
 				if (kz.aaaw(uhh))
 				{
 					countA3 += cg.zgv(2);
-					itemsA3 = dw.zmy(itemsA3, cd.zgr(265164));
+					itemsA3 = string.Concat(itemsA3, cd.zgr(265164));
 				}
 				if (kz.aaaw(uhg))
 				{
 					countA3 += cg.zgv(2);
-					itemsA3 = dw.zmy(itemsA3, cd.zgr(264736));
+					itemsA3 = string.Concat(itemsA3, cd.zgr(264736));
 				}
 				if (kz.aaaw(uhf))
 				{
 					countA3 += cg.zgv(2);
-					itemsA3 = dw.zmy(itemsA3, cd.zgr(264747));
+					itemsA3 = string.Concat(itemsA3, cd.zgr(264747));
 				}
 				if (kz.aaaw(ugu))
 				{
 					countA3 += cg.zgv(2);
-					itemsA3 = dw.zmy(itemsA3, cd.zgr(264728));
+					itemsA3 = string.Concat(itemsA3, cd.zgr(264728));
 				}
 				if (kz.aaaw(uhd))
 				{
 					countA3 += cg.zgv(2);
-					itemsA3 = dw.zmy(itemsA3, cd.zgr(263931));
+					itemsA3 = string.Concat(itemsA3, cd.zgr(263931));
 				}
 				// Groups with a zero count add nothing. A1 and A2 each choose between two lead-ins
 				// by count, while A3 has a single lead-in whatever its count. Each piece ends with
@@ -344,27 +344,27 @@ namespace SharedResources
 						// the count is two steps and cd.zgr(262241) leads instead.
 						if (countA1 == cg.zgv(2))
 						{
-							che.afsy()[rowIndexA] = dv.zmw(new string[] { che.afsy()[rowIndexA], ehc.ajss(), cd.zgr(262149), re.aanc(itemsA1, countA1), cd.zgr(265295) });
+							che.afsy()[rowIndexA] = string.Concat(new string[] { che.afsy()[rowIndexA], ehc.ajss(), cd.zgr(262149), Global.Lista_Formatada(itemsA1, countA1), cd.zgr(265295) });
 						}
 						else
 						{
-							che.afsy()[rowIndexA] = dv.zmw(new string[] { che.afsy()[rowIndexA], ehc.ajss(), cd.zgr(262241), re.aanc(itemsA1, countA1), cd.zgr(265295) });
+							che.afsy()[rowIndexA] = string.Concat(new string[] { che.afsy()[rowIndexA], ehc.ajss(), cd.zgr(262241), Global.Lista_Formatada(itemsA1, countA1), cd.zgr(265295) });
 						}
 					}
 					if (countA2 > cg.zgv(0))
 					{
 						if (countA2 == cg.zgv(2))
 						{
-							che.afsy()[rowIndexA] = dv.zmw(new string[] { che.afsy()[rowIndexA], ehc.ajss(), cd.zgr(262326), re.aanc(itemsA2, countA2), cd.zgr(265295) });
+							che.afsy()[rowIndexA] = string.Concat(new string[] { che.afsy()[rowIndexA], ehc.ajss(), cd.zgr(262326), Global.Lista_Formatada(itemsA2, countA2), cd.zgr(265295) });
 						}
 						else
 						{
-							che.afsy()[rowIndexA] = dv.zmw(new string[] { che.afsy()[rowIndexA], ehc.ajss(), cd.zgr(262338), re.aanc(itemsA2, countA2), cd.zgr(265295) });
+							che.afsy()[rowIndexA] = string.Concat(new string[] { che.afsy()[rowIndexA], ehc.ajss(), cd.zgr(262338), Global.Lista_Formatada(itemsA2, countA2), cd.zgr(265295) });
 						}
 					}
 					if (countA3 > cg.zgv(0))
 					{
-						che.afsy()[rowIndexA] = dv.zmw(new string[] { che.afsy()[rowIndexA], ehc.ajss(), cd.zgr(270201), re.aanc(itemsA3, countA3), cd.zgr(265295) });
+						che.afsy()[rowIndexA] = string.Concat(new string[] { che.afsy()[rowIndexA], ehc.ajss(), cd.zgr(270201), Global.Lista_Formatada(itemsA3, countA3), cd.zgr(265295) });
 					}
 				}
 				// A4 has seven options. The first item key, cd.zgr(270151), appears only here; the
@@ -374,39 +374,39 @@ namespace SharedResources
 				if (kz.aaaw(uby))
 				{
 					countA4 += cg.zgv(2);
-					itemsA4 = dw.zmy(itemsA4, cd.zgr(270151));
+					itemsA4 = string.Concat(itemsA4, cd.zgr(270151));
 				}
 				if (kz.aaaw(ubx))
 				{
 					countA4 += cg.zgv(2);
-					itemsA4 = dw.zmy(itemsA4, cd.zgr(265148));
+					itemsA4 = string.Concat(itemsA4, cd.zgr(265148));
 				}
 				if (kz.aaaw(ubv))
 				{
 					countA4 += cg.zgv(2);
-					itemsA4 = dw.zmy(itemsA4, cd.zgr(265164));
+					itemsA4 = string.Concat(itemsA4, cd.zgr(265164));
 				}
 				if (kz.aaaw(ubu))
 				{
 					countA4 += cg.zgv(2);
-					itemsA4 = dw.zmy(itemsA4, cd.zgr(264736));
+					itemsA4 = string.Concat(itemsA4, cd.zgr(264736));
 				}
 				if (kz.aaaw(ubt))
 				{
 					countA4 += cg.zgv(2);
-					itemsA4 = dw.zmy(itemsA4, cd.zgr(264747));
+					itemsA4 = string.Concat(itemsA4, cd.zgr(264747));
 				}
 				if (kz.aaaw(ubw))
 				{
 					countA4 += cg.zgv(2);
-					itemsA4 = dw.zmy(itemsA4, cd.zgr(264728));
+					itemsA4 = string.Concat(itemsA4, cd.zgr(264728));
 				}
 				if (kz.aaaw(ubs))
 				{
 					countA4 += cg.zgv(2);
-					itemsA4 = dw.zmy(itemsA4, cd.zgr(263931));
+					itemsA4 = string.Concat(itemsA4, cd.zgr(263931));
 				}
-				// Unlike the groups above, this one uses the four-argument el.zoc call, which
+				// Unlike the groups above, this one uses the four-argument string.Concat call, which
 				// carries no closer. The ujo and ujn suffixes are checked only inside this block,
 				// so they add nothing unless at least one A4 item was picked. The closer
 				// cd.zgr(265295) is appended after those suffixes.
@@ -414,21 +414,21 @@ namespace SharedResources
 				{
 					if (countA4 == cg.zgv(2))
 					{
-						che.afsy()[rowIndexA] = el.zoc(che.afsy()[rowIndexA], ehc.ajss(), cd.zgr(270323), re.aanc(itemsA4, countA4));
+						che.afsy()[rowIndexA] = string.Concat(che.afsy()[rowIndexA], ehc.ajss(), cd.zgr(270323), Global.Lista_Formatada(itemsA4, countA4));
 					}
 					else
 					{
-						che.afsy()[rowIndexA] = el.zoc(che.afsy()[rowIndexA], ehc.ajss(), cd.zgr(269920), re.aanc(itemsA4, countA4));
+						che.afsy()[rowIndexA] = string.Concat(che.afsy()[rowIndexA], ehc.ajss(), cd.zgr(269920), Global.Lista_Formatada(itemsA4, countA4));
 					}
 					if (kz.aaaw(ujo))
 					{
-						che.afsy()[rowIndexA] = dw.zmy(che.afsy()[rowIndexA], cd.zgr(269999));
+						che.afsy()[rowIndexA] = string.Concat(che.afsy()[rowIndexA], cd.zgr(269999));
 					}
 					if (kz.aaaw(ujn))
 					{
-						che.afsy()[rowIndexA] = dw.zmy(che.afsy()[rowIndexA], cd.zgr(270064));
+						che.afsy()[rowIndexA] = string.Concat(che.afsy()[rowIndexA], cd.zgr(270064));
 					}
-					che.afsy()[rowIndexA] = dw.zmy(che.afsy()[rowIndexA], cd.zgr(265295));
+					che.afsy()[rowIndexA] = string.Concat(che.afsy()[rowIndexA], cd.zgr(265295));
 				}
 				// A5 and A6 form a pair that shares the six A1 item keys. Their output depends on
 				// which of the two has a nonzero count, not only on each count alone.
@@ -439,88 +439,88 @@ namespace SharedResources
 				if (kz.aaaw(uig))
 				{
 					countA5 += cg.zgv(2);
-					itemsA5 = dw.zmy(itemsA5, cd.zgr(265148));
+					itemsA5 = string.Concat(itemsA5, cd.zgr(265148));
 				}
 				if (kz.aaaw(uif))
 				{
 					countA5 += cg.zgv(2);
-					itemsA5 = dw.zmy(itemsA5, cd.zgr(265164));
+					itemsA5 = string.Concat(itemsA5, cd.zgr(265164));
 				}
 				if (kz.aaaw(uie))
 				{
 					countA5 += cg.zgv(2);
-					itemsA5 = dw.zmy(itemsA5, cd.zgr(264736));
+					itemsA5 = string.Concat(itemsA5, cd.zgr(264736));
 				}
 				if (kz.aaaw(uid))
 				{
 					countA5 += cg.zgv(2);
-					itemsA5 = dw.zmy(itemsA5, cd.zgr(264747));
+					itemsA5 = string.Concat(itemsA5, cd.zgr(264747));
 				}
 				if (kz.aaaw(uic))
 				{
 					countA5 += cg.zgv(2);
-					itemsA5 = dw.zmy(itemsA5, cd.zgr(264728));
+					itemsA5 = string.Concat(itemsA5, cd.zgr(264728));
 				}
 				if (kz.aaaw(uia))
 				{
 					countA5 += cg.zgv(2);
-					itemsA5 = dw.zmy(itemsA5, cd.zgr(263931));
+					itemsA5 = string.Concat(itemsA5, cd.zgr(263931));
 				}
 				if (kz.aaaw(uib))
 				{
 					countA6 += cg.zgv(2);
-					itemsA6 = dw.zmy(itemsA6, cd.zgr(265148));
+					itemsA6 = string.Concat(itemsA6, cd.zgr(265148));
 				}
 				if (kz.aaaw(uhy))
 				{
 					countA6 += cg.zgv(2);
-					itemsA6 = dw.zmy(itemsA6, cd.zgr(265164));
+					itemsA6 = string.Concat(itemsA6, cd.zgr(265164));
 				}
 				if (kz.aaaw(uhx))
 				{
 					countA6 += cg.zgv(2);
-					itemsA6 = dw.zmy(itemsA6, cd.zgr(264736));
+					itemsA6 = string.Concat(itemsA6, cd.zgr(264736));
 				}
 				if (kz.aaaw(uhw))
 				{
 					countA6 += cg.zgv(2);
-					itemsA6 = dw.zmy(itemsA6, cd.zgr(264747));
+					itemsA6 = string.Concat(itemsA6, cd.zgr(264747));
 				}
 				if (kz.aaaw(uhv))
 				{
 					countA6 += cg.zgv(2);
-					itemsA6 = dw.zmy(itemsA6, cd.zgr(264728));
+					itemsA6 = string.Concat(itemsA6, cd.zgr(264728));
 				}
 				if (kz.aaaw(uhz))
 				{
 					countA6 += cg.zgv(2);
-					itemsA6 = dw.zmy(itemsA6, cd.zgr(263931));
+					itemsA6 = string.Concat(itemsA6, cd.zgr(263931));
 				}
 				// There are three cases. Only A5 picked: its list closes with cd.zgr(268092). Only
 				// A6 picked: its list closes with cd.zgr(268179). Both picked: A5 closes with
-				// cd.zgr(267816), and A6 follows through el.zoc, again ending with cd.zgr(268179).
+				// cd.zgr(267816), and A6 follows through string.Concat, again ending with cd.zgr(268179).
 				if (countA5 > cg.zgv(0) || countA6 > cg.zgv(0))
 				{
 					if (countA5 > cg.zgv(0) && countA6 == 0)
 					{
 						if (countA5 == cg.zgv(2))
 						{
-							che.afsy()[rowIndexA] = dv.zmw(new string[] { che.afsy()[rowIndexA], ehc.ajss(), cd.zgr(268936), re.aanc(itemsA5, countA5), cd.zgr(268092) });
+							che.afsy()[rowIndexA] = string.Concat(new string[] { che.afsy()[rowIndexA], ehc.ajss(), cd.zgr(268936), Global.Lista_Formatada(itemsA5, countA5), cd.zgr(268092) });
 						}
 						else
 						{
-							che.afsy()[rowIndexA] = dv.zmw(new string[] { che.afsy()[rowIndexA], ehc.ajss(), cd.zgr(268156), re.aanc(itemsA5, countA5), cd.zgr(268092) });
+							che.afsy()[rowIndexA] = string.Concat(new string[] { che.afsy()[rowIndexA], ehc.ajss(), cd.zgr(268156), Global.Lista_Formatada(itemsA5, countA5), cd.zgr(268092) });
 						}
 					}
 					if (countA6 > cg.zgv(0) && countA5 == 0)
 					{
 						if (countA6 == cg.zgv(2))
 						{
-							che.afsy()[rowIndexA] = dv.zmw(new string[] { che.afsy()[rowIndexA], ehc.ajss(), cd.zgr(268936), re.aanc(itemsA6, countA6), cd.zgr(268179) });
+							che.afsy()[rowIndexA] = string.Concat(new string[] { che.afsy()[rowIndexA], ehc.ajss(), cd.zgr(268936), Global.Lista_Formatada(itemsA6, countA6), cd.zgr(268179) });
 						}
 						else
 						{
-							che.afsy()[rowIndexA] = dv.zmw(new string[] { che.afsy()[rowIndexA], ehc.ajss(), cd.zgr(268156), re.aanc(itemsA6, countA6), cd.zgr(268179) });
+							che.afsy()[rowIndexA] = string.Concat(new string[] { che.afsy()[rowIndexA], ehc.ajss(), cd.zgr(268156), Global.Lista_Formatada(itemsA6, countA6), cd.zgr(268179) });
 						}
 					}
 					// Worked case: A5 has two picks and A6 has one. countA5 is two steps, so
@@ -530,30 +530,30 @@ namespace SharedResources
 					{
 						if (countA5 == cg.zgv(2))
 						{
-							che.afsy()[rowIndexA] = dv.zmw(new string[] { che.afsy()[rowIndexA], ehc.ajss(), cd.zgr(268936), re.aanc(itemsA5, countA5), cd.zgr(267816) });
+							che.afsy()[rowIndexA] = string.Concat(new string[] { che.afsy()[rowIndexA], ehc.ajss(), cd.zgr(268936), Global.Lista_Formatada(itemsA5, countA5), cd.zgr(267816) });
 						}
 						else
 						{
-							che.afsy()[rowIndexA] = dv.zmw(new string[] { che.afsy()[rowIndexA], ehc.ajss(), cd.zgr(267866), re.aanc(itemsA5, countA5), cd.zgr(267816) });
+							che.afsy()[rowIndexA] = string.Concat(new string[] { che.afsy()[rowIndexA], ehc.ajss(), cd.zgr(267866), Global.Lista_Formatada(itemsA5, countA5), cd.zgr(267816) });
 						}
 						if (countA6 == cg.zgv(2))
 						{
-							che.afsy()[rowIndexA] = el.zoc(che.afsy()[rowIndexA], cd.zgr(268018), re.aanc(itemsA6, countA6), cd.zgr(268179));
+							che.afsy()[rowIndexA] = string.Concat(che.afsy()[rowIndexA], cd.zgr(268018), Global.Lista_Formatada(itemsA6, countA6), cd.zgr(268179));
 						}
 						else
 						{
-							che.afsy()[rowIndexA] = el.zoc(che.afsy()[rowIndexA], cd.zgr(266970), re.aanc(itemsA6, countA6), cd.zgr(268179));
+							che.afsy()[rowIndexA] = string.Concat(che.afsy()[rowIndexA], cd.zgr(266970), Global.Lista_Formatada(itemsA6, countA6), cd.zgr(268179));
 						}
 					}
 					// The closer is appended once, after whichever of the three cases ran. It is
 					// inside the outer test, so nothing is added when both counts are zero.
-					che.afsy()[rowIndexA] = dw.zmy(che.afsy()[rowIndexA], cd.zgr(265295));
+					che.afsy()[rowIndexA] = string.Concat(che.afsy()[rowIndexA], cd.zgr(265295));
 				}
 				// A single phrase placed between the A5/A6 pair and the A7 list; moving it changes
 				// where it falls in the row.
 				if (kz.aaaw(uht))
 				{
-					che.afsy()[rowIndexA] = db.zkc(che.afsy()[rowIndexA], ehc.ajss(), o.fvr);
+					che.afsy()[rowIndexA] = string.Concat(che.afsy()[rowIndexA], ehc.ajss(), o.fvr);
 				}
 				// A7 has seven options whose item keys occur nowhere else in section A. Its
 				// singular lead-in, cd.zgr(290277), is shared with B7; the plural one is its own.
@@ -562,51 +562,51 @@ namespace SharedResources
 				if (kz.aaaw(uhs))
 				{
 					countA7 += cg.zgv(2);
-					itemsA7 = dw.zmy(itemsA7, cd.zgr(266520));
+					itemsA7 = string.Concat(itemsA7, cd.zgr(266520));
 				}
 				if (kz.aaaw(uhr))
 				{
 					countA7 += cg.zgv(2);
-					itemsA7 = dw.zmy(itemsA7, cd.zgr(266594));
+					itemsA7 = string.Concat(itemsA7, cd.zgr(266594));
 				}
 				if (kz.aaaw(uhp))
 				{
 					countA7 += cg.zgv(2);
-					itemsA7 = dw.zmy(itemsA7, cd.zgr(290554));
+					itemsA7 = string.Concat(itemsA7, cd.zgr(290554));
 				}
 				if (kz.aaaw(uho))
 				{
 					countA7 += cg.zgv(2);
-					itemsA7 = dw.zmy(itemsA7, cd.zgr(290513));
+					itemsA7 = string.Concat(itemsA7, cd.zgr(290513));
 				}
 				if (kz.aaaw(uhn))
 				{
 					countA7 += cg.zgv(2);
-					itemsA7 = dw.zmy(itemsA7, cd.zgr(290111));
+					itemsA7 = string.Concat(itemsA7, cd.zgr(290111));
 				}
 				if (kz.aaaw(uhq))
 				{
 					countA7 += cg.zgv(2);
-					itemsA7 = dw.zmy(itemsA7, cd.zgr(290088));
+					itemsA7 = string.Concat(itemsA7, cd.zgr(290088));
 				}
 				if (kz.aaaw(ukg))
 				{
 					countA7 += cg.zgv(2);
-					itemsA7 = dw.zmy(itemsA7, cd.zgr(290188));
+					itemsA7 = string.Concat(itemsA7, cd.zgr(290188));
 				}
-				// As with A4, el.zoc adds the lead-in and list without a closer, and the next
+				// As with A4, string.Concat adds the lead-in and list without a closer, and the next
 				// statement appends cd.zgr(265295) separately.
 				if (countA7 > cg.zgv(0))
 				{
 					if (countA7 == cg.zgv(2))
 					{
-						che.afsy()[rowIndexA] = el.zoc(che.afsy()[rowIndexA], ehc.ajss(), cd.zgr(290277), re.aanc(itemsA7, countA7));
+						che.afsy()[rowIndexA] = string.Concat(che.afsy()[rowIndexA], ehc.ajss(), cd.zgr(290277), Global.Lista_Formatada(itemsA7, countA7));
 					}
 					else
 					{
-						che.afsy()[rowIndexA] = el.zoc(che.afsy()[rowIndexA], ehc.ajss(), cd.zgr(289830), re.aanc(itemsA7, countA7));
+						che.afsy()[rowIndexA] = string.Concat(che.afsy()[rowIndexA], ehc.ajss(), cd.zgr(289830), Global.Lista_Formatada(itemsA7, countA7));
 					}
-					che.afsy()[rowIndexA] = dw.zmy(che.afsy()[rowIndexA], cd.zgr(265295));
+					che.afsy()[rowIndexA] = string.Concat(che.afsy()[rowIndexA], cd.zgr(265295));
 				}
 				// A8 and A9 follow the A5/A6 layout and its closers, cd.zgr(268092),
 				// cd.zgr(268179) and cd.zgr(267816), but lead with cd.zgr(290007) for one item and
@@ -618,62 +618,62 @@ namespace SharedResources
 				if (kz.aaaw(ujm))
 				{
 					countA8 += cg.zgv(2);
-					itemsA8 = dw.zmy(itemsA8, cd.zgr(265148));
+					itemsA8 = string.Concat(itemsA8, cd.zgr(265148));
 				}
 				if (kz.aaaw(ujl))
 				{
 					countA8 += cg.zgv(2);
-					itemsA8 = dw.zmy(itemsA8, cd.zgr(265164));
+					itemsA8 = string.Concat(itemsA8, cd.zgr(265164));
 				}
 				if (kz.aaaw(ujk))
 				{
 					countA8 += cg.zgv(2);
-					itemsA8 = dw.zmy(itemsA8, cd.zgr(264736));
+					itemsA8 = string.Concat(itemsA8, cd.zgr(264736));
 				}
 				if (kz.aaaw(ujj))
 				{
 					countA8 += cg.zgv(2);
-					itemsA8 = dw.zmy(itemsA8, cd.zgr(264747));
+					itemsA8 = string.Concat(itemsA8, cd.zgr(264747));
 				}
 				if (kz.aaaw(uji))
 				{
 					countA8 += cg.zgv(2);
-					itemsA8 = dw.zmy(itemsA8, cd.zgr(264728));
+					itemsA8 = string.Concat(itemsA8, cd.zgr(264728));
 				}
 				if (kz.aaaw(ujg))
 				{
 					countA8 += cg.zgv(2);
-					itemsA8 = dw.zmy(itemsA8, cd.zgr(263931));
+					itemsA8 = string.Concat(itemsA8, cd.zgr(263931));
 				}
 				if (kz.aaaw(ujh))
 				{
 					countA9 += cg.zgv(2);
-					itemsA9 = dw.zmy(itemsA9, cd.zgr(265148));
+					itemsA9 = string.Concat(itemsA9, cd.zgr(265148));
 				}
 				if (kz.aaaw(uje))
 				{
 					countA9 += cg.zgv(2);
-					itemsA9 = dw.zmy(itemsA9, cd.zgr(265164));
+					itemsA9 = string.Concat(itemsA9, cd.zgr(265164));
 				}
 				if (kz.aaaw(ujd))
 				{
 					countA9 += cg.zgv(2);
-					itemsA9 = dw.zmy(itemsA9, cd.zgr(264736));
+					itemsA9 = string.Concat(itemsA9, cd.zgr(264736));
 				}
 				if (kz.aaaw(ujc))
 				{
 					countA9 += cg.zgv(2);
-					itemsA9 = dw.zmy(itemsA9, cd.zgr(264747));
+					itemsA9 = string.Concat(itemsA9, cd.zgr(264747));
 				}
 				if (kz.aaaw(ujb))
 				{
 					countA9 += cg.zgv(2);
-					itemsA9 = dw.zmy(itemsA9, cd.zgr(264728));
+					itemsA9 = string.Concat(itemsA9, cd.zgr(264728));
 				}
 				if (kz.aaaw(ujf))
 				{
 					countA9 += cg.zgv(2);
-					itemsA9 = dw.zmy(itemsA9, cd.zgr(263931));
+					itemsA9 = string.Concat(itemsA9, cd.zgr(263931));
 				}
 				if (countA8 > cg.zgv(0) || countA9 > cg.zgv(0))
 				{
@@ -681,22 +681,22 @@ namespace SharedResources
 					{
 						if (countA8 == cg.zgv(2))
 						{
-							che.afsy()[rowIndexA] = dv.zmw(new string[] { che.afsy()[rowIndexA], ehc.ajss(), cd.zgr(290007), re.aanc(itemsA8, countA8), cd.zgr(268092) });
+							che.afsy()[rowIndexA] = string.Concat(new string[] { che.afsy()[rowIndexA], ehc.ajss(), cd.zgr(290007), Global.Lista_Formatada(itemsA8, countA8), cd.zgr(268092) });
 						}
 						else
 						{
-							che.afsy()[rowIndexA] = dv.zmw(new string[] { che.afsy()[rowIndexA], ehc.ajss(), cd.zgr(289559), re.aanc(itemsA8, countA8), cd.zgr(268092) });
+							che.afsy()[rowIndexA] = string.Concat(new string[] { che.afsy()[rowIndexA], ehc.ajss(), cd.zgr(289559), Global.Lista_Formatada(itemsA8, countA8), cd.zgr(268092) });
 						}
 					}
 					if (countA9 > cg.zgv(0) && countA8 == 0)
 					{
 						if (countA9 == cg.zgv(2))
 						{
-							che.afsy()[rowIndexA] = dv.zmw(new string[] { che.afsy()[rowIndexA], ehc.ajss(), cd.zgr(290007), re.aanc(itemsA9, countA9), cd.zgr(268179) });
+							che.afsy()[rowIndexA] = string.Concat(new string[] { che.afsy()[rowIndexA], ehc.ajss(), cd.zgr(290007), Global.Lista_Formatada(itemsA9, countA9), cd.zgr(268179) });
 						}
 						else
 						{
-							che.afsy()[rowIndexA] = dv.zmw(new string[] { che.afsy()[rowIndexA], ehc.ajss(), cd.zgr(289559), re.aanc(itemsA9, countA9), cd.zgr(268179) });
+							che.afsy()[rowIndexA] = string.Concat(new string[] { che.afsy()[rowIndexA], ehc.ajss(), cd.zgr(289559), Global.Lista_Formatada(itemsA9, countA9), cd.zgr(268179) });
 						}
 					}
 					if (countA8 > cg.zgv(0) && countA9 > cg.zgv(0))
@@ -705,22 +705,22 @@ namespace SharedResources
 						// The A9 part below also picks its lead-in by count.
 						if (countA8 == cg.zgv(2))
 						{
-							che.afsy()[rowIndexA] = dv.zmw(new string[] { che.afsy()[rowIndexA], ehc.ajss(), cd.zgr(290007), re.aanc(itemsA8, countA8), cd.zgr(289668) });
+							che.afsy()[rowIndexA] = string.Concat(new string[] { che.afsy()[rowIndexA], ehc.ajss(), cd.zgr(290007), Global.Lista_Formatada(itemsA8, countA8), cd.zgr(289668) });
 						}
 						else
 						{
-							che.afsy()[rowIndexA] = dv.zmw(new string[] { che.afsy()[rowIndexA], ehc.ajss(), cd.zgr(289559), re.aanc(itemsA8, countA8), cd.zgr(289668) });
+							che.afsy()[rowIndexA] = string.Concat(new string[] { che.afsy()[rowIndexA], ehc.ajss(), cd.zgr(289559), Global.Lista_Formatada(itemsA8, countA8), cd.zgr(289668) });
 						}
 						if (countA9 == cg.zgv(2))
 						{
-							che.afsy()[rowIndexA] = el.zoc(che.afsy()[rowIndexA], cd.zgr(289376), re.aanc(itemsA9, countA9), cd.zgr(268179));
+							che.afsy()[rowIndexA] = string.Concat(che.afsy()[rowIndexA], cd.zgr(289376), Global.Lista_Formatada(itemsA9, countA9), cd.zgr(268179));
 						}
 						else
 						{
-							che.afsy()[rowIndexA] = el.zoc(che.afsy()[rowIndexA], cd.zgr(289453), re.aanc(itemsA9, countA9), cd.zgr(268179));
+							che.afsy()[rowIndexA] = string.Concat(che.afsy()[rowIndexA], cd.zgr(289453), Global.Lista_Formatada(itemsA9, countA9), cd.zgr(268179));
 						}
 					}
-					che.afsy()[rowIndexA] = dw.zmy(che.afsy()[rowIndexA], cd.zgr(265295));
+					che.afsy()[rowIndexA] = string.Concat(che.afsy()[rowIndexA], cd.zgr(265295));
 				}
 			}
 			// Section B has the same overall layout as section A. It uses different control
@@ -729,102 +729,102 @@ namespace SharedResources
 			{
 				// The opening phrase for this row uses its own key, cd.zgr(289078), in response to
 				// the same uap value that adds the opening phrase in section A.
-				if (ew.zoy(tr.aasc(uap), cd.zgr(275187)))
+				if (tr.aasc(uap) == cd.zgr(275187))
 				{
-					che.afsy()[rowIndexB] = db.zkc(che.afsy()[rowIndexB], ehc.ajss(), cd.zgr(289078));
+					che.afsy()[rowIndexB] = string.Concat(che.afsy()[rowIndexB], ehc.ajss(), cd.zgr(289078));
 				}
 				if (kz.aaaw(unh))
 				{
-					che.afsy()[rowIndexB] = db.zkc(che.afsy()[rowIndexB], ehc.ajss(), o.fvz);
+					che.afsy()[rowIndexB] = string.Concat(che.afsy()[rowIndexB], ehc.ajss(), o.fvz);
 				}
 				if (kz.aaaw(ung))
 				{
-					che.afsy()[rowIndexB] = db.zkc(che.afsy()[rowIndexB], ehc.ajss(), o.fvy);
+					che.afsy()[rowIndexB] = string.Concat(che.afsy()[rowIndexB], ehc.ajss(), o.fvy);
 				}
 				if (kz.aaaw(unf))
 				{
-					che.afsy()[rowIndexB] = db.zkc(che.afsy()[rowIndexB], ehc.ajss(), o.fvw);
+					che.afsy()[rowIndexB] = string.Concat(che.afsy()[rowIndexB], ehc.ajss(), o.fvw);
 				}
 				// Two required values, und then unb, are checked in that order, as in section A's
 				// matching rule. The append uses the same lead-in, middle and closer keys.
 				if (kz.aaaw(une))
 				{
-					if (em.zoe(tr.aasc(und)))
+					if (string.IsNullOrEmpty(tr.aasc(und)))
 					{
 						ld.aabe(cd.zgr(289032), akt.acae(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
 					}
-					if (em.zoe(tr.aasc(unb)))
+					if (string.IsNullOrEmpty(tr.aasc(unb)))
 					{
 						ld.aabe(cd.zgr(288527), akt.acae(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
 					}
-					che.afsy()[rowIndexB] = dv.zmw(new string[] { che.afsy()[rowIndexB], ehc.ajss(), cd.zgr(274582), tr.aasc(und), cd.zgr(274676), tr.aasc(unb), cd.zgr(265295) });
+					che.afsy()[rowIndexB] = string.Concat(new string[] { che.afsy()[rowIndexB], ehc.ajss(), cd.zgr(274582), tr.aasc(und), cd.zgr(274676), tr.aasc(unb), cd.zgr(265295) });
 				}
 				// umz must have a value before anything is appended. The append then places the
 				// values of umz and umx between the keys cd.zgr(287934), cd.zgr(287974) and
 				// cd.zgr(287943).
 				if (kz.aaaw(una))
 				{
-					if (em.zoe(tr.aasc(umz)))
+					if (string.IsNullOrEmpty(tr.aasc(umz)))
 					{
 						ld.aabe(cd.zgr(288730), akt.acae(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
 					}
-					che.afsy()[rowIndexB] = dv.zmw(new string[] { che.afsy()[rowIndexB], ehc.ajss(), cd.zgr(287934), tr.aasc(umz), cd.zgr(287974), tr.aasc(umx), cd.zgr(287943) });
+					che.afsy()[rowIndexB] = string.Concat(new string[] { che.afsy()[rowIndexB], ehc.ajss(), cd.zgr(287934), tr.aasc(umz), cd.zgr(287974), tr.aasc(umx), cd.zgr(287943) });
 				}
 				// umu is required; it is wrapped by cd.zgr(287521) and cd.zgr(287517). Section C
 				// uses the same lead-in with a different closer.
 				if (kz.aaaw(umv))
 				{
-					if (em.zoe(tr.aasc(umu)))
+					if (string.IsNullOrEmpty(tr.aasc(umu)))
 					{
 						ld.aabe(cd.zgr(288730), akt.acae(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
 					}
-					che.afsy()[rowIndexB] = dv.zmw(new string[] { che.afsy()[rowIndexB], ehc.ajss(), cd.zgr(287521), tr.aasc(umu), cd.zgr(287517) });
+					che.afsy()[rowIndexB] = string.Concat(new string[] { che.afsy()[rowIndexB], ehc.ajss(), cd.zgr(287521), tr.aasc(umu), cd.zgr(287517) });
 				}
 				if (kz.aaaw(umt))
 				{
-					che.afsy()[rowIndexB] = db.zkc(che.afsy()[rowIndexB], ehc.ajss(), o.fvi);
+					che.afsy()[rowIndexB] = string.Concat(che.afsy()[rowIndexB], ehc.ajss(), o.fvi);
 				}
 				if (kz.aaaw(uml))
 				{
-					che.afsy()[rowIndexB] = db.zkc(che.afsy()[rowIndexB], ehc.ajss(), o.fvx);
+					che.afsy()[rowIndexB] = string.Concat(che.afsy()[rowIndexB], ehc.ajss(), o.fvx);
 				}
 				if (kz.aaaw(umr))
 				{
-					if (em.zoe(tr.aasc(umn)))
+					if (string.IsNullOrEmpty(tr.aasc(umn)))
 					{
 						ld.aabe(cd.zgr(287647), akt.acae(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
 					}
-					che.afsy()[rowIndexB] = dv.zmw(new string[] { che.afsy()[rowIndexB], ehc.ajss(), cd.zgr(265440), tr.aasc(umn), cd.zgr(265295) });
+					che.afsy()[rowIndexB] = string.Concat(new string[] { che.afsy()[rowIndexB], ehc.ajss(), cd.zgr(265440), tr.aasc(umn), cd.zgr(265295) });
 				}
 				if (kz.aaaw(umq))
 				{
-					che.afsy()[rowIndexB] = db.zkc(che.afsy()[rowIndexB], ehc.ajss(), o.fvq);
+					che.afsy()[rowIndexB] = string.Concat(che.afsy()[rowIndexB], ehc.ajss(), o.fvq);
 				}
 				if (kz.aaaw(ump))
 				{
-					if (em.zoe(tr.aasc(umm)))
+					if (string.IsNullOrEmpty(tr.aasc(umm)))
 					{
 						ld.aabe(cd.zgr(287003), akt.acae(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
 					}
-					che.afsy()[rowIndexB] = dv.zmw(new string[] { che.afsy()[rowIndexB], ehc.ajss(), cd.zgr(265028), tr.aasc(umm), cd.zgr(265295) });
+					che.afsy()[rowIndexB] = string.Concat(new string[] { che.afsy()[rowIndexB], ehc.ajss(), cd.zgr(265028), tr.aasc(umm), cd.zgr(265295) });
 				}
 				if (kz.aaaw(umo))
 				{
-					che.afsy()[rowIndexB] = db.zkc(che.afsy()[rowIndexB], ehc.ajss(), o.fvp);
+					che.afsy()[rowIndexB] = string.Concat(che.afsy()[rowIndexB], ehc.ajss(), o.fvp);
 				}
 				if (kz.aaaw(ucy))
 				{
-					che.afsy()[rowIndexB] = db.zkc(che.afsy()[rowIndexB], ehc.ajss(), o.fvn);
+					che.afsy()[rowIndexB] = string.Concat(che.afsy()[rowIndexB], ehc.ajss(), o.fvn);
 				}
 				if (kz.aaaw(umk))
 				{
-					che.afsy()[rowIndexB] = db.zkc(che.afsy()[rowIndexB], ehc.ajss(), o.fvk);
+					che.afsy()[rowIndexB] = string.Concat(che.afsy()[rowIndexB], ehc.ajss(), o.fvk);
 				}
 				// B1 to B6 and B8 all use the same twelve item keys in the same order, so one
 				// reordering here would have to be repeated in every one of these groups to keep
@@ -838,182 +838,182 @@ namespace SharedResources
 				if (kz.aaaw(ufi))
 				{
 					countB1 += cg.zgv(2);
-					itemsB1 = dw.zmy(itemsB1, cd.zgr(287203));
+					itemsB1 = string.Concat(itemsB1, cd.zgr(287203));
 				}
 				if (kz.aaaw(ufh))
 				{
 					countB1 += cg.zgv(2);
-					itemsB1 = dw.zmy(itemsB1, cd.zgr(294756));
+					itemsB1 = string.Concat(itemsB1, cd.zgr(294756));
 				}
 				if (kz.aaaw(ufg))
 				{
 					countB1 += cg.zgv(2);
-					itemsB1 = dw.zmy(itemsB1, cd.zgr(294836));
+					itemsB1 = string.Concat(itemsB1, cd.zgr(294836));
 				}
 				if (kz.aaaw(uff))
 				{
 					countB1 += cg.zgv(2);
-					itemsB1 = dw.zmy(itemsB1, cd.zgr(294827));
+					itemsB1 = string.Concat(itemsB1, cd.zgr(294827));
 				}
 				if (kz.aaaw(ufe))
 				{
 					countB1 += cg.zgv(2);
-					itemsB1 = dw.zmy(itemsB1, cd.zgr(293392));
+					itemsB1 = string.Concat(itemsB1, cd.zgr(293392));
 				}
 				if (kz.aaaw(ufb))
 				{
 					countB1 += cg.zgv(2);
-					itemsB1 = dw.zmy(itemsB1, cd.zgr(293491));
+					itemsB1 = string.Concat(itemsB1, cd.zgr(293491));
 				}
 				if (kz.aaaw(ufa))
 				{
 					countB1 += cg.zgv(2);
-					itemsB1 = dw.zmy(itemsB1, cd.zgr(293462));
+					itemsB1 = string.Concat(itemsB1, cd.zgr(293462));
 				}
 				if (kz.aaaw(uez))
 				{
 					countB1 += cg.zgv(2);
-					itemsB1 = dw.zmy(itemsB1, cd.zgr(293559));
+					itemsB1 = string.Concat(itemsB1, cd.zgr(293559));
 				}
 				if (kz.aaaw(uey))
 				{
 					countB1 += cg.zgv(2);
-					itemsB1 = dw.zmy(itemsB1, cd.zgr(292660));
+					itemsB1 = string.Concat(itemsB1, cd.zgr(292660));
 				}
 				if (kz.aaaw(ueu))
 				{
 					countB1 += cg.zgv(2);
-					itemsB1 = dw.zmy(itemsB1, cd.zgr(292677));
+					itemsB1 = string.Concat(itemsB1, cd.zgr(292677));
 				}
 				if (kz.aaaw(uev))
 				{
 					countB1 += cg.zgv(2);
-					itemsB1 = dw.zmy(itemsB1, cd.zgr(292799));
+					itemsB1 = string.Concat(itemsB1, cd.zgr(292799));
 				}
 				if (kz.aaaw(uew))
 				{
 					countB1 += cg.zgv(2);
-					itemsB1 = dw.zmy(itemsB1, cd.zgr(292767));
+					itemsB1 = string.Concat(itemsB1, cd.zgr(292767));
 				}
 				if (kz.aaaw(ufc))
 				{
 					countB2 += cg.zgv(2);
-					itemsB2 = dw.zmy(itemsB2, cd.zgr(287203));
+					itemsB2 = string.Concat(itemsB2, cd.zgr(287203));
 				}
 				if (kz.aaaw(uet))
 				{
 					countB2 += cg.zgv(2);
-					itemsB2 = dw.zmy(itemsB2, cd.zgr(294756));
+					itemsB2 = string.Concat(itemsB2, cd.zgr(294756));
 				}
 				if (kz.aaaw(uej))
 				{
 					countB2 += cg.zgv(2);
-					itemsB2 = dw.zmy(itemsB2, cd.zgr(294836));
+					itemsB2 = string.Concat(itemsB2, cd.zgr(294836));
 				}
 				if (kz.aaaw(uel))
 				{
 					countB2 += cg.zgv(2);
-					itemsB2 = dw.zmy(itemsB2, cd.zgr(294827));
+					itemsB2 = string.Concat(itemsB2, cd.zgr(294827));
 				}
 				if (kz.aaaw(uem))
 				{
 					countB2 += cg.zgv(2);
-					itemsB2 = dw.zmy(itemsB2, cd.zgr(293392));
+					itemsB2 = string.Concat(itemsB2, cd.zgr(293392));
 				}
 				if (kz.aaaw(uen))
 				{
 					countB2 += cg.zgv(2);
-					itemsB2 = dw.zmy(itemsB2, cd.zgr(293491));
+					itemsB2 = string.Concat(itemsB2, cd.zgr(293491));
 				}
 				if (kz.aaaw(ueo))
 				{
 					countB2 += cg.zgv(2);
-					itemsB2 = dw.zmy(itemsB2, cd.zgr(293462));
+					itemsB2 = string.Concat(itemsB2, cd.zgr(293462));
 				}
 				if (kz.aaaw(uep))
 				{
 					countB2 += cg.zgv(2);
-					itemsB2 = dw.zmy(itemsB2, cd.zgr(293559));
+					itemsB2 = string.Concat(itemsB2, cd.zgr(293559));
 				}
 				if (kz.aaaw(ueq))
 				{
 					countB2 += cg.zgv(2);
-					itemsB2 = dw.zmy(itemsB2, cd.zgr(292660));
+					itemsB2 = string.Concat(itemsB2, cd.zgr(292660));
 				}
 				if (kz.aaaw(uer))
 				{
 					countB2 += cg.zgv(2);
-					itemsB2 = dw.zmy(itemsB2, cd.zgr(292677));
+					itemsB2 = string.Concat(itemsB2, cd.zgr(292677));
 				}
 				if (kz.aaaw(ues))
 				{
 					countB2 += cg.zgv(2);
-					itemsB2 = dw.zmy(itemsB2, cd.zgr(292799));
+					itemsB2 = string.Concat(itemsB2, cd.zgr(292799));
 				}
 				if (kz.aaaw(uei))
 				{
 					countB2 += cg.zgv(2);
-					itemsB2 = dw.zmy(itemsB2, cd.zgr(292767));
+					itemsB2 = string.Concat(itemsB2, cd.zgr(292767));
 				}
 				if (kz.aaaw(ufd))
 				{
 					countB3 += cg.zgv(2);
-					itemsB3 = dw.zmy(itemsB3, cd.zgr(287203));
+					itemsB3 = string.Concat(itemsB3, cd.zgr(287203));
 				}
 				if (kz.aaaw(uex))
 				{
 					countB3 += cg.zgv(2);
-					itemsB3 = dw.zmy(itemsB3, cd.zgr(294756));
+					itemsB3 = string.Concat(itemsB3, cd.zgr(294756));
 				}
 				if (kz.aaaw(uek))
 				{
 					countB3 += cg.zgv(2);
-					itemsB3 = dw.zmy(itemsB3, cd.zgr(294836));
+					itemsB3 = string.Concat(itemsB3, cd.zgr(294836));
 				}
 				if (kz.aaaw(ueh))
 				{
 					countB3 += cg.zgv(2);
-					itemsB3 = dw.zmy(itemsB3, cd.zgr(294827));
+					itemsB3 = string.Concat(itemsB3, cd.zgr(294827));
 				}
 				if (kz.aaaw(ueg))
 				{
 					countB3 += cg.zgv(2);
-					itemsB3 = dw.zmy(itemsB3, cd.zgr(293392));
+					itemsB3 = string.Concat(itemsB3, cd.zgr(293392));
 				}
 				if (kz.aaaw(uef))
 				{
 					countB3 += cg.zgv(2);
-					itemsB3 = dw.zmy(itemsB3, cd.zgr(293491));
+					itemsB3 = string.Concat(itemsB3, cd.zgr(293491));
 				}
 				if (kz.aaaw(uee))
 				{
 					countB3 += cg.zgv(2);
-					itemsB3 = dw.zmy(itemsB3, cd.zgr(293462));
+					itemsB3 = string.Concat(itemsB3, cd.zgr(293462));
 				}
 				if (kz.aaaw(ued))
 				{
 					countB3 += cg.zgv(2);
-					itemsB3 = dw.zmy(itemsB3, cd.zgr(293559));
+					itemsB3 = string.Concat(itemsB3, cd.zgr(293559));
 				}
 				if (kz.aaaw(uec))
 				{
 					countB3 += cg.zgv(2);
-					itemsB3 = dw.zmy(itemsB3, cd.zgr(292660));
+					itemsB3 = string.Concat(itemsB3, cd.zgr(292660));
 				}
 				if (kz.aaaw(ueb))
 				{
 					countB3 += cg.zgv(2);
-					itemsB3 = dw.zmy(itemsB3, cd.zgr(292677));
+					itemsB3 = string.Concat(itemsB3, cd.zgr(292677));
 				}
 				if (kz.aaaw(uea))
 				{
 					countB3 += cg.zgv(2);
-					itemsB3 = dw.zmy(itemsB3, cd.zgr(292799));
+					itemsB3 = string.Concat(itemsB3, cd.zgr(292799));
 				}
 				if (kz.aaaw(udz))
 				{
 					countB3 += cg.zgv(2);
-					itemsB3 = dw.zmy(itemsB3, cd.zgr(292767));
+					itemsB3 = string.Concat(itemsB3, cd.zgr(292767));
 				}
 				// The output rules and lead-in keys are the same as for A1 to A3, so the B rows
 				// differ from the A rows only in the item lists.
@@ -1023,27 +1023,27 @@ namespace SharedResources
 					{
 						if (countB1 == cg.zgv(2))
 						{
-							che.afsy()[rowIndexB] = dv.zmw(new string[] { che.afsy()[rowIndexB], ehc.ajss(), cd.zgr(262149), re.aanc(itemsB1, countB1), cd.zgr(265295) });
+							che.afsy()[rowIndexB] = string.Concat(new string[] { che.afsy()[rowIndexB], ehc.ajss(), cd.zgr(262149), Global.Lista_Formatada(itemsB1, countB1), cd.zgr(265295) });
 						}
 						else
 						{
-							che.afsy()[rowIndexB] = dv.zmw(new string[] { che.afsy()[rowIndexB], ehc.ajss(), cd.zgr(262241), re.aanc(itemsB1, countB1), cd.zgr(265295) });
+							che.afsy()[rowIndexB] = string.Concat(new string[] { che.afsy()[rowIndexB], ehc.ajss(), cd.zgr(262241), Global.Lista_Formatada(itemsB1, countB1), cd.zgr(265295) });
 						}
 					}
 					if (countB2 > cg.zgv(0))
 					{
 						if (countB2 == cg.zgv(2))
 						{
-							che.afsy()[rowIndexB] = dv.zmw(new string[] { che.afsy()[rowIndexB], ehc.ajss(), cd.zgr(262326), re.aanc(itemsB2, countB2), cd.zgr(265295) });
+							che.afsy()[rowIndexB] = string.Concat(new string[] { che.afsy()[rowIndexB], ehc.ajss(), cd.zgr(262326), Global.Lista_Formatada(itemsB2, countB2), cd.zgr(265295) });
 						}
 						else
 						{
-							che.afsy()[rowIndexB] = dv.zmw(new string[] { che.afsy()[rowIndexB], ehc.ajss(), cd.zgr(262338), re.aanc(itemsB2, countB2), cd.zgr(265295) });
+							che.afsy()[rowIndexB] = string.Concat(new string[] { che.afsy()[rowIndexB], ehc.ajss(), cd.zgr(262338), Global.Lista_Formatada(itemsB2, countB2), cd.zgr(265295) });
 						}
 					}
 					if (countB3 > cg.zgv(0))
 					{
-						che.afsy()[rowIndexB] = dv.zmw(new string[] { che.afsy()[rowIndexB], ehc.ajss(), cd.zgr(270201), re.aanc(itemsB3, countB3), cd.zgr(265295) });
+						che.afsy()[rowIndexB] = string.Concat(new string[] { che.afsy()[rowIndexB], ehc.ajss(), cd.zgr(270201), Global.Lista_Formatada(itemsB3, countB3), cd.zgr(265295) });
 					}
 				}
 				// B4 mirrors A4 but without A4's extra first item. Its suffix options are ufk and
@@ -1053,82 +1053,82 @@ namespace SharedResources
 				if (kz.aaaw(ubk))
 				{
 					countB4 += cg.zgv(2);
-					itemsB4 = dw.zmy(itemsB4, cd.zgr(287203));
+					itemsB4 = string.Concat(itemsB4, cd.zgr(287203));
 				}
 				if (kz.aaaw(ubj))
 				{
 					countB4 += cg.zgv(2);
-					itemsB4 = dw.zmy(itemsB4, cd.zgr(294756));
+					itemsB4 = string.Concat(itemsB4, cd.zgr(294756));
 				}
 				if (kz.aaaw(ubg))
 				{
 					countB4 += cg.zgv(2);
-					itemsB4 = dw.zmy(itemsB4, cd.zgr(294836));
+					itemsB4 = string.Concat(itemsB4, cd.zgr(294836));
 				}
 				if (kz.aaaw(ubf))
 				{
 					countB4 += cg.zgv(2);
-					itemsB4 = dw.zmy(itemsB4, cd.zgr(294827));
+					itemsB4 = string.Concat(itemsB4, cd.zgr(294827));
 				}
 				if (kz.aaaw(ube))
 				{
 					countB4 += cg.zgv(2);
-					itemsB4 = dw.zmy(itemsB4, cd.zgr(293392));
+					itemsB4 = string.Concat(itemsB4, cd.zgr(293392));
 				}
 				if (kz.aaaw(ubi))
 				{
 					countB4 += cg.zgv(2);
-					itemsB4 = dw.zmy(itemsB4, cd.zgr(293491));
+					itemsB4 = string.Concat(itemsB4, cd.zgr(293491));
 				}
 				if (kz.aaaw(ubd))
 				{
 					countB4 += cg.zgv(2);
-					itemsB4 = dw.zmy(itemsB4, cd.zgr(293462));
+					itemsB4 = string.Concat(itemsB4, cd.zgr(293462));
 				}
 				if (kz.aaaw(uaz))
 				{
 					countB4 += cg.zgv(2);
-					itemsB4 = dw.zmy(itemsB4, cd.zgr(293559));
+					itemsB4 = string.Concat(itemsB4, cd.zgr(293559));
 				}
 				if (kz.aaaw(ubc))
 				{
 					countB4 += cg.zgv(2);
-					itemsB4 = dw.zmy(itemsB4, cd.zgr(292660));
+					itemsB4 = string.Concat(itemsB4, cd.zgr(292660));
 				}
 				if (kz.aaaw(ubh))
 				{
 					countB4 += cg.zgv(2);
-					itemsB4 = dw.zmy(itemsB4, cd.zgr(292677));
+					itemsB4 = string.Concat(itemsB4, cd.zgr(292677));
 				}
 				if (kz.aaaw(ubb))
 				{
 					countB4 += cg.zgv(2);
-					itemsB4 = dw.zmy(itemsB4, cd.zgr(292799));
+					itemsB4 = string.Concat(itemsB4, cd.zgr(292799));
 				}
 				if (kz.aaaw(uba))
 				{
 					countB4 += cg.zgv(2);
-					itemsB4 = dw.zmy(itemsB4, cd.zgr(292767));
+					itemsB4 = string.Concat(itemsB4, cd.zgr(292767));
 				}
 				if (countB4 > cg.zgv(0))
 				{
 					if (countB4 == cg.zgv(2))
 					{
-						che.afsy()[rowIndexB] = el.zoc(che.afsy()[rowIndexB], ehc.ajss(), cd.zgr(270323), re.aanc(itemsB4, countB4));
+						che.afsy()[rowIndexB] = string.Concat(che.afsy()[rowIndexB], ehc.ajss(), cd.zgr(270323), Global.Lista_Formatada(itemsB4, countB4));
 					}
 					else
 					{
-						che.afsy()[rowIndexB] = el.zoc(che.afsy()[rowIndexB], ehc.ajss(), cd.zgr(269920), re.aanc(itemsB4, countB4));
+						che.afsy()[rowIndexB] = string.Concat(che.afsy()[rowIndexB], ehc.ajss(), cd.zgr(269920), Global.Lista_Formatada(itemsB4, countB4));
 					}
 					if (kz.aaaw(ufk))
 					{
-						che.afsy()[rowIndexB] = dw.zmy(che.afsy()[rowIndexB], cd.zgr(269999));
+						che.afsy()[rowIndexB] = string.Concat(che.afsy()[rowIndexB], cd.zgr(269999));
 					}
 					if (kz.aaaw(ufj))
 					{
-						che.afsy()[rowIndexB] = dw.zmy(che.afsy()[rowIndexB], cd.zgr(270064));
+						che.afsy()[rowIndexB] = string.Concat(che.afsy()[rowIndexB], cd.zgr(270064));
 					}
-					che.afsy()[rowIndexB] = dw.zmy(che.afsy()[rowIndexB], cd.zgr(265295));
+					che.afsy()[rowIndexB] = string.Concat(che.afsy()[rowIndexB], cd.zgr(265295));
 				}
 				// The B5/B6 pair uses the same three-case logic and the same lead-in and closer
 				// keys as A5/A6, with the twelve B item keys.
@@ -1139,122 +1139,122 @@ namespace SharedResources
 				if (kz.aaaw(udx))
 				{
 					countB5 += cg.zgv(2);
-					itemsB5 = dw.zmy(itemsB5, cd.zgr(287203));
+					itemsB5 = string.Concat(itemsB5, cd.zgr(287203));
 				}
 				if (kz.aaaw(udw))
 				{
 					countB5 += cg.zgv(2);
-					itemsB5 = dw.zmy(itemsB5, cd.zgr(294756));
+					itemsB5 = string.Concat(itemsB5, cd.zgr(294756));
 				}
 				if (kz.aaaw(udv))
 				{
 					countB5 += cg.zgv(2);
-					itemsB5 = dw.zmy(itemsB5, cd.zgr(294836));
+					itemsB5 = string.Concat(itemsB5, cd.zgr(294836));
 				}
 				if (kz.aaaw(udu))
 				{
 					countB5 += cg.zgv(2);
-					itemsB5 = dw.zmy(itemsB5, cd.zgr(294827));
+					itemsB5 = string.Concat(itemsB5, cd.zgr(294827));
 				}
 				if (kz.aaaw(udt))
 				{
 					countB5 += cg.zgv(2);
-					itemsB5 = dw.zmy(itemsB5, cd.zgr(293392));
+					itemsB5 = string.Concat(itemsB5, cd.zgr(293392));
 				}
 				if (kz.aaaw(udr))
 				{
 					countB5 += cg.zgv(2);
-					itemsB5 = dw.zmy(itemsB5, cd.zgr(293491));
+					itemsB5 = string.Concat(itemsB5, cd.zgr(293491));
 				}
 				if (kz.aaaw(udq))
 				{
 					countB5 += cg.zgv(2);
-					itemsB5 = dw.zmy(itemsB5, cd.zgr(293462));
+					itemsB5 = string.Concat(itemsB5, cd.zgr(293462));
 				}
 				if (kz.aaaw(udp))
 				{
 					countB5 += cg.zgv(2);
-					itemsB5 = dw.zmy(itemsB5, cd.zgr(293559));
+					itemsB5 = string.Concat(itemsB5, cd.zgr(293559));
 				}
 				if (kz.aaaw(udo))
 				{
 					countB5 += cg.zgv(2);
-					itemsB5 = dw.zmy(itemsB5, cd.zgr(292660));
+					itemsB5 = string.Concat(itemsB5, cd.zgr(292660));
 				}
 				if (kz.aaaw(udl))
 				{
 					countB5 += cg.zgv(2);
-					itemsB5 = dw.zmy(itemsB5, cd.zgr(292677));
+					itemsB5 = string.Concat(itemsB5, cd.zgr(292677));
 				}
 				if (kz.aaaw(udm))
 				{
 					countB5 += cg.zgv(2);
-					itemsB5 = dw.zmy(itemsB5, cd.zgr(292799));
+					itemsB5 = string.Concat(itemsB5, cd.zgr(292799));
 				}
 				if (kz.aaaw(udn))
 				{
 					countB5 += cg.zgv(2);
-					itemsB5 = dw.zmy(itemsB5, cd.zgr(292767));
+					itemsB5 = string.Concat(itemsB5, cd.zgr(292767));
 				}
 				if (kz.aaaw(uds))
 				{
 					countB6 += cg.zgv(2);
-					itemsB6 = dw.zmy(itemsB6, cd.zgr(287203));
+					itemsB6 = string.Concat(itemsB6, cd.zgr(287203));
 				}
 				if (kz.aaaw(udk))
 				{
 					countB6 += cg.zgv(2);
-					itemsB6 = dw.zmy(itemsB6, cd.zgr(294756));
+					itemsB6 = string.Concat(itemsB6, cd.zgr(294756));
 				}
 				if (kz.aaaw(udb))
 				{
 					countB6 += cg.zgv(2);
-					itemsB6 = dw.zmy(itemsB6, cd.zgr(294836));
+					itemsB6 = string.Concat(itemsB6, cd.zgr(294836));
 				}
 				if (kz.aaaw(udc))
 				{
 					countB6 += cg.zgv(2);
-					itemsB6 = dw.zmy(itemsB6, cd.zgr(294827));
+					itemsB6 = string.Concat(itemsB6, cd.zgr(294827));
 				}
 				if (kz.aaaw(udd))
 				{
 					countB6 += cg.zgv(2);
-					itemsB6 = dw.zmy(itemsB6, cd.zgr(293392));
+					itemsB6 = string.Concat(itemsB6, cd.zgr(293392));
 				}
 				if (kz.aaaw(ude))
 				{
 					countB6 += cg.zgv(2);
-					itemsB6 = dw.zmy(itemsB6, cd.zgr(293491));
+					itemsB6 = string.Concat(itemsB6, cd.zgr(293491));
 				}
 				if (kz.aaaw(udf))
 				{
 					countB6 += cg.zgv(2);
-					itemsB6 = dw.zmy(itemsB6, cd.zgr(293462));
+					itemsB6 = string.Concat(itemsB6, cd.zgr(293462));
 				}
 				if (kz.aaaw(udg))
 				{
 					countB6 += cg.zgv(2);
-					itemsB6 = dw.zmy(itemsB6, cd.zgr(293559));
+					itemsB6 = string.Concat(itemsB6, cd.zgr(293559));
 				}
 				if (kz.aaaw(udh))
 				{
 					countB6 += cg.zgv(2);
-					itemsB6 = dw.zmy(itemsB6, cd.zgr(292660));
+					itemsB6 = string.Concat(itemsB6, cd.zgr(292660));
 				}
 				if (kz.aaaw(udi))
 				{
 					countB6 += cg.zgv(2);
-					itemsB6 = dw.zmy(itemsB6, cd.zgr(292677));
+					itemsB6 = string.Concat(itemsB6, cd.zgr(292677));
 				}
 				if (kz.aaaw(udj))
 				{
 					countB6 += cg.zgv(2);
-					itemsB6 = dw.zmy(itemsB6, cd.zgr(292799));
+					itemsB6 = string.Concat(itemsB6, cd.zgr(292799));
 				}
 				if (kz.aaaw(uda))
 				{
 					countB6 += cg.zgv(2);
-					itemsB6 = dw.zmy(itemsB6, cd.zgr(292767));
+					itemsB6 = string.Concat(itemsB6, cd.zgr(292767));
 				}
 				if (countB5 > cg.zgv(0) || countB6 > cg.zgv(0))
 				{
@@ -1262,50 +1262,50 @@ namespace SharedResources
 					{
 						if (countB5 == cg.zgv(2))
 						{
-							che.afsy()[rowIndexB] = dv.zmw(new string[] { che.afsy()[rowIndexB], ehc.ajss(), cd.zgr(268936), re.aanc(itemsB5, countB5), cd.zgr(268092) });
+							che.afsy()[rowIndexB] = string.Concat(new string[] { che.afsy()[rowIndexB], ehc.ajss(), cd.zgr(268936), Global.Lista_Formatada(itemsB5, countB5), cd.zgr(268092) });
 						}
 						else
 						{
-							che.afsy()[rowIndexB] = dv.zmw(new string[] { che.afsy()[rowIndexB], ehc.ajss(), cd.zgr(268156), re.aanc(itemsB5, countB5), cd.zgr(268092) });
+							che.afsy()[rowIndexB] = string.Concat(new string[] { che.afsy()[rowIndexB], ehc.ajss(), cd.zgr(268156), Global.Lista_Formatada(itemsB5, countB5), cd.zgr(268092) });
 						}
 					}
 					if (countB6 > cg.zgv(0) && countB5 == 0)
 					{
 						if (countB6 == cg.zgv(2))
 						{
-							che.afsy()[rowIndexB] = dv.zmw(new string[] { che.afsy()[rowIndexB], ehc.ajss(), cd.zgr(268936), re.aanc(itemsB6, countB6), cd.zgr(268179) });
+							che.afsy()[rowIndexB] = string.Concat(new string[] { che.afsy()[rowIndexB], ehc.ajss(), cd.zgr(268936), Global.Lista_Formatada(itemsB6, countB6), cd.zgr(268179) });
 						}
 						else
 						{
-							che.afsy()[rowIndexB] = dv.zmw(new string[] { che.afsy()[rowIndexB], ehc.ajss(), cd.zgr(268156), re.aanc(itemsB6, countB6), cd.zgr(268179) });
+							che.afsy()[rowIndexB] = string.Concat(new string[] { che.afsy()[rowIndexB], ehc.ajss(), cd.zgr(268156), Global.Lista_Formatada(itemsB6, countB6), cd.zgr(268179) });
 						}
 					}
 					if (countB5 > cg.zgv(0) && countB6 > cg.zgv(0))
 					{
 						if (countB5 == cg.zgv(2))
 						{
-							che.afsy()[rowIndexB] = dv.zmw(new string[] { che.afsy()[rowIndexB], ehc.ajss(), cd.zgr(268936), re.aanc(itemsB5, countB5), cd.zgr(267816) });
+							che.afsy()[rowIndexB] = string.Concat(new string[] { che.afsy()[rowIndexB], ehc.ajss(), cd.zgr(268936), Global.Lista_Formatada(itemsB5, countB5), cd.zgr(267816) });
 						}
 						else
 						{
-							che.afsy()[rowIndexB] = dv.zmw(new string[] { che.afsy()[rowIndexB], ehc.ajss(), cd.zgr(267866), re.aanc(itemsB5, countB5), cd.zgr(267816) });
+							che.afsy()[rowIndexB] = string.Concat(new string[] { che.afsy()[rowIndexB], ehc.ajss(), cd.zgr(267866), Global.Lista_Formatada(itemsB5, countB5), cd.zgr(267816) });
 						}
 						if (countB6 == cg.zgv(2))
 						{
-							che.afsy()[rowIndexB] = el.zoc(che.afsy()[rowIndexB], cd.zgr(268018), re.aanc(itemsB6, countB6), cd.zgr(268179));
+							che.afsy()[rowIndexB] = string.Concat(che.afsy()[rowIndexB], cd.zgr(268018), Global.Lista_Formatada(itemsB6, countB6), cd.zgr(268179));
 						}
 						else
 						{
-							che.afsy()[rowIndexB] = el.zoc(che.afsy()[rowIndexB], cd.zgr(266970), re.aanc(itemsB6, countB6), cd.zgr(268179));
+							che.afsy()[rowIndexB] = string.Concat(che.afsy()[rowIndexB], cd.zgr(266970), Global.Lista_Formatada(itemsB6, countB6), cd.zgr(268179));
 						}
 					}
-					che.afsy()[rowIndexB] = dw.zmy(che.afsy()[rowIndexB], cd.zgr(265295));
+					che.afsy()[rowIndexB] = string.Concat(che.afsy()[rowIndexB], cd.zgr(265295));
 				}
 				// A single phrase placed before the B7 list; it appears in the row whatever the
 				// group counts are.
 				if (kz.aaaw(ucx))
 				{
-					che.afsy()[rowIndexB] = db.zkc(che.afsy()[rowIndexB], ehc.ajss(), o.fvs);
+					che.afsy()[rowIndexB] = string.Concat(che.afsy()[rowIndexB], ehc.ajss(), o.fvs);
 				}
 				// B7 has twelve options with keys of its own. The last key, cd.zgr(279954),
 				// reappears as the first item of C10.
@@ -1314,62 +1314,62 @@ namespace SharedResources
 				if (kz.aaaw(ucw))
 				{
 					countB7 += cg.zgv(2);
-					itemsB7 = dw.zmy(itemsB7, cd.zgr(282285));
+					itemsB7 = string.Concat(itemsB7, cd.zgr(282285));
 				}
 				if (kz.aaaw(ucv))
 				{
 					countB7 += cg.zgv(2);
-					itemsB7 = dw.zmy(itemsB7, cd.zgr(282354));
+					itemsB7 = string.Concat(itemsB7, cd.zgr(282354));
 				}
 				if (kz.aaaw(ucs))
 				{
 					countB7 += cg.zgv(2);
-					itemsB7 = dw.zmy(itemsB7, cd.zgr(282343));
+					itemsB7 = string.Concat(itemsB7, cd.zgr(282343));
 				}
 				if (kz.aaaw(ucr))
 				{
 					countB7 += cg.zgv(2);
-					itemsB7 = dw.zmy(itemsB7, cd.zgr(281933));
+					itemsB7 = string.Concat(itemsB7, cd.zgr(281933));
 				}
 				if (kz.aaaw(ucq))
 				{
 					countB7 += cg.zgv(2);
-					itemsB7 = dw.zmy(itemsB7, cd.zgr(280112));
+					itemsB7 = string.Concat(itemsB7, cd.zgr(280112));
 				}
 				if (kz.aaaw(ucu))
 				{
 					countB7 += cg.zgv(2);
-					itemsB7 = dw.zmy(itemsB7, cd.zgr(280151));
+					itemsB7 = string.Concat(itemsB7, cd.zgr(280151));
 				}
 				if (kz.aaaw(ucp))
 				{
 					countB7 += cg.zgv(2);
-					itemsB7 = dw.zmy(itemsB7, cd.zgr(280136));
+					itemsB7 = string.Concat(itemsB7, cd.zgr(280136));
 				}
 				if (kz.aaaw(ucl))
 				{
 					countB7 += cg.zgv(2);
-					itemsB7 = dw.zmy(itemsB7, cd.zgr(280217));
+					itemsB7 = string.Concat(itemsB7, cd.zgr(280217));
 				}
 				if (kz.aaaw(uco))
 				{
 					countB7 += cg.zgv(2);
-					itemsB7 = dw.zmy(itemsB7, cd.zgr(279923));
+					itemsB7 = string.Concat(itemsB7, cd.zgr(279923));
 				}
 				if (kz.aaaw(uct))
 				{
 					countB7 += cg.zgv(2);
-					itemsB7 = dw.zmy(itemsB7, cd.zgr(279890));
+					itemsB7 = string.Concat(itemsB7, cd.zgr(279890));
 				}
 				if (kz.aaaw(ucn))
 				{
 					countB7 += cg.zgv(2);
-					itemsB7 = dw.zmy(itemsB7, cd.zgr(279986));
+					itemsB7 = string.Concat(itemsB7, cd.zgr(279986));
 				}
 				if (kz.aaaw(ucm))
 				{
 					countB7 += cg.zgv(2);
-					itemsB7 = dw.zmy(itemsB7, cd.zgr(279954));
+					itemsB7 = string.Concat(itemsB7, cd.zgr(279954));
 				}
 				// The singular lead-in matches A7's, while the plural one, cd.zgr(280028), is
 				// specific to B7. The closer follows separately.
@@ -1377,93 +1377,93 @@ namespace SharedResources
 				{
 					if (countB7 == cg.zgv(2))
 					{
-						che.afsy()[rowIndexB] = el.zoc(che.afsy()[rowIndexB], ehc.ajss(), cd.zgr(290277), re.aanc(itemsB7, countB7));
+						che.afsy()[rowIndexB] = string.Concat(che.afsy()[rowIndexB], ehc.ajss(), cd.zgr(290277), Global.Lista_Formatada(itemsB7, countB7));
 					}
 					else
 					{
-						che.afsy()[rowIndexB] = el.zoc(che.afsy()[rowIndexB], ehc.ajss(), cd.zgr(280028), re.aanc(itemsB7, countB7));
+						che.afsy()[rowIndexB] = string.Concat(che.afsy()[rowIndexB], ehc.ajss(), cd.zgr(280028), Global.Lista_Formatada(itemsB7, countB7));
 					}
-					che.afsy()[rowIndexB] = dw.zmy(che.afsy()[rowIndexB], cd.zgr(265295));
+					che.afsy()[rowIndexB] = string.Concat(che.afsy()[rowIndexB], cd.zgr(265295));
 				}
 				// A single phrase, followed by the B8 group. B8 has its own lead-ins,
 				// cd.zgr(279297) and cd.zgr(279444), and no suffix options.
 				if (kz.aaaw(ugr))
 				{
-					che.afsy()[rowIndexB] = db.zkc(che.afsy()[rowIndexB], ehc.ajss(), o.fvg);
+					che.afsy()[rowIndexB] = string.Concat(che.afsy()[rowIndexB], ehc.ajss(), o.fvg);
 				}
 				int countB8 = cg.zgv(0);
 				string itemsB8 = string.Empty;
 				if (kz.aaaw(ugq))
 				{
 					countB8 += cg.zgv(2);
-					itemsB8 = dw.zmy(itemsB8, cd.zgr(287203));
+					itemsB8 = string.Concat(itemsB8, cd.zgr(287203));
 				}
 				if (kz.aaaw(ugp))
 				{
 					countB8 += cg.zgv(2);
-					itemsB8 = dw.zmy(itemsB8, cd.zgr(294756));
+					itemsB8 = string.Concat(itemsB8, cd.zgr(294756));
 				}
 				if (kz.aaaw(ugm))
 				{
 					countB8 += cg.zgv(2);
-					itemsB8 = dw.zmy(itemsB8, cd.zgr(294836));
+					itemsB8 = string.Concat(itemsB8, cd.zgr(294836));
 				}
 				if (kz.aaaw(ugl))
 				{
 					countB8 += cg.zgv(2);
-					itemsB8 = dw.zmy(itemsB8, cd.zgr(294827));
+					itemsB8 = string.Concat(itemsB8, cd.zgr(294827));
 				}
 				if (kz.aaaw(ugk))
 				{
 					countB8 += cg.zgv(2);
-					itemsB8 = dw.zmy(itemsB8, cd.zgr(293392));
+					itemsB8 = string.Concat(itemsB8, cd.zgr(293392));
 				}
 				if (kz.aaaw(ugo))
 				{
 					countB8 += cg.zgv(2);
-					itemsB8 = dw.zmy(itemsB8, cd.zgr(293491));
+					itemsB8 = string.Concat(itemsB8, cd.zgr(293491));
 				}
 				if (kz.aaaw(ugj))
 				{
 					countB8 += cg.zgv(2);
-					itemsB8 = dw.zmy(itemsB8, cd.zgr(293462));
+					itemsB8 = string.Concat(itemsB8, cd.zgr(293462));
 				}
 				if (kz.aaaw(ugf))
 				{
 					countB8 += cg.zgv(2);
-					itemsB8 = dw.zmy(itemsB8, cd.zgr(293559));
+					itemsB8 = string.Concat(itemsB8, cd.zgr(293559));
 				}
 				if (kz.aaaw(ugi))
 				{
 					countB8 += cg.zgv(2);
-					itemsB8 = dw.zmy(itemsB8, cd.zgr(292660));
+					itemsB8 = string.Concat(itemsB8, cd.zgr(292660));
 				}
 				if (kz.aaaw(ugn))
 				{
 					countB8 += cg.zgv(2);
-					itemsB8 = dw.zmy(itemsB8, cd.zgr(292677));
+					itemsB8 = string.Concat(itemsB8, cd.zgr(292677));
 				}
 				if (kz.aaaw(ugh))
 				{
 					countB8 += cg.zgv(2);
-					itemsB8 = dw.zmy(itemsB8, cd.zgr(292799));
+					itemsB8 = string.Concat(itemsB8, cd.zgr(292799));
 				}
 				if (kz.aaaw(ugg))
 				{
 					countB8 += cg.zgv(2);
-					itemsB8 = dw.zmy(itemsB8, cd.zgr(292767));
+					itemsB8 = string.Concat(itemsB8, cd.zgr(292767));
 				}
 				if (countB8 > cg.zgv(0))
 				{
 					if (countB8 == cg.zgv(2))
 					{
-						che.afsy()[rowIndexB] = el.zoc(che.afsy()[rowIndexB], ehc.ajss(), cd.zgr(279297), re.aanc(itemsB8, countB8));
+						che.afsy()[rowIndexB] = string.Concat(che.afsy()[rowIndexB], ehc.ajss(), cd.zgr(279297), Global.Lista_Formatada(itemsB8, countB8));
 					}
 					else
 					{
-						che.afsy()[rowIndexB] = el.zoc(che.afsy()[rowIndexB], ehc.ajss(), cd.zgr(279444), re.aanc(itemsB8, countB8));
+						che.afsy()[rowIndexB] = string.Concat(che.afsy()[rowIndexB], ehc.ajss(), cd.zgr(279444), Global.Lista_Formatada(itemsB8, countB8));
 					}
-					che.afsy()[rowIndexB] = dw.zmy(che.afsy()[rowIndexB], cd.zgr(265295));
+					che.afsy()[rowIndexB] = string.Concat(che.afsy()[rowIndexB], cd.zgr(265295));
 				}
 			}
 			// Section C's opening phrase responds to either of two uap values, one of which is
@@ -1471,107 +1471,107 @@ namespace SharedResources
 			// phrase.
 			if (chq.aftw(uas))
 			{
-				if (ew.zoy(tr.aasc(uap), cd.zgr(275187)) || ew.zoy(tr.aasc(uap), cd.zgr(276381)))
+				if ((tr.aasc(uap) == cd.zgr(275187)) || (tr.aasc(uap) == cd.zgr(276381)))
 				{
-					che.afsy()[rowIndexC] = db.zkc(che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(279088));
+					che.afsy()[rowIndexC] = string.Concat(che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(279088));
 				}
 				if (kz.aaaw(umi))
 				{
-					che.afsy()[rowIndexC] = db.zkc(che.afsy()[rowIndexC], ehc.ajss(), o.fvz);
+					che.afsy()[rowIndexC] = string.Concat(che.afsy()[rowIndexC], ehc.ajss(), o.fvz);
 				}
 				if (kz.aaaw(umh))
 				{
-					che.afsy()[rowIndexC] = db.zkc(che.afsy()[rowIndexC], ehc.ajss(), o.fvy);
+					che.afsy()[rowIndexC] = string.Concat(che.afsy()[rowIndexC], ehc.ajss(), o.fvy);
 				}
 				if (kz.aaaw(umg))
 				{
-					che.afsy()[rowIndexC] = db.zkc(che.afsy()[rowIndexC], ehc.ajss(), o.fvw);
+					che.afsy()[rowIndexC] = string.Concat(che.afsy()[rowIndexC], ehc.ajss(), o.fvw);
 				}
 				// ume must have a value before anything is appended. The append uses the same keys
 				// as section A's two-value phrase and places the values of ume and umc.
 				if (kz.aaaw(umf))
 				{
-					if (em.zoe(tr.aasc(ume)))
+					if (string.IsNullOrEmpty(tr.aasc(ume)))
 					{
 						ld.aabe(cd.zgr(284790), akt.acae(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
 					}
-					che.afsy()[rowIndexC] = dv.zmw(new string[] { che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(274582), tr.aasc(ume), cd.zgr(274676), tr.aasc(umc), cd.zgr(265295) });
+					che.afsy()[rowIndexC] = string.Concat(new string[] { che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(274582), tr.aasc(ume), cd.zgr(274676), tr.aasc(umc), cd.zgr(265295) });
 				}
 				// ulz is required; the phrase keys match section B's una phrase. The next check
 				// reuses the same warning key cd.zgr(284559).
 				if (kz.aaaw(uma))
 				{
-					if (em.zoe(tr.aasc(ulz)))
+					if (string.IsNullOrEmpty(tr.aasc(ulz)))
 					{
 						ld.aabe(cd.zgr(284559), akt.acae(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
 					}
-					che.afsy()[rowIndexC] = dv.zmw(new string[] { che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(287934), tr.aasc(ulz), cd.zgr(287974), tr.aasc(ulx), cd.zgr(287943) });
+					che.afsy()[rowIndexC] = string.Concat(new string[] { che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(287934), tr.aasc(ulz), cd.zgr(287974), tr.aasc(ulx), cd.zgr(287943) });
 				}
 				// Same lead-in as section B's umv phrase, but closed with cd.zgr(284293) instead
 				// of cd.zgr(287517).
 				if (kz.aaaw(ulv))
 				{
-					if (em.zoe(tr.aasc(ulu)))
+					if (string.IsNullOrEmpty(tr.aasc(ulu)))
 					{
 						ld.aabe(cd.zgr(284559), akt.acae(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
 					}
-					che.afsy()[rowIndexC] = dv.zmw(new string[] { che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(287521), tr.aasc(ulu), cd.zgr(284293) });
+					che.afsy()[rowIndexC] = string.Concat(new string[] { che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(287521), tr.aasc(ulu), cd.zgr(284293) });
 				}
 				if (kz.aaaw(umb))
 				{
-					che.afsy()[rowIndexC] = db.zkc(che.afsy()[rowIndexC], ehc.ajss(), o.fvv);
+					che.afsy()[rowIndexC] = string.Concat(che.afsy()[rowIndexC], ehc.ajss(), o.fvv);
 				}
 				if (kz.aaaw(ulm))
 				{
-					che.afsy()[rowIndexC] = db.zkc(che.afsy()[rowIndexC], ehc.ajss(), o.fvx);
+					che.afsy()[rowIndexC] = string.Concat(che.afsy()[rowIndexC], ehc.ajss(), o.fvx);
 				}
 				if (kz.aaaw(uls))
 				{
-					if (em.zoe(tr.aasc(ulo)))
+					if (string.IsNullOrEmpty(tr.aasc(ulo)))
 					{
 						ld.aabe(cd.zgr(284380), akt.acae(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
 					}
-					che.afsy()[rowIndexC] = dv.zmw(new string[] { che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(265440), tr.aasc(ulo), cd.zgr(265295) });
+					che.afsy()[rowIndexC] = string.Concat(new string[] { che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(265440), tr.aasc(ulo), cd.zgr(265295) });
 				}
 				if (kz.aaaw(ulr))
 				{
-					che.afsy()[rowIndexC] = db.zkc(che.afsy()[rowIndexC], ehc.ajss(), o.fvq);
+					che.afsy()[rowIndexC] = string.Concat(che.afsy()[rowIndexC], ehc.ajss(), o.fvq);
 				}
 				if (kz.aaaw(ulq))
 				{
-					if (em.zoe(tr.aasc(uln)))
+					if (string.IsNullOrEmpty(tr.aasc(uln)))
 					{
 						ld.aabe(cd.zgr(284088), akt.acae(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
 					}
-					che.afsy()[rowIndexC] = dv.zmw(new string[] { che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(265028), tr.aasc(uln), cd.zgr(265295) });
+					che.afsy()[rowIndexC] = string.Concat(new string[] { che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(265028), tr.aasc(uln), cd.zgr(265295) });
 				}
 				if (kz.aaaw(ulp))
 				{
-					che.afsy()[rowIndexC] = db.zkc(che.afsy()[rowIndexC], ehc.ajss(), o.fvp);
+					che.afsy()[rowIndexC] = string.Concat(che.afsy()[rowIndexC], ehc.ajss(), o.fvp);
 				}
 				if (kz.aaaw(ufl))
 				{
-					che.afsy()[rowIndexC] = db.zkc(che.afsy()[rowIndexC], ehc.ajss(), o.fvm);
+					che.afsy()[rowIndexC] = string.Concat(che.afsy()[rowIndexC], ehc.ajss(), o.fvm);
 				}
 				// This required-value phrase is found only in section C. uih must have a value,
 				// and it is placed after cd.zgr(283863).
 				if (kz.aaaw(uii))
 				{
-					if (em.zoe(tr.aasc(uih)))
+					if (string.IsNullOrEmpty(tr.aasc(uih)))
 					{
 						ld.aabe(cd.zgr(283749), akt.acae(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
 					}
-					che.afsy()[rowIndexC] = dv.zmw(new string[] { che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(283863), tr.aasc(uih), cd.zgr(265295) });
+					che.afsy()[rowIndexC] = string.Concat(new string[] { che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(283863), tr.aasc(uih), cd.zgr(265295) });
 				}
 				if (kz.aaaw(unj))
 				{
-					che.afsy()[rowIndexC] = db.zkc(che.afsy()[rowIndexC], ehc.ajss(), o.fvj);
+					che.afsy()[rowIndexC] = string.Concat(che.afsy()[rowIndexC], ehc.ajss(), o.fvj);
 				}
 				// C1 to C8 share five item keys in the same order, so these lists can never hold
 				// more than five items each.
@@ -1584,77 +1584,77 @@ namespace SharedResources
 				if (kz.aaaw(ugb))
 				{
 					countC1 += cg.zgv(2);
-					itemsC1 = dw.zmy(itemsC1, cd.zgr(283400));
+					itemsC1 = string.Concat(itemsC1, cd.zgr(283400));
 				}
 				if (kz.aaaw(uga))
 				{
 					countC1 += cg.zgv(2);
-					itemsC1 = dw.zmy(itemsC1, cd.zgr(283478));
+					itemsC1 = string.Concat(itemsC1, cd.zgr(283478));
 				}
 				if (kz.aaaw(ufz))
 				{
 					countC1 += cg.zgv(2);
-					itemsC1 = dw.zmy(itemsC1, cd.zgr(283371));
+					itemsC1 = string.Concat(itemsC1, cd.zgr(283371));
 				}
 				if (kz.aaaw(ufy))
 				{
 					countC1 += cg.zgv(2);
-					itemsC1 = dw.zmy(itemsC1, cd.zgr(283063));
+					itemsC1 = string.Concat(itemsC1, cd.zgr(283063));
 				}
 				if (kz.aaaw(ufx))
 				{
 					countC1 += cg.zgv(2);
-					itemsC1 = dw.zmy(itemsC1, cd.zgr(283050));
+					itemsC1 = string.Concat(itemsC1, cd.zgr(283050));
 				}
 				if (kz.aaaw(ufv))
 				{
 					countC2 += cg.zgv(2);
-					itemsC2 = dw.zmy(itemsC2, cd.zgr(283400));
+					itemsC2 = string.Concat(itemsC2, cd.zgr(283400));
 				}
 				if (kz.aaaw(ufu))
 				{
 					countC2 += cg.zgv(2);
-					itemsC2 = dw.zmy(itemsC2, cd.zgr(283478));
+					itemsC2 = string.Concat(itemsC2, cd.zgr(283478));
 				}
 				if (kz.aaaw(uft))
 				{
 					countC2 += cg.zgv(2);
-					itemsC2 = dw.zmy(itemsC2, cd.zgr(283371));
+					itemsC2 = string.Concat(itemsC2, cd.zgr(283371));
 				}
 				if (kz.aaaw(ufs))
 				{
 					countC2 += cg.zgv(2);
-					itemsC2 = dw.zmy(itemsC2, cd.zgr(283063));
+					itemsC2 = string.Concat(itemsC2, cd.zgr(283063));
 				}
 				if (kz.aaaw(ufr))
 				{
 					countC2 += cg.zgv(2);
-					itemsC2 = dw.zmy(itemsC2, cd.zgr(283050));
+					itemsC2 = string.Concat(itemsC2, cd.zgr(283050));
 				}
 				if (kz.aaaw(ufw))
 				{
 					countC3 += cg.zgv(2);
-					itemsC3 = dw.zmy(itemsC3, cd.zgr(283400));
+					itemsC3 = string.Concat(itemsC3, cd.zgr(283400));
 				}
 				if (kz.aaaw(ufq))
 				{
 					countC3 += cg.zgv(2);
-					itemsC3 = dw.zmy(itemsC3, cd.zgr(283478));
+					itemsC3 = string.Concat(itemsC3, cd.zgr(283478));
 				}
 				if (kz.aaaw(ufp))
 				{
 					countC3 += cg.zgv(2);
-					itemsC3 = dw.zmy(itemsC3, cd.zgr(283371));
+					itemsC3 = string.Concat(itemsC3, cd.zgr(283371));
 				}
 				if (kz.aaaw(ufo))
 				{
 					countC3 += cg.zgv(2);
-					itemsC3 = dw.zmy(itemsC3, cd.zgr(283063));
+					itemsC3 = string.Concat(itemsC3, cd.zgr(283063));
 				}
 				if (kz.aaaw(ufn))
 				{
 					countC3 += cg.zgv(2);
-					itemsC3 = dw.zmy(itemsC3, cd.zgr(283050));
+					itemsC3 = string.Concat(itemsC3, cd.zgr(283050));
 				}
 				if (countC1 > cg.zgv(0) || countC2 > cg.zgv(0) || countC3 > cg.zgv(0))
 				{
@@ -1662,27 +1662,27 @@ namespace SharedResources
 					{
 						if (countC1 == cg.zgv(2))
 						{
-							che.afsy()[rowIndexC] = dv.zmw(new string[] { che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(262149), re.aanc(itemsC1, countC1), cd.zgr(265295) });
+							che.afsy()[rowIndexC] = string.Concat(new string[] { che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(262149), Global.Lista_Formatada(itemsC1, countC1), cd.zgr(265295) });
 						}
 						else
 						{
-							che.afsy()[rowIndexC] = dv.zmw(new string[] { che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(262241), re.aanc(itemsC1, countC1), cd.zgr(265295) });
+							che.afsy()[rowIndexC] = string.Concat(new string[] { che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(262241), Global.Lista_Formatada(itemsC1, countC1), cd.zgr(265295) });
 						}
 					}
 					if (countC2 > cg.zgv(0))
 					{
 						if (countC2 == cg.zgv(2))
 						{
-							che.afsy()[rowIndexC] = dv.zmw(new string[] { che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(262326), re.aanc(itemsC2, countC2), cd.zgr(265295) });
+							che.afsy()[rowIndexC] = string.Concat(new string[] { che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(262326), Global.Lista_Formatada(itemsC2, countC2), cd.zgr(265295) });
 						}
 						else
 						{
-							che.afsy()[rowIndexC] = dv.zmw(new string[] { che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(262338), re.aanc(itemsC2, countC2), cd.zgr(265295) });
+							che.afsy()[rowIndexC] = string.Concat(new string[] { che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(262338), Global.Lista_Formatada(itemsC2, countC2), cd.zgr(265295) });
 						}
 					}
 					if (countC3 > cg.zgv(0))
 					{
-						che.afsy()[rowIndexC] = dv.zmw(new string[] { che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(270201), re.aanc(itemsC3, countC3), cd.zgr(265295) });
+						che.afsy()[rowIndexC] = string.Concat(new string[] { che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(270201), Global.Lista_Formatada(itemsC3, countC3), cd.zgr(265295) });
 					}
 				}
 				int countC4 = cg.zgv(0);
@@ -1690,27 +1690,27 @@ namespace SharedResources
 				if (kz.aaaw(ubq))
 				{
 					countC4 += cg.zgv(2);
-					itemsC4 = dw.zmy(itemsC4, cd.zgr(283400));
+					itemsC4 = string.Concat(itemsC4, cd.zgr(283400));
 				}
 				if (kz.aaaw(ubp))
 				{
 					countC4 += cg.zgv(2);
-					itemsC4 = dw.zmy(itemsC4, cd.zgr(283478));
+					itemsC4 = string.Concat(itemsC4, cd.zgr(283478));
 				}
 				if (kz.aaaw(ubo))
 				{
 					countC4 += cg.zgv(2);
-					itemsC4 = dw.zmy(itemsC4, cd.zgr(283371));
+					itemsC4 = string.Concat(itemsC4, cd.zgr(283371));
 				}
 				if (kz.aaaw(ubn))
 				{
 					countC4 += cg.zgv(2);
-					itemsC4 = dw.zmy(itemsC4, cd.zgr(283063));
+					itemsC4 = string.Concat(itemsC4, cd.zgr(283063));
 				}
 				if (kz.aaaw(ubm))
 				{
 					countC4 += cg.zgv(2);
-					itemsC4 = dw.zmy(itemsC4, cd.zgr(283050));
+					itemsC4 = string.Concat(itemsC4, cd.zgr(283050));
 				}
 				// The singular lead-in matches A4 and B4, but the plural one, cd.zgr(306496),
 				// differs. The suffix options here are ugd and ugc.
@@ -1718,21 +1718,21 @@ namespace SharedResources
 				{
 					if (countC4 == cg.zgv(2))
 					{
-						che.afsy()[rowIndexC] = el.zoc(che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(270323), re.aanc(itemsC4, countC4));
+						che.afsy()[rowIndexC] = string.Concat(che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(270323), Global.Lista_Formatada(itemsC4, countC4));
 					}
 					else
 					{
-						che.afsy()[rowIndexC] = el.zoc(che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(306496), re.aanc(itemsC4, countC4));
+						che.afsy()[rowIndexC] = string.Concat(che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(306496), Global.Lista_Formatada(itemsC4, countC4));
 					}
 					if (kz.aaaw(ugd))
 					{
-						che.afsy()[rowIndexC] = dw.zmy(che.afsy()[rowIndexC], cd.zgr(269999));
+						che.afsy()[rowIndexC] = string.Concat(che.afsy()[rowIndexC], cd.zgr(269999));
 					}
 					if (kz.aaaw(ugc))
 					{
-						che.afsy()[rowIndexC] = dw.zmy(che.afsy()[rowIndexC], cd.zgr(270064));
+						che.afsy()[rowIndexC] = string.Concat(che.afsy()[rowIndexC], cd.zgr(270064));
 					}
-					che.afsy()[rowIndexC] = dw.zmy(che.afsy()[rowIndexC], cd.zgr(265295));
+					che.afsy()[rowIndexC] = string.Concat(che.afsy()[rowIndexC], cd.zgr(265295));
 				}
 				int countC5 = cg.zgv(0);
 				string itemsC5 = string.Empty;
@@ -1741,52 +1741,52 @@ namespace SharedResources
 				if (kz.aaaw(ucj))
 				{
 					countC5 += cg.zgv(2);
-					itemsC5 = dw.zmy(itemsC5, cd.zgr(283400));
+					itemsC5 = string.Concat(itemsC5, cd.zgr(283400));
 				}
 				if (kz.aaaw(uci))
 				{
 					countC5 += cg.zgv(2);
-					itemsC5 = dw.zmy(itemsC5, cd.zgr(283478));
+					itemsC5 = string.Concat(itemsC5, cd.zgr(283478));
 				}
 				if (kz.aaaw(uch))
 				{
 					countC5 += cg.zgv(2);
-					itemsC5 = dw.zmy(itemsC5, cd.zgr(283371));
+					itemsC5 = string.Concat(itemsC5, cd.zgr(283371));
 				}
 				if (kz.aaaw(ucg))
 				{
 					countC5 += cg.zgv(2);
-					itemsC5 = dw.zmy(itemsC5, cd.zgr(283063));
+					itemsC5 = string.Concat(itemsC5, cd.zgr(283063));
 				}
 				if (kz.aaaw(uca))
 				{
 					countC5 += cg.zgv(2);
-					itemsC5 = dw.zmy(itemsC5, cd.zgr(283050));
+					itemsC5 = string.Concat(itemsC5, cd.zgr(283050));
 				}
 				if (kz.aaaw(uce))
 				{
 					countC6 += cg.zgv(2);
-					itemsC6 = dw.zmy(itemsC6, cd.zgr(283400));
+					itemsC6 = string.Concat(itemsC6, cd.zgr(283400));
 				}
 				if (kz.aaaw(ucd))
 				{
 					countC6 += cg.zgv(2);
-					itemsC6 = dw.zmy(itemsC6, cd.zgr(283478));
+					itemsC6 = string.Concat(itemsC6, cd.zgr(283478));
 				}
 				if (kz.aaaw(ucc))
 				{
 					countC6 += cg.zgv(2);
-					itemsC6 = dw.zmy(itemsC6, cd.zgr(283371));
+					itemsC6 = string.Concat(itemsC6, cd.zgr(283371));
 				}
 				if (kz.aaaw(ucb))
 				{
 					countC6 += cg.zgv(2);
-					itemsC6 = dw.zmy(itemsC6, cd.zgr(283063));
+					itemsC6 = string.Concat(itemsC6, cd.zgr(283063));
 				}
 				if (kz.aaaw(ucf))
 				{
 					countC6 += cg.zgv(2);
-					itemsC6 = dw.zmy(itemsC6, cd.zgr(283050));
+					itemsC6 = string.Concat(itemsC6, cd.zgr(283050));
 				}
 				if (countC5 > cg.zgv(0) || countC6 > cg.zgv(0))
 				{
@@ -1794,44 +1794,44 @@ namespace SharedResources
 					{
 						if (countC5 == cg.zgv(2))
 						{
-							che.afsy()[rowIndexC] = dv.zmw(new string[] { che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(268936), re.aanc(itemsC5, countC5), cd.zgr(268092) });
+							che.afsy()[rowIndexC] = string.Concat(new string[] { che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(268936), Global.Lista_Formatada(itemsC5, countC5), cd.zgr(268092) });
 						}
 						else
 						{
-							che.afsy()[rowIndexC] = dv.zmw(new string[] { che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(268156), re.aanc(itemsC5, countC5), cd.zgr(268092) });
+							che.afsy()[rowIndexC] = string.Concat(new string[] { che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(268156), Global.Lista_Formatada(itemsC5, countC5), cd.zgr(268092) });
 						}
 					}
 					if (countC6 > cg.zgv(0) && countC5 == 0)
 					{
 						if (countC6 == cg.zgv(2))
 						{
-							che.afsy()[rowIndexC] = dv.zmw(new string[] { che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(268936), re.aanc(itemsC6, countC6), cd.zgr(268179) });
+							che.afsy()[rowIndexC] = string.Concat(new string[] { che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(268936), Global.Lista_Formatada(itemsC6, countC6), cd.zgr(268179) });
 						}
 						else
 						{
-							che.afsy()[rowIndexC] = dv.zmw(new string[] { che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(268156), re.aanc(itemsC6, countC6), cd.zgr(268179) });
+							che.afsy()[rowIndexC] = string.Concat(new string[] { che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(268156), Global.Lista_Formatada(itemsC6, countC6), cd.zgr(268179) });
 						}
 					}
 					if (countC5 > cg.zgv(0) && countC6 > cg.zgv(0))
 					{
 						if (countC5 == cg.zgv(2))
 						{
-							che.afsy()[rowIndexC] = dv.zmw(new string[] { che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(268936), re.aanc(itemsC5, countC5), cd.zgr(267816) });
+							che.afsy()[rowIndexC] = string.Concat(new string[] { che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(268936), Global.Lista_Formatada(itemsC5, countC5), cd.zgr(267816) });
 						}
 						else
 						{
-							che.afsy()[rowIndexC] = dv.zmw(new string[] { che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(267866), re.aanc(itemsC5, countC5), cd.zgr(267816) });
+							che.afsy()[rowIndexC] = string.Concat(new string[] { che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(267866), Global.Lista_Formatada(itemsC5, countC5), cd.zgr(267816) });
 						}
 						if (countC6 == cg.zgv(2))
 						{
-							che.afsy()[rowIndexC] = el.zoc(che.afsy()[rowIndexC], cd.zgr(268018), re.aanc(itemsC6, countC6), cd.zgr(268179));
+							che.afsy()[rowIndexC] = string.Concat(che.afsy()[rowIndexC], cd.zgr(268018), Global.Lista_Formatada(itemsC6, countC6), cd.zgr(268179));
 						}
 						else
 						{
-							che.afsy()[rowIndexC] = el.zoc(che.afsy()[rowIndexC], cd.zgr(266970), re.aanc(itemsC6, countC6), cd.zgr(268179));
+							che.afsy()[rowIndexC] = string.Concat(che.afsy()[rowIndexC], cd.zgr(266970), Global.Lista_Formatada(itemsC6, countC6), cd.zgr(268179));
 						}
 					}
-					che.afsy()[rowIndexC] = dw.zmy(che.afsy()[rowIndexC], cd.zgr(265295));
+					che.afsy()[rowIndexC] = string.Concat(che.afsy()[rowIndexC], cd.zgr(265295));
 				}
 				// C7 and C8 form a pair with the usual three cases and closers. Their lead-ins are
 				// cd.zgr(310664) for one item and cd.zgr(310294) for more. In the both-picked
@@ -1844,52 +1844,52 @@ namespace SharedResources
 				if (kz.aaaw(unr))
 				{
 					countC7 += cg.zgv(2);
-					itemsC7 = dw.zmy(itemsC7, cd.zgr(283400));
+					itemsC7 = string.Concat(itemsC7, cd.zgr(283400));
 				}
 				if (kz.aaaw(unq))
 				{
 					countC7 += cg.zgv(2);
-					itemsC7 = dw.zmy(itemsC7, cd.zgr(283478));
+					itemsC7 = string.Concat(itemsC7, cd.zgr(283478));
 				}
 				if (kz.aaaw(unp))
 				{
 					countC7 += cg.zgv(2);
-					itemsC7 = dw.zmy(itemsC7, cd.zgr(283371));
+					itemsC7 = string.Concat(itemsC7, cd.zgr(283371));
 				}
 				if (kz.aaaw(uno))
 				{
 					countC7 += cg.zgv(2);
-					itemsC7 = dw.zmy(itemsC7, cd.zgr(283063));
+					itemsC7 = string.Concat(itemsC7, cd.zgr(283063));
 				}
 				if (kz.aaaw(uns))
 				{
 					countC7 += cg.zgv(2);
-					itemsC7 = dw.zmy(itemsC7, cd.zgr(283050));
+					itemsC7 = string.Concat(itemsC7, cd.zgr(283050));
 				}
 				if (kz.aaaw(unw))
 				{
 					countC8 += cg.zgv(2);
-					itemsC8 = dw.zmy(itemsC8, cd.zgr(283400));
+					itemsC8 = string.Concat(itemsC8, cd.zgr(283400));
 				}
 				if (kz.aaaw(unv))
 				{
 					countC8 += cg.zgv(2);
-					itemsC8 = dw.zmy(itemsC8, cd.zgr(283478));
+					itemsC8 = string.Concat(itemsC8, cd.zgr(283478));
 				}
 				if (kz.aaaw(unu))
 				{
 					countC8 += cg.zgv(2);
-					itemsC8 = dw.zmy(itemsC8, cd.zgr(283371));
+					itemsC8 = string.Concat(itemsC8, cd.zgr(283371));
 				}
 				if (kz.aaaw(unt))
 				{
 					countC8 += cg.zgv(2);
-					itemsC8 = dw.zmy(itemsC8, cd.zgr(283063));
+					itemsC8 = string.Concat(itemsC8, cd.zgr(283063));
 				}
 				if (kz.aaaw(unn))
 				{
 					countC8 += cg.zgv(2);
-					itemsC8 = dw.zmy(itemsC8, cd.zgr(283050));
+					itemsC8 = string.Concat(itemsC8, cd.zgr(283050));
 				}
 				if (countC7 > cg.zgv(0) || countC8 > cg.zgv(0))
 				{
@@ -1897,49 +1897,49 @@ namespace SharedResources
 					{
 						if (countC7 == cg.zgv(2))
 						{
-							che.afsy()[rowIndexC] = dv.zmw(new string[] { che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(310664), re.aanc(itemsC7, countC7), cd.zgr(268092) });
+							che.afsy()[rowIndexC] = string.Concat(new string[] { che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(310664), Global.Lista_Formatada(itemsC7, countC7), cd.zgr(268092) });
 						}
 						else
 						{
-							che.afsy()[rowIndexC] = dv.zmw(new string[] { che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(310294), re.aanc(itemsC7, countC7), cd.zgr(268092) });
+							che.afsy()[rowIndexC] = string.Concat(new string[] { che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(310294), Global.Lista_Formatada(itemsC7, countC7), cd.zgr(268092) });
 						}
 					}
 					if (countC8 > cg.zgv(0) && countC7 == 0)
 					{
 						if (countC8 == cg.zgv(2))
 						{
-							che.afsy()[rowIndexC] = dv.zmw(new string[] { che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(310664), re.aanc(itemsC8, countC8), cd.zgr(268179) });
+							che.afsy()[rowIndexC] = string.Concat(new string[] { che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(310664), Global.Lista_Formatada(itemsC8, countC8), cd.zgr(268179) });
 						}
 						else
 						{
-							che.afsy()[rowIndexC] = dv.zmw(new string[] { che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(310294), re.aanc(itemsC8, countC8), cd.zgr(268179) });
+							che.afsy()[rowIndexC] = string.Concat(new string[] { che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(310294), Global.Lista_Formatada(itemsC8, countC8), cd.zgr(268179) });
 						}
 					}
 					if (countC7 > cg.zgv(0) && countC8 > cg.zgv(0))
 					{
 						if (countC7 == cg.zgv(2))
 						{
-							che.afsy()[rowIndexC] = dv.zmw(new string[] { che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(310664), re.aanc(itemsC7, countC7), cd.zgr(267816) });
+							che.afsy()[rowIndexC] = string.Concat(new string[] { che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(310664), Global.Lista_Formatada(itemsC7, countC7), cd.zgr(267816) });
 						}
 						else
 						{
-							che.afsy()[rowIndexC] = dv.zmw(new string[] { che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(310467), re.aanc(itemsC7, countC7), cd.zgr(267816) });
+							che.afsy()[rowIndexC] = string.Concat(new string[] { che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(310467), Global.Lista_Formatada(itemsC7, countC7), cd.zgr(267816) });
 						}
 						if (countC8 == cg.zgv(2))
 						{
-							che.afsy()[rowIndexC] = el.zoc(che.afsy()[rowIndexC], cd.zgr(310170), re.aanc(itemsC8, countC8), cd.zgr(268179));
+							che.afsy()[rowIndexC] = string.Concat(che.afsy()[rowIndexC], cd.zgr(310170), Global.Lista_Formatada(itemsC8, countC8), cd.zgr(268179));
 						}
 						else
 						{
-							che.afsy()[rowIndexC] = el.zoc(che.afsy()[rowIndexC], cd.zgr(309778), re.aanc(itemsC8, countC8), cd.zgr(268179));
+							che.afsy()[rowIndexC] = string.Concat(che.afsy()[rowIndexC], cd.zgr(309778), Global.Lista_Formatada(itemsC8, countC8), cd.zgr(268179));
 						}
 					}
-					che.afsy()[rowIndexC] = dw.zmy(che.afsy()[rowIndexC], cd.zgr(265295));
+					che.afsy()[rowIndexC] = string.Concat(che.afsy()[rowIndexC], cd.zgr(265295));
 				}
 				// A single phrase placed between the C7/C8 pair and the C9 list.
 				if (kz.aaaw(uip))
 				{
-					che.afsy()[rowIndexC] = db.zkc(che.afsy()[rowIndexC], ehc.ajss(), o.fvu);
+					che.afsy()[rowIndexC] = string.Concat(che.afsy()[rowIndexC], ehc.ajss(), o.fvu);
 				}
 				// C9 has five options. C10 below starts with cd.zgr(279954) and then uses C9's
 				// five keys in the same order, so the two lists can share items.
@@ -1948,85 +1948,85 @@ namespace SharedResources
 				if (kz.aaaw(uio))
 				{
 					countC9 += cg.zgv(2);
-					itemsC9 = dw.zmy(itemsC9, cd.zgr(309364));
+					itemsC9 = string.Concat(itemsC9, cd.zgr(309364));
 				}
 				if (kz.aaaw(uin))
 				{
 					countC9 += cg.zgv(2);
-					itemsC9 = dw.zmy(itemsC9, cd.zgr(309316));
+					itemsC9 = string.Concat(itemsC9, cd.zgr(309316));
 				}
 				if (kz.aaaw(uim))
 				{
 					countC9 += cg.zgv(2);
-					itemsC9 = dw.zmy(itemsC9, cd.zgr(309432));
+					itemsC9 = string.Concat(itemsC9, cd.zgr(309432));
 				}
 				if (kz.aaaw(uil))
 				{
 					countC9 += cg.zgv(2);
-					itemsC9 = dw.zmy(itemsC9, cd.zgr(309454));
+					itemsC9 = string.Concat(itemsC9, cd.zgr(309454));
 				}
 				if (kz.aaaw(uik))
 				{
 					countC9 += cg.zgv(2);
-					itemsC9 = dw.zmy(itemsC9, cd.zgr(309075));
+					itemsC9 = string.Concat(itemsC9, cd.zgr(309075));
 				}
 				if (countC9 > cg.zgv(0))
 				{
 					if (countC9 == cg.zgv(2))
 					{
-						che.afsy()[rowIndexC] = el.zoc(che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(309064), re.aanc(itemsC9, countC9));
+						che.afsy()[rowIndexC] = string.Concat(che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(309064), Global.Lista_Formatada(itemsC9, countC9));
 					}
 					else
 					{
-						che.afsy()[rowIndexC] = el.zoc(che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(309245), re.aanc(itemsC9, countC9));
+						che.afsy()[rowIndexC] = string.Concat(che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(309245), Global.Lista_Formatada(itemsC9, countC9));
 					}
-					che.afsy()[rowIndexC] = dw.zmy(che.afsy()[rowIndexC], cd.zgr(265295));
+					che.afsy()[rowIndexC] = string.Concat(che.afsy()[rowIndexC], cd.zgr(265295));
 				}
 				int countC10 = cg.zgv(0);
 				string itemsC10 = string.Empty;
 				if (kz.aaaw(uod))
 				{
 					countC10 += cg.zgv(2);
-					itemsC10 = dw.zmy(itemsC10, cd.zgr(279954));
+					itemsC10 = string.Concat(itemsC10, cd.zgr(279954));
 				}
 				if (kz.aaaw(uoc))
 				{
 					countC10 += cg.zgv(2);
-					itemsC10 = dw.zmy(itemsC10, cd.zgr(309364));
+					itemsC10 = string.Concat(itemsC10, cd.zgr(309364));
 				}
 				if (kz.aaaw(uob))
 				{
 					countC10 += cg.zgv(2);
-					itemsC10 = dw.zmy(itemsC10, cd.zgr(309316));
+					itemsC10 = string.Concat(itemsC10, cd.zgr(309316));
 				}
 				if (kz.aaaw(uoa))
 				{
 					countC10 += cg.zgv(2);
-					itemsC10 = dw.zmy(itemsC10, cd.zgr(309432));
+					itemsC10 = string.Concat(itemsC10, cd.zgr(309432));
 				}
 				if (kz.aaaw(unz))
 				{
 					countC10 += cg.zgv(2);
-					itemsC10 = dw.zmy(itemsC10, cd.zgr(309454));
+					itemsC10 = string.Concat(itemsC10, cd.zgr(309454));
 				}
 				if (kz.aaaw(uny))
 				{
 					countC10 += cg.zgv(2);
-					itemsC10 = dw.zmy(itemsC10, cd.zgr(309075));
+					itemsC10 = string.Concat(itemsC10, cd.zgr(309075));
 				}
 				// C10 leads with cd.zgr(298468) for one item and cd.zgr(297109) for more. As with
-				// the other el.zoc groups, the closer is appended separately.
+				// the other string.Concat groups, the closer is appended separately.
 				if (countC10 > cg.zgv(0))
 				{
 					if (countC10 == cg.zgv(2))
 					{
-						che.afsy()[rowIndexC] = el.zoc(che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(298468), re.aanc(itemsC10, countC10));
+						che.afsy()[rowIndexC] = string.Concat(che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(298468), Global.Lista_Formatada(itemsC10, countC10));
 					}
 					else
 					{
-						che.afsy()[rowIndexC] = el.zoc(che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(297109), re.aanc(itemsC10, countC10));
+						che.afsy()[rowIndexC] = string.Concat(che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(297109), Global.Lista_Formatada(itemsC10, countC10));
 					}
-					che.afsy()[rowIndexC] = dw.zmy(che.afsy()[rowIndexC], cd.zgr(265295));
+					che.afsy()[rowIndexC] = string.Concat(che.afsy()[rowIndexC], cd.zgr(265295));
 				}
 			}
 			// Section D is the shortest: fixed phrases, two required-value checks, one option
@@ -2034,112 +2034,112 @@ namespace SharedResources
 			// section C.
 			if (chq.aftw(uaw))
 			{
-				if (ew.zoy(tr.aasc(uap), cd.zgr(275187)) || ew.zoy(tr.aasc(uap), cd.zgr(276381)))
+				if ((tr.aasc(uap) == cd.zgr(275187)) || (tr.aasc(uap) == cd.zgr(276381)))
 				{
-					che.afsy()[rowIndexD] = db.zkc(che.afsy()[rowIndexD], ehc.ajss(), cd.zgr(296768));
+					che.afsy()[rowIndexD] = string.Concat(che.afsy()[rowIndexD], ehc.ajss(), cd.zgr(296768));
 				}
 				if (kz.aaaw(ulk))
 				{
-					che.afsy()[rowIndexD] = db.zkc(che.afsy()[rowIndexD], ehc.ajss(), o.fvz);
+					che.afsy()[rowIndexD] = string.Concat(che.afsy()[rowIndexD], ehc.ajss(), o.fvz);
 				}
 				if (kz.aaaw(ulj))
 				{
-					che.afsy()[rowIndexD] = db.zkc(che.afsy()[rowIndexD], ehc.ajss(), o.fvy);
+					che.afsy()[rowIndexD] = string.Concat(che.afsy()[rowIndexD], ehc.ajss(), o.fvy);
 				}
 				if (kz.aaaw(uli))
 				{
-					che.afsy()[rowIndexD] = db.zkc(che.afsy()[rowIndexD], ehc.ajss(), o.fvw);
+					che.afsy()[rowIndexD] = string.Concat(che.afsy()[rowIndexD], ehc.ajss(), o.fvw);
 				}
 				if (kz.aaaw(ulh))
 				{
-					che.afsy()[rowIndexD] = db.zkc(che.afsy()[rowIndexD], ehc.ajss(), o.fvv);
+					che.afsy()[rowIndexD] = string.Concat(che.afsy()[rowIndexD], ehc.ajss(), o.fvv);
 				}
 				if (kz.aaaw(ukz))
 				{
-					che.afsy()[rowIndexD] = db.zkc(che.afsy()[rowIndexD], ehc.ajss(), o.fvx);
+					che.afsy()[rowIndexD] = string.Concat(che.afsy()[rowIndexD], ehc.ajss(), o.fvx);
 				}
 				// ulb must have a value, and uld needs ula below. Each failure shows its own
 				// warning and returns, so section D is only partly built when the handler stops
 				// there.
 				if (kz.aaaw(ulf))
 				{
-					if (em.zoe(tr.aasc(ulb)))
+					if (string.IsNullOrEmpty(tr.aasc(ulb)))
 					{
 						ld.aabe(cd.zgr(296931), akt.acae(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
 					}
-					che.afsy()[rowIndexD] = dv.zmw(new string[] { che.afsy()[rowIndexD], ehc.ajss(), cd.zgr(265440), tr.aasc(ulb), cd.zgr(265295) });
+					che.afsy()[rowIndexD] = string.Concat(new string[] { che.afsy()[rowIndexD], ehc.ajss(), cd.zgr(265440), tr.aasc(ulb), cd.zgr(265295) });
 				}
 				if (kz.aaaw(ule))
 				{
-					che.afsy()[rowIndexD] = db.zkc(che.afsy()[rowIndexD], ehc.ajss(), o.fvq);
+					che.afsy()[rowIndexD] = string.Concat(che.afsy()[rowIndexD], ehc.ajss(), o.fvq);
 				}
 				if (kz.aaaw(uld))
 				{
-					if (em.zoe(tr.aasc(ula)))
+					if (string.IsNullOrEmpty(tr.aasc(ula)))
 					{
 						ld.aabe(cd.zgr(296673), akt.acae(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
 					}
-					che.afsy()[rowIndexD] = dv.zmw(new string[] { che.afsy()[rowIndexD], ehc.ajss(), cd.zgr(265028), tr.aasc(ula), cd.zgr(265295) });
+					che.afsy()[rowIndexD] = string.Concat(new string[] { che.afsy()[rowIndexD], ehc.ajss(), cd.zgr(265028), tr.aasc(ula), cd.zgr(265295) });
 				}
 				if (kz.aaaw(ulc))
 				{
-					che.afsy()[rowIndexD] = db.zkc(che.afsy()[rowIndexD], ehc.ajss(), o.fvp);
+					che.afsy()[rowIndexD] = string.Concat(che.afsy()[rowIndexD], ehc.ajss(), o.fvp);
 				}
 				// This option appends a fixed key, not a member of o, as its phrase.
 				if (kz.aaaw(uiz))
 				{
-					che.afsy()[rowIndexD] = db.zkc(che.afsy()[rowIndexD], ehc.ajss(), cd.zgr(296397));
+					che.afsy()[rowIndexD] = string.Concat(che.afsy()[rowIndexD], ehc.ajss(), cd.zgr(296397));
 				}
 				if (kz.aaaw(uiq))
 				{
-					che.afsy()[rowIndexD] = db.zkc(che.afsy()[rowIndexD], ehc.ajss(), o.fvt);
+					che.afsy()[rowIndexD] = string.Concat(che.afsy()[rowIndexD], ehc.ajss(), o.fvt);
 				}
 				// D1 has five options. It uses the A4/B4 lead-ins and puts the closer inside the
-				// same dv.zmw call, and it has no suffix options.
+				// same string.Concat call, and it has no suffix options.
 				int countD1 = cg.zgv(0);
 				string itemsD1 = string.Empty;
 				if (kz.aaaw(uix))
 				{
 					countD1 += cg.zgv(2);
-					itemsD1 = dw.zmy(itemsD1, cd.zgr(296034));
+					itemsD1 = string.Concat(itemsD1, cd.zgr(296034));
 				}
 				if (kz.aaaw(uiw))
 				{
 					countD1 += cg.zgv(2);
-					itemsD1 = dw.zmy(itemsD1, cd.zgr(296118));
+					itemsD1 = string.Concat(itemsD1, cd.zgr(296118));
 				}
 				if (kz.aaaw(uiu))
 				{
 					countD1 += cg.zgv(2);
-					itemsD1 = dw.zmy(itemsD1, cd.zgr(296176));
+					itemsD1 = string.Concat(itemsD1, cd.zgr(296176));
 				}
 				if (kz.aaaw(uit))
 				{
 					countD1 += cg.zgv(2);
-					itemsD1 = dw.zmy(itemsD1, cd.zgr(296155));
+					itemsD1 = string.Concat(itemsD1, cd.zgr(296155));
 				}
 				if (kz.aaaw(uis))
 				{
 					countD1 += cg.zgv(2);
-					itemsD1 = dw.zmy(itemsD1, cd.zgr(295908));
+					itemsD1 = string.Concat(itemsD1, cd.zgr(295908));
 				}
 				if (countD1 > cg.zgv(0))
 				{
 					if (countD1 == cg.zgv(2))
 					{
-						che.afsy()[rowIndexD] = dv.zmw(new string[] { che.afsy()[rowIndexD], ehc.ajss(), cd.zgr(270323), re.aanc(itemsD1, countD1), cd.zgr(265295) });
+						che.afsy()[rowIndexD] = string.Concat(new string[] { che.afsy()[rowIndexD], ehc.ajss(), cd.zgr(270323), Global.Lista_Formatada(itemsD1, countD1), cd.zgr(265295) });
 					}
 					else
 					{
-						che.afsy()[rowIndexD] = dv.zmw(new string[] { che.afsy()[rowIndexD], ehc.ajss(), cd.zgr(269920), re.aanc(itemsD1, countD1), cd.zgr(265295) });
+						che.afsy()[rowIndexD] = string.Concat(new string[] { che.afsy()[rowIndexD], ehc.ajss(), cd.zgr(269920), Global.Lista_Formatada(itemsD1, countD1), cd.zgr(265295) });
 					}
 				}
 				// This phrase is appended after the D1 list whether or not any D1 item was picked.
 				if (kz.aaaw(uiv))
 				{
-					che.afsy()[rowIndexD] = db.zkc(che.afsy()[rowIndexD], ehc.ajss(), cd.zgr(295609));
+					che.afsy()[rowIndexD] = string.Concat(che.afsy()[rowIndexD], ehc.ajss(), cd.zgr(295609));
 				}
 			}
 			// These steps are reached only when no section returned early. chg.aftc runs first and
@@ -2151,26 +2151,26 @@ namespace SharedResources
 			// opening lines.
 			if (adj.ablk(uah))
 			{
-				cgx.afsk(db.zkc(cgv.afsg(), ehc.ajss(), o.gfz));
+				cgx.afsk(string.Concat(cgv.afsg(), ehc.ajss(), o.gfz));
 			}
-			// When the uad guard passes, a date is taken from ual through caq.affw and passed by
-			// ref to dt.zms. The result goes, joined after cd.zgr(274676), as the second of the
+			// When the uad guard passes, a date is taken from ual through caq.affw and its
+			// ToShortDateString is taken. The result goes, joined after cd.zgr(274676), as the second of the
 			// eight chf.afta arguments. Without it, that slot is string.Empty.
 			if (adj.ablk(uaf))
 			{
 				if (kz.aaaw(uad))
 				{
 					examDate = caq.affw(ual);
-					cgx.afsk(db.zkc(cgv.afsg(), ehc.ajss(), chf.afta(o.gga, dw.zmy(cd.zgr(274676), dt.zms(ref examDate)), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty)));
+					cgx.afsk(string.Concat(cgv.afsg(), ehc.ajss(), chf.afta(o.gga, string.Concat(cd.zgr(274676), examDate.ToShortDateString()), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty)));
 				}
 				else
 				{
-					cgx.afsk(db.zkc(cgv.afsg(), ehc.ajss(), chf.afta(o.gga, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty)));
+					cgx.afsk(string.Concat(cgv.afsg(), ehc.ajss(), chf.afta(o.gga, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty)));
 				}
 			}
 			if (adj.ablk(uai))
 			{
-				cgx.afsk(db.zkc(cgv.afsg(), ehc.ajss(), o.ggc));
+				cgx.afsk(string.Concat(cgv.afsg(), ehc.ajss(), o.ggc));
 			}
 			// This is the same as the uaf line except that it uses o.ggb and places tr.aasc(uaj)
 			// in the third slot, in both the dated and undated forms.
@@ -2179,44 +2179,44 @@ namespace SharedResources
 				if (kz.aaaw(uad))
 				{
 					examDate = caq.affw(ual);
-					cgx.afsk(db.zkc(cgv.afsg(), ehc.ajss(), chf.afta(o.ggb, dw.zmy(cd.zgr(274676), dt.zms(ref examDate)), tr.aasc(uaj), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty)));
+					cgx.afsk(string.Concat(cgv.afsg(), ehc.ajss(), chf.afta(o.ggb, string.Concat(cd.zgr(274676), examDate.ToShortDateString()), tr.aasc(uaj), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty)));
 				}
 				else
 				{
-					cgx.afsk(db.zkc(cgv.afsg(), ehc.ajss(), chf.afta(o.ggb, string.Empty, tr.aasc(uaj), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty)));
+					cgx.afsk(string.Concat(cgv.afsg(), ehc.ajss(), chf.afta(o.ggb, string.Empty, tr.aasc(uaj), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty)));
 				}
 			}
 			// This optional line comes after the footer block and uses the same toggle key as the
 			// header switches.
-			if (ew.zoy(bft.adqc(), cd.zgr(276450)))
+			if (bft.adqc() == cd.zgr(276450))
 			{
-				cgx.afsk(dw.zmy(cgv.afsg(), cd.zgr(295300)));
+				cgx.afsk(string.Concat(cgv.afsg(), cd.zgr(295300)));
 			}
 			// This is the second line controlled by ako.abzu; the first was written near the top,
 			// so the two change together.
-			if (ew.zoy(ako.abzu(), cd.zgr(276450)))
+			if (ako.abzu() == cd.zgr(276450))
 			{
-				cgx.afsk(dw.zmy(cgv.afsg(), cd.zgr(303025)));
+				cgx.afsk(string.Concat(cgv.afsg(), cd.zgr(303025)));
 			}
 			// Two lines written on every completed call, the second from chh.afte.
-			cgx.afsk(dw.zmy(cgv.afsg(), cd.zgr(275379)));
-			cgx.afsk(dw.zmy(cgv.afsg(), chh.afte()));
+			cgx.afsk(string.Concat(cgv.afsg(), cd.zgr(275379)));
+			cgx.afsk(string.Concat(cgv.afsg(), chh.afte()));
 			// chi.aftg is called with extraText only when the bfv toggle passes; it is not given
 			// any of the text built above.
-			if (ew.zoy(bfv.adqg(), cd.zgr(276450)))
+			if (bfv.adqg() == cd.zgr(276450))
 			{
 				chi.aftg(extraText);
 			}
 			// A fixed closing line is written, followed by three calls that always run in this
 			// order. Moving the line after them would change its position relative to whatever
 			// they do.
-			cgx.afsk(dw.zmy(cgv.afsg(), cd.zgr(302456)));
+			cgx.afsk(string.Concat(cgv.afsg(), cd.zgr(302456)));
 			chj.afti();
 			chk.aftk();
 			chl.aftm();
 			// chm.afto receives cgv.afsg(), and its result is written as one more line, only when
 			// the bfu toggle passes.
-			if (ew.zoy(bfu.adqe(), cd.zgr(276450)))
+			if (bfu.adqe() == cd.zgr(276450))
 			{
 				cgx.afsk(chm.afto(cgv.afsg()));
 			}
@@ -2226,11 +2226,11 @@ namespace SharedResources
 			// ehd.ajsu receives this form and two nulls. The two tests compare bfk.adpk() with
 			// different keys, and the second also needs chp.aftu(). Because && short-circuits,
 			// chp.aftu is called only when that key matches.
-			if (ew.zoy(bfk.adpk(), cd.zgr(302314)))
+			if (bfk.adpk() == cd.zgr(302314))
 			{
 				ehd.ajsu(this, null, null);
 			}
-			if (ew.zoy(bfk.adpk(), cd.zgr(301939)) && chp.aftu())
+			if ((bfk.adpk() == cd.zgr(301939)) && chp.aftu())
 			{
 				ehd.ajsu(this, null, null);
 			}
