@@ -581,7 +581,7 @@ namespace SharedResources
 
 		private void buttonEnviar_Click(object sender, EventArgs e)
 		{
-			if (ga.zrg(tr.aasc(textEditHost)) <= 0 || ga.zrg(tr.aasc(textEditPorta)) <= 0)
+			if (ga.zrg(textEditHost.Text) <= 0 || ga.zrg(textEditPorta.Text) <= 0)
 			{
 				wn.aaxu(cwm.agxm());
 				return;
@@ -592,27 +592,27 @@ namespace SharedResources
 				Cursor.Current = Cursors.WaitCursor;
 				try
 				{
-					if (adj.ablk(radioButtonTexto))
+					if (radioButtonTexto.Checked)
 					{
-						string mensagem = CreateHL7Message(tr.aasc(comboBoxVersaoHL7), cvb.aguq(), false, cvd.aguu(cvc.agus()), bxi.aezg(), bxg.aezc(), bxj.aezi(), bxn.aezq());
+						string mensagem = CreateHL7Message(comboBoxVersaoHL7.Text, cvb.aguq(), false, cvd.aguu(cvc.agus()), bxi.aezg(), bxg.aezc(), bxj.aezi(), bxn.aezq());
 						if (!string.IsNullOrEmpty(mensagem))
 						{
 							string controleMensagem = new NHapi.Base.Util.Terser(cvp.agvs(clz.agco(), mensagem)).Get("/MSH-10");
-							TcpClient tcpClient = cvr.agvw(tr.aasc(textEditHost), lq.aace(tr.aasc(textEditPorta)));
+							TcpClient tcpClient = cvr.agvw(textEditHost.Text, lq.aace(textEditPorta.Text));
 							cvs.agvy(tcpClient, 20000);
 							cvt.agwa(tcpClient, 20000);
 							try
 							{
-								textBoxLog.Text = tr.aasc(textBoxLog) + DateTime.Now.ToString(cd.zgr(251849)) + cd.zgr(251424) + cvu.agwc() + tr.aasc(textEditHost) + cd.zgr(251188) + tr.aasc(textEditPorta) + Environment.NewLine;
+								textBoxLog.Text = textBoxLog.Text + DateTime.Now.ToString(cd.zgr(251849)) + cd.zgr(251424) + cvu.agwc() + textEditHost.Text + cd.zgr(251188) + textEditPorta.Text + Environment.NewLine;
 								MLLP mllp = cvw.agwg(cvv.agwe(tcpClient), false);
-								textBoxLog.Text = tr.aasc(textBoxLog) + DateTime.Now.ToString(cd.zgr(251849)) + cd.zgr(251424) + cvx.agwi() + mensagem + Environment.NewLine;
+								textBoxLog.Text = textBoxLog.Text + DateTime.Now.ToString(cd.zgr(251849)) + cd.zgr(251424) + cvx.agwi() + mensagem + Environment.NewLine;
 								if (cvy.agwk(mllp, mensagem))
 								{
 									string resultado = "Resultado: Recebido pelo RIS! Mensagem HL7 de transferência de Laudo recebida pelo RIS" + Environment.NewLine;
 									try
 									{
 										string resposta = cvz.agwm(mllp);
-										textBoxLog.Text = tr.aasc(textBoxLog) + DateTime.Now.ToString(cd.zgr(251849)) + cd.zgr(251424) + cwa.agwo() + resposta + Environment.NewLine;
+										textBoxLog.Text = textBoxLog.Text + DateTime.Now.ToString(cd.zgr(251849)) + cd.zgr(251424) + cwa.agwo() + resposta + Environment.NewLine;
 										NHapi.Model.V231.Message.ACK ack = cvp.agvs(clz.agco(), resposta) as NHapi.Model.V231.Message.ACK;
 										if (cvq.agvu(cwc.agws(cwb.agwq(ack))) == controleMensagem)
 										{
@@ -640,9 +640,9 @@ namespace SharedResources
 									}
 									catch (Exception ex)
 									{
-										textBoxLog.Text = tr.aasc(textBoxLog) + DateTime.Now.ToString(cd.zgr(251849)) + cwh.agxc() + gn.zsg(ex) + Environment.NewLine;
+										textBoxLog.Text = textBoxLog.Text + DateTime.Now.ToString(cd.zgr(251849)) + cwh.agxc() + gn.zsg(ex) + Environment.NewLine;
 									}
-									textBoxLog.Text = tr.aasc(textBoxLog) + DateTime.Now.ToString(cd.zgr(251849)) + cwi.agxe() + resultado + Environment.NewLine;
+									textBoxLog.Text = textBoxLog.Text + DateTime.Now.ToString(cd.zgr(251849)) + cwi.agxe() + resultado + Environment.NewLine;
 									Cursor.Current = Cursors.Default;
 									wn.aaxu(resultado);
 								}
@@ -660,32 +660,32 @@ namespace SharedResources
 						else
 						{
 							Cursor.Current = Cursors.Default;
-							ld.aabe(cvi.agve(), la.aaay(), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+							MessageBox.Show(cvi.agve(), la.aaay(), MessageBoxButtons.OK, MessageBoxIcon.Hand);
 						}
 						return;
 					}
 					string textoBase = en.zog();
 					string laudo = string.Concat(textoBase, DateTime.Now.ToString(cd.zgr(250452)), cd.zgr(250608));
-					cvj.agvg(xj.aazm(xi.aazk(), cd.zgr(250131)) as FormPrincipal, laudo, DevExpress.XtraRichEdit.DocumentFormat.Rtf, true);
-					string mensagemRtf = CreateHL7Message(tr.aasc(comboBoxVersaoHL7), laudo, true, cvd.aguu(cvc.agus()), bxi.aezg(), bxg.aezc(), bxj.aezi(), bxn.aezq());
+					cvj.agvg(Application.OpenForms[cd.zgr(250131)] as FormPrincipal, laudo, DevExpress.XtraRichEdit.DocumentFormat.Rtf, true);
+					string mensagemRtf = CreateHL7Message(comboBoxVersaoHL7.Text, laudo, true, cvd.aguu(cvc.agus()), bxi.aezg(), bxg.aezc(), bxj.aezi(), bxn.aezq());
 					if (!string.IsNullOrEmpty(mensagemRtf))
 					{
 						string controleMensagemRtf = new NHapi.Base.Util.Terser(cvp.agvs(clz.agco(), mensagemRtf)).Get("/MSH-10");
-						TcpClient tcpClientRtf = cvr.agvw(tr.aasc(textEditHost), lq.aace(tr.aasc(textEditPorta)));
+						TcpClient tcpClientRtf = cvr.agvw(textEditHost.Text, lq.aace(textEditPorta.Text));
 						cvs.agvy(tcpClientRtf, 20000);
 						cvt.agwa(tcpClientRtf, 20000);
 						try
 						{
-							textBoxLog.Text = tr.aasc(textBoxLog) + DateTime.Now.ToString(cd.zgr(251849)) + cd.zgr(251424) + cvu.agwc() + tr.aasc(textEditHost) + cd.zgr(251188) + tr.aasc(textEditPorta) + Environment.NewLine;
+							textBoxLog.Text = textBoxLog.Text + DateTime.Now.ToString(cd.zgr(251849)) + cd.zgr(251424) + cvu.agwc() + textEditHost.Text + cd.zgr(251188) + textEditPorta.Text + Environment.NewLine;
 							MLLP mllpRtf = cvw.agwg(cvv.agwe(tcpClientRtf), false);
-							textBoxLog.Text = tr.aasc(textBoxLog) + DateTime.Now.ToString(cd.zgr(251849)) + cd.zgr(251424) + cvx.agwi() + mensagemRtf + Environment.NewLine;
+							textBoxLog.Text = textBoxLog.Text + DateTime.Now.ToString(cd.zgr(251849)) + cd.zgr(251424) + cvx.agwi() + mensagemRtf + Environment.NewLine;
 							if (cvy.agwk(mllpRtf, mensagemRtf))
 							{
 								string resultadoRtf = "Resultado: Recebido pelo RIS! Mensagem HL7 de transferência de Laudo recebida pelo RIS" + Environment.NewLine;
 								try
 								{
 									string respostaRtf = cvz.agwm(mllpRtf);
-									textBoxLog.Text = tr.aasc(textBoxLog) + DateTime.Now.ToString(cd.zgr(251849)) + cd.zgr(251424) + cwa.agwo() + respostaRtf + Environment.NewLine;
+									textBoxLog.Text = textBoxLog.Text + DateTime.Now.ToString(cd.zgr(251849)) + cd.zgr(251424) + cwa.agwo() + respostaRtf + Environment.NewLine;
 									NHapi.Model.V231.Message.ACK ackRtf = cvp.agvs(clz.agco(), respostaRtf) as NHapi.Model.V231.Message.ACK;
 									if (cvq.agvu(cwc.agws(cwb.agwq(ackRtf))) == controleMensagemRtf)
 									{
@@ -713,9 +713,9 @@ namespace SharedResources
 								}
 								catch (Exception ex2)
 								{
-									textBoxLog.Text = tr.aasc(textBoxLog) + DateTime.Now.ToString(cd.zgr(251849)) + cwh.agxc() + gn.zsg(ex2) + Environment.NewLine;
+									textBoxLog.Text = textBoxLog.Text + DateTime.Now.ToString(cd.zgr(251849)) + cwh.agxc() + gn.zsg(ex2) + Environment.NewLine;
 								}
-								textBoxLog.Text = tr.aasc(textBoxLog) + DateTime.Now.ToString(cd.zgr(251849)) + cwi.agxe() + resultadoRtf + Environment.NewLine;
+								textBoxLog.Text = textBoxLog.Text + DateTime.Now.ToString(cd.zgr(251849)) + cwi.agxe() + resultadoRtf + Environment.NewLine;
 								Cursor.Current = Cursors.Default;
 								wn.aaxu(resultadoRtf);
 							}
@@ -733,14 +733,14 @@ namespace SharedResources
 					else
 					{
 						Cursor.Current = Cursors.Default;
-						ld.aabe(cvi.agve(), la.aaay(), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+						MessageBox.Show(cvi.agve(), la.aaay(), MessageBoxButtons.OK, MessageBoxIcon.Hand);
 					}
 				}
 				catch (Exception ex3)
 				{
 					Cursor.Current = Cursors.Default;
-					textBoxLog.Text = tr.aasc(textBoxLog) + DateTime.Now.ToString(cd.zgr(251849)) + cd.zgr(251424) + gn.zsg(ex3) + Environment.NewLine;
-					ld.aabe(string.Concat(cwl.agxk(), gn.zsg(ex3)), la.aaay(), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+					textBoxLog.Text = textBoxLog.Text + DateTime.Now.ToString(cd.zgr(251849)) + cd.zgr(251424) + gn.zsg(ex3) + Environment.NewLine;
+					MessageBox.Show(string.Concat(cwl.agxk(), gn.zsg(ex3)), la.aaay(), MessageBoxButtons.OK, MessageBoxIcon.Hand);
 				}
 			}
 		}
@@ -796,7 +796,7 @@ namespace SharedResources
 			groupBoxAviso.SuspendLayout();
 			SuspendLayout();
 			acl.abjq(componentResourceManager, textBoxLog, cd.zgr(249956));
-			byv.afcg(textBoxLog, bin.advq());
+			byv.afcg(textBoxLog, Color.White);
 			no.aaga(textBoxLog, byw.afci());
 			aaa.abeu(textBoxLog, cd.zgr(249956));
 			buz.aeuo(textBoxLog, true);

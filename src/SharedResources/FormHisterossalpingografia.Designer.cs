@@ -1,3 +1,6 @@
+using System.Drawing;
+using System.Windows.Forms;
+
 namespace SharedResources
 {
     public partial class FormHisterossalpingografia : System.Windows.Forms.Form
@@ -124,27 +127,25 @@ namespace SharedResources
             paragraph3Index = chc . afsu ( cd . zgr ( 243858 ) , bhf . adta ( ) ) ;
             paragraph4Index = chc . afsu ( cd . zgr ( 242480 ) , bhf . adta ( ) ) ;
             chd . afsw ( ) ;
-            if(kz . aaaw ( checkBox6 ))
+            if(checkBox6.Checked)
             {
                 che . afsy ( ) [ paragraph1Index] = string.Concat(che . afsy ( ) [ paragraph1Index], Global.Nova_Linha, o . gen) ;
             }
-            if(kz . aaaw ( checkBox5 ))
+            if(checkBox5.Checked)
             {
-                if(string.IsNullOrEmpty(tr . aasc ( comboBox1 )))
+                if(string.IsNullOrEmpty(comboBox1.Text))
                 {
-                    ld . aabe ( cd . zgr ( 233235 ) ,
-                        akt . acae ( ) , (System.Windows.Forms.MessageBoxButtons) cg . zgv ( 0 ) ,
-                    (System.Windows.Forms.MessageBoxIcon) cg . zgv ( 45 )) ;
+                    MessageBox.Show(cd . zgr ( 233235 ), akt . acae ( ), (System.Windows.Forms.MessageBoxButtons) cg . zgv ( 0 ), (System.Windows.Forms.MessageBoxIcon) cg . zgv ( 45 )) ;
                     return ;
                 }
-                che . afsy ( ) [ paragraph1Index] = string.Concat(che . afsy ( ) [ paragraph1Index], Global.Nova_Linha, chf . afta ( o . gem , tr . aasc ( comboBox1 ) , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty )) ;
+                che . afsy ( ) [ paragraph1Index] = string.Concat(che . afsy ( ) [ paragraph1Index], Global.Nova_Linha, chf . afta ( o . gem , comboBox1.Text , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty )) ;
             }
-            if(kz . aaaw ( checkBox12 ))
+            if(checkBox12.Checked)
             {
                 che . afsy ( ) [ paragraph2Index] = string.Concat(che . afsy ( ) [ paragraph2Index], Global.Nova_Linha, o . gel) ;
             }
             else
-            if(kz . aaaw ( checkBox22 ))
+            if(checkBox22.Checked)
             {
                 che . afsy ( ) [ paragraph2Index] = string.Concat(che . afsy ( ) [ paragraph2Index], Global.Nova_Linha, o . fuy) ;
             }
@@ -152,119 +153,107 @@ namespace SharedResources
             {
                 che . afsy ( ) [ paragraph2Index] = string.Concat(che . afsy ( ) [ paragraph2Index], Global.Nova_Linha, o . fuz) ;
             }
-            if(kz . aaaw ( checkBox11 ))
+            if(checkBox11.Checked)
             {
-                if(string.IsNullOrEmpty(tr . aasc ( comboBox2 )))
+                if(string.IsNullOrEmpty(comboBox2.Text))
                 {
-                    ld . aabe ( cd . zgr ( 233398 ) ,
-                        akt . acae ( ) , (System.Windows.Forms.MessageBoxButtons) cg . zgv ( 0 ) ,
-                    (System.Windows.Forms.MessageBoxIcon) cg . zgv ( 45 )) ;
+                    MessageBox.Show(cd . zgr ( 233398 ), akt . acae ( ), (System.Windows.Forms.MessageBoxButtons) cg . zgv ( 0 ), (System.Windows.Forms.MessageBoxIcon) cg . zgv ( 45 )) ;
                     return ;
                 }
-                che . afsy ( ) [ paragraph2Index] = string.Concat(che . afsy ( ) [ paragraph2Index], chf . afta ( o . gek , tr . aasc ( comboBox2 ) , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty )) ;
+                che . afsy ( ) [ paragraph2Index] = string.Concat(che . afsy ( ) [ paragraph2Index], chf . afta ( o . gek , comboBox2.Text , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty )) ;
             }
-            if(kz . aaaw ( checkBox10 ))
+            if(checkBox10.Checked)
             {
-                if(string.IsNullOrEmpty(tr . aasc ( comboBox6 )))
+                if(string.IsNullOrEmpty(comboBox6.Text))
                 {
-                    ld . aabe ( cd . zgr ( 233467 ) ,
-                        akt . acae ( ) , (System.Windows.Forms.MessageBoxButtons) cg . zgv ( 0 ) ,
-                    (System.Windows.Forms.MessageBoxIcon) cg . zgv ( 45 )) ;
+                    MessageBox.Show(cd . zgr ( 233467 ), akt . acae ( ), (System.Windows.Forms.MessageBoxButtons) cg . zgv ( 0 ), (System.Windows.Forms.MessageBoxIcon) cg . zgv ( 45 )) ;
                     return ;
                 }
-                che . afsy ( ) [ paragraph2Index] = string.Concat(che . afsy ( ) [ paragraph2Index], chf . afta ( o . gej , tr . aasc ( comboBox6 ) , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty )) ;
+                che . afsy ( ) [ paragraph2Index] = string.Concat(che . afsy ( ) [ paragraph2Index], chf . afta ( o . gej , comboBox6.Text , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty )) ;
             }
-            if(kz . aaaw ( checkBox19 ))
+            if(checkBox19.Checked)
             {
                 che . afsy ( ) [ paragraph2Index] = string.Concat(che . afsy ( ) [ paragraph2Index], cd . zgr ( 232997 )) ;
             }
-            if(kz . aaaw ( checkBox18 ))
+            if(checkBox18.Checked)
             {
-                if(string.IsNullOrEmpty(tr . aasc ( comboBox5 )))
+                if(string.IsNullOrEmpty(comboBox5.Text))
                 {
-                    ld . aabe ( cd . zgr ( 232970 ) ,
-                        akt . acae ( ) , (System.Windows.Forms.MessageBoxButtons) cg . zgv ( 0 ) ,
-                    (System.Windows.Forms.MessageBoxIcon) cg . zgv ( 45 )) ;
+                    MessageBox.Show(cd . zgr ( 232970 ), akt . acae ( ), (System.Windows.Forms.MessageBoxButtons) cg . zgv ( 0 ), (System.Windows.Forms.MessageBoxIcon) cg . zgv ( 45 )) ;
                     return ;
                 }
-                che . afsy ( ) [ paragraph2Index] = string.Concat(che . afsy ( ) [ paragraph2Index], Global.Nova_Linha, chf . afta ( o . gei , tr . aasc ( comboBox5 ) , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty )) ;
+                che . afsy ( ) [ paragraph2Index] = string.Concat(che . afsy ( ) [ paragraph2Index], Global.Nova_Linha, chf . afta ( o . gei , comboBox5.Text , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty )) ;
             }
-            if(kz . aaaw ( checkBox8 ))
+            if(checkBox8.Checked)
             {
                 che . afsy ( ) [ paragraph3Index] = string.Concat(che . afsy ( ) [ paragraph3Index], Global.Nova_Linha, o . geh) ;
             }
-            if(kz . aaaw ( checkBox15 ) && string.IsNullOrEmpty(tr . aasc ( comboBox4 )))
+            if(checkBox15.Checked && string.IsNullOrEmpty(comboBox4.Text))
             {
-                ld . aabe ( cd . zgr ( 233127 ) ,
-                    akt . acae ( ) , (System.Windows.Forms.MessageBoxButtons) cg . zgv ( 0 ) ,
-            (System.Windows.Forms.MessageBoxIcon) cg . zgv ( 45 )) ;
+                MessageBox.Show(cd . zgr ( 233127 ), akt . acae ( ), (System.Windows.Forms.MessageBoxButtons) cg . zgv ( 0 ), (System.Windows.Forms.MessageBoxIcon) cg . zgv ( 45 )) ;
                 return ;
             }
-            if(kz . aaaw ( checkBox14 ) && string.IsNullOrEmpty(tr . aasc ( comboBox3 )))
+            if(checkBox14.Checked && string.IsNullOrEmpty(comboBox3.Text))
             {
-                ld . aabe ( cd . zgr ( 233178 ) , akt . acae ( ) ,
-                (System.Windows.Forms.MessageBoxButtons) cg . zgv ( 0 ) ,
-            (System.Windows.Forms.MessageBoxIcon) cg . zgv ( 45 )) ;
+                MessageBox.Show(cd . zgr ( 233178 ), akt . acae ( ), (System.Windows.Forms.MessageBoxButtons) cg . zgv ( 0 ), (System.Windows.Forms.MessageBoxIcon) cg . zgv ( 45 )) ;
                 return ;
             }
-            if(kz . aaaw ( checkBox15 ) &&! kz . aaaw ( checkBox14 ))
+            if(checkBox15.Checked &&! checkBox14.Checked)
             {
-                che . afsy ( ) [ paragraph3Index] = string.Concat(che . afsy ( ) [ paragraph3Index], Global.Nova_Linha, chf . afta ( o . geg , tr . aasc ( comboBox4 ) , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty )) ;
+                che . afsy ( ) [ paragraph3Index] = string.Concat(che . afsy ( ) [ paragraph3Index], Global.Nova_Linha, chf . afta ( o . geg , comboBox4.Text , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty )) ;
             }
-            if(!kz . aaaw ( checkBox15 ) && kz . aaaw ( checkBox14 ))
+            if(!checkBox15.Checked && checkBox14.Checked)
             {
-                che . afsy ( ) [ paragraph3Index] = string.Concat(che . afsy ( ) [ paragraph3Index], Global.Nova_Linha, chf . afta ( o . gef , tr . aasc ( comboBox3 ) , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty )) ;
+                che . afsy ( ) [ paragraph3Index] = string.Concat(che . afsy ( ) [ paragraph3Index], Global.Nova_Linha, chf . afta ( o . gef , comboBox3.Text , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty )) ;
             }
-            if(kz . aaaw ( checkBox15 ) && kz . aaaw ( checkBox14 ))
+            if(checkBox15.Checked && checkBox14.Checked)
             {
-                if(tr . aasc ( comboBox4 ) == tr . aasc ( comboBox3 ))
+                if(comboBox4.Text == comboBox3.Text)
                 {
-                    che . afsy ( ) [ paragraph3Index] = string.Concat(che . afsy ( ) [ paragraph3Index], Global.Nova_Linha, chf . afta ( o . gee , tr . aasc ( comboBox4 ) , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty )) ;
+                    che . afsy ( ) [ paragraph3Index] = string.Concat(che . afsy ( ) [ paragraph3Index], Global.Nova_Linha, chf . afta ( o . gee , comboBox4.Text , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty )) ;
                 }
                 else
                 {
-                    che . afsy ( ) [ paragraph3Index] = string.Concat(che . afsy ( ) [ paragraph3Index], Global.Nova_Linha, chf . afta ( o . ged , tr . aasc ( comboBox4 ) , tr . aasc ( comboBox3 ) , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty )) ;
+                    che . afsy ( ) [ paragraph3Index] = string.Concat(che . afsy ( ) [ paragraph3Index], Global.Nova_Linha, chf . afta ( o . ged , comboBox4.Text , comboBox3.Text , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty )) ;
                 }
             }
-            if(kz . aaaw ( checkBox21 ))
+            if(checkBox21.Checked)
             {
-                if(string.IsNullOrEmpty(tr . aasc ( comboBox7 )))
+                if(string.IsNullOrEmpty(comboBox7.Text))
                 {
-                    ld . aabe ( cd . zgr ( 232813 ) ,
-                        akt . acae ( ) , (System.Windows.Forms.MessageBoxButtons) cg . zgv ( 0 ) ,
-                    (System.Windows.Forms.MessageBoxIcon) cg . zgv ( 45 )) ;
+                    MessageBox.Show(cd . zgr ( 232813 ), akt . acae ( ), (System.Windows.Forms.MessageBoxButtons) cg . zgv ( 0 ), (System.Windows.Forms.MessageBoxIcon) cg . zgv ( 45 )) ;
                     return ;
                 }
-                che . afsy ( ) [ paragraph3Index] = string.Concat(che . afsy ( ) [ paragraph3Index], Global.Nova_Linha, chf . afta ( o . fva , tr . aasc ( comboBox7 ) , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty )) ;
+                che . afsy ( ) [ paragraph3Index] = string.Concat(che . afsy ( ) [ paragraph3Index], Global.Nova_Linha, chf . afta ( o . fva , comboBox7.Text , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty )) ;
             }
-            if(kz . aaaw ( checkBox9 ))
+            if(checkBox9.Checked)
             {
                 che . afsy ( ) [ paragraph4Index] = string.Concat(che . afsy ( ) [ paragraph4Index], Global.Nova_Linha, o . gec) ;
             }
-            if(kz . aaaw ( checkBox17 ))
+            if(checkBox17.Checked)
             {
                 che . afsy ( ) [ paragraph4Index] = string.Concat(che . afsy ( ) [ paragraph4Index], Global.Nova_Linha, o . geb) ;
             }
-            if(kz . aaaw ( checkBox16 ))
+            if(checkBox16.Checked)
             {
                 che . afsy ( ) [ paragraph4Index] = string.Concat(che . afsy ( ) [ paragraph4Index], Global.Nova_Linha, o . gea) ;
             }
-            if(kz . aaaw ( checkBox20 ))
+            if(checkBox20.Checked)
             {
                 che . afsy ( ) [ paragraph4Index] = string.Concat(che . afsy ( ) [ paragraph4Index], Global.Nova_Linha, o . gdz) ;
             }
             chg . aftc ( ) ;
             chd . afsw ( ) ;
-            if(adj . ablk ( radioButton4 ))
+            if(radioButton4.Checked)
             {
                 cgx . afsk ( string.Concat(cgv . afsg ( ), Global.Nova_Linha, o . gfz) ) ;
             }
             System . DateTime examDate ;
-            if(adj . ablk ( radioButton2 ))
+            if(radioButton2.Checked)
             {
-                if(kz . aaaw ( checkBox1 ))
+                if(checkBox1.Checked)
                 {
-                    examDate = caq . affw ( dateTimePicker1 ) ;
+                    examDate = dateTimePicker1.Value ;
                     cgx . afsk ( string.Concat(cgv . afsg ( ), Global.Nova_Linha, chf . afta ( o . gga , string.Concat(cd . zgr ( 232588 ), examDate.ToShortDateString()) , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty ))) ;
                 }
                 else
@@ -272,20 +261,20 @@ namespace SharedResources
                     cgx . afsk ( string.Concat(cgv . afsg ( ), Global.Nova_Linha, chf . afta ( o . gga , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty )) ) ;
                 }
             }
-            if(adj . ablk ( radioButton5 ))
+            if(radioButton5.Checked)
             {
                 cgx . afsk ( string.Concat(cgv . afsg ( ), Global.Nova_Linha, o . ggc) ) ;
             }
-            if(adj . ablk ( radioButton3 ))
+            if(radioButton3.Checked)
             {
-                if(kz . aaaw ( checkBox1 ))
+                if(checkBox1.Checked)
                 {
-                    examDate = caq . affw ( dateTimePicker1 ) ;
-                    cgx . afsk ( string.Concat(cgv . afsg ( ), Global.Nova_Linha, chf . afta ( o . ggb , string.Concat(cd . zgr ( 232588 ), examDate.ToShortDateString()) , tr . aasc ( textBox1 ) , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty )));
+                    examDate = dateTimePicker1.Value ;
+                    cgx . afsk ( string.Concat(cgv . afsg ( ), Global.Nova_Linha, chf . afta ( o . ggb , string.Concat(cd . zgr ( 232588 ), examDate.ToShortDateString()) , textBox1.Text , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty )));
                 }
                 else
                 {
-                    cgx . afsk ( string.Concat(cgv . afsg ( ), Global.Nova_Linha, chf . afta ( o . ggb , string . Empty , tr . aasc ( textBox1 ) , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty ))) ;
+                    cgx . afsk ( string.Concat(cgv . afsg ( ), Global.Nova_Linha, chf . afta ( o . ggb , string . Empty , textBox1.Text , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty ))) ;
                 }
             }
             if(bft . adqc ( ) == cd . zgr ( 238654 ))
@@ -311,7 +300,7 @@ namespace SharedResources
             {
                 cgx . afsk ( chm . afto ( cgv . afsg ( ) ) ) ;
             }
-            chn . aftq ( xj . aazm ( xi . aazk ( ) , cd . zgr ( 232245 ) ) as FormPrincipal , cd . zgr ( 232231 ) ) ;
+            chn . aftq ( Application.OpenForms[cd . zgr ( 232245 )] as FormPrincipal , cd . zgr ( 232231 ) ) ;
             if(bfk . adpk ( ) == cd . zgr ( 232225 ))
             {
                 cjr . afxy ( this , null , null ) ;
@@ -395,7 +384,7 @@ namespace SharedResources
             // 
             abd . abha ( button1 , (System.Windows.Forms.AnchorStyles) cg . zgv ( 7)) ;
             pr . aakc ( button1 , aao . abfw ( cd . zgr ( 231273) , cg . zgx ( 4) , (System.Drawing.FontStyle) cg . zgv ( 2) , (System.Drawing.GraphicsUnit) cg . zgv ( 4) , (byte) cg . zgv ( 0))) ;
-            chu . afue ( button1 , cht . afuc ( )) ;
+            chu . afue ( button1 , SharedResources.Properties.Resources.Cancelar) ;
             zz . abes ( button1 , new System . Drawing . Point ( cg . zgv ( 3) , cg . zgv ( 388) )) ;
             aaa . abeu ( button1 , cd . zgr ( 231240 )) ;
             aab . abew ( button1 , new System . Drawing . Size (cg . zgv ( 285) , cg . zgv ( 172))) ;
@@ -409,7 +398,7 @@ namespace SharedResources
             // 
             abd . abha ( button2 , (System.Windows.Forms.AnchorStyles) cg . zgv ( 6)) ;
             pr . aakc ( button2 , aao . abfw ( cd . zgr ( 231273) , cg . zgx ( 4) , (System.Drawing.FontStyle) cg . zgv ( 2) , (System.Drawing.GraphicsUnit) cg . zgv ( 4) , (byte) cg . zgv ( 0))) ;
-            chu . afue ( button2 , chw . afui ( )) ;
+            chu . afue ( button2 , SharedResources.Properties.Resources.Confirmar) ;
             zz . abes ( button2 , new System . Drawing . Point ( cg . zgv ( 333) , cg . zgv ( 388) )) ;
             aaa . abeu ( button2 , cd . zgr ( 231301 )) ;
             aab . abew ( button2 , new System . Drawing . Size (cg . zgv ( 285) , cg . zgv ( 172))) ;
@@ -606,10 +595,10 @@ namespace SharedResources
             // checkBox3
             // 
             chx . afuk ( checkBox3 , (System.Windows.Forms.Appearance) cg . zgv ( 2)) ;
-            byv . afcg ( checkBox3 , chy . afum ( )) ;
+            byv . afcg ( checkBox3 , SystemColors.ActiveCaption) ;
             awm . acxo ( checkBox3 , (System.Windows.Forms.DockStyle) cg . zgv ( 2)) ;
             pr . aakc ( checkBox3 , aao . abfw ( cd . zgr ( 231273) , cg . zgx ( 4) , (System.Drawing.FontStyle) cg . zgv ( 2) , (System.Drawing.GraphicsUnit) cg . zgv ( 4) , (byte) cg . zgv ( 0))) ;
-            no . aaga ( checkBox3 , bin . advq ( )) ;
+            no . aaga ( checkBox3 , Color.White) ;
             zz . abes ( checkBox3 , new System . Drawing . Point ( cg . zgv ( 0) , cg . zgv ( 0) )) ;
             aaa . abeu ( checkBox3 , cd . zgr ( 234899 ) ) ;
             aab . abew ( checkBox3 , new System . Drawing . Size (cg . zgv ( 395) , cg . zgv ( 50))) ;
@@ -675,10 +664,10 @@ namespace SharedResources
             // checkBox4
             // 
             chx . afuk ( checkBox4 , (System.Windows.Forms.Appearance) cg . zgv ( 2)) ;
-            byv . afcg ( checkBox4 , chy . afum ( )) ;
+            byv . afcg ( checkBox4 , SystemColors.ActiveCaption) ;
             awm . acxo ( checkBox4 , (System.Windows.Forms.DockStyle) cg . zgv ( 2)) ;
             pr . aakc ( checkBox4 , aao . abfw ( cd . zgr ( 231273) , cg . zgx ( 4) , (System.Drawing.FontStyle) cg . zgv ( 2) , (System.Drawing.GraphicsUnit) cg . zgv ( 4) , (byte) cg . zgv ( 0))) ;
-            no . aaga ( checkBox4 , bin . advq ( )) ;
+            no . aaga ( checkBox4 , Color.White) ;
             zz . abes ( checkBox4 , new System . Drawing . Point ( cg . zgv ( 0) , cg . zgv ( 0) )) ;
             aaa . abeu ( checkBox4 , cd . zgr ( 233495 ) ) ;
             aab . abew ( checkBox4 , new System . Drawing . Size (cg . zgv ( 395) , cg . zgv ( 50))) ;
@@ -749,10 +738,10 @@ namespace SharedResources
             // checkBox7
             // 
             chx . afuk ( checkBox7 , (System.Windows.Forms.Appearance) cg . zgv ( 2)) ;
-            byv . afcg ( checkBox7 , chy . afum ( )) ;
+            byv . afcg ( checkBox7 , SystemColors.ActiveCaption) ;
             awm . acxo ( checkBox7 , (System.Windows.Forms.DockStyle) cg . zgv ( 2)) ;
             pr . aakc ( checkBox7 , aao . abfw ( cd . zgr ( 231273) , cg . zgx ( 4) , (System.Drawing.FontStyle) cg . zgv ( 2) , (System.Drawing.GraphicsUnit) cg . zgv ( 4) , (byte) cg . zgv ( 0))) ;
-            no . aaga ( checkBox7 , bin . advq ( )) ;
+            no . aaga ( checkBox7 , Color.White) ;
             zz . abes ( checkBox7 , new System . Drawing . Point ( cg . zgv ( 0) , cg . zgv ( 0) )) ;
             aaa . abeu ( checkBox7 , cd . zgr ( 261743 ) ) ;
             aab . abew ( checkBox7 , new System . Drawing . Size (cg . zgv ( 395) , cg . zgv ( 50))) ;
@@ -896,10 +885,10 @@ namespace SharedResources
             // checkBox13
             // 
             chx . afuk ( checkBox13 , (System.Windows.Forms.Appearance) cg . zgv ( 2)) ;
-            byv . afcg ( checkBox13 , chy . afum ( )) ;
+            byv . afcg ( checkBox13 , SystemColors.ActiveCaption) ;
             awm . acxo ( checkBox13 , (System.Windows.Forms.DockStyle) cg . zgv ( 2)) ;
             pr . aakc ( checkBox13 , aao . abfw ( cd . zgr ( 231273) , cg . zgx ( 4) , (System.Drawing.FontStyle) cg . zgv ( 2) , (System.Drawing.GraphicsUnit) cg . zgv ( 4) , (byte) cg . zgv ( 0))) ;
-            no . aaga ( checkBox13 , bin . advq ( )) ;
+            no . aaga ( checkBox13 , Color.White) ;
             zz . abes ( checkBox13 , new System . Drawing . Point ( cg . zgv ( 0) , cg . zgv ( 0) )) ;
             aaa . abeu ( checkBox13 , cd . zgr ( 259081 ) ) ;
             aab . abew ( checkBox13 , new System . Drawing . Size (cg . zgv ( 395) , cg . zgv ( 50))) ;
@@ -926,10 +915,10 @@ namespace SharedResources
             // checkBox2
             // 
             chx . afuk ( checkBox2 , (System.Windows.Forms.Appearance) cg . zgv ( 2)) ;
-            byv . afcg ( checkBox2 , chy . afum ( )) ;
+            byv . afcg ( checkBox2 , SystemColors.ActiveCaption) ;
             awm . acxo ( checkBox2 , (System.Windows.Forms.DockStyle) cg . zgv ( 2)) ;
             pr . aakc ( checkBox2 , aao . abfw ( cd . zgr ( 231273) , cg . zgx ( 4) , (System.Drawing.FontStyle) cg . zgv ( 2) , (System.Drawing.GraphicsUnit) cg . zgv ( 4) , (byte) cg . zgv ( 0))) ;
-            no . aaga ( checkBox2 , bin . advq ( )) ;
+            no . aaga ( checkBox2 , Color.White) ;
             zz . abes ( checkBox2 , new System . Drawing . Point ( cg . zgv ( 0) , cg . zgv ( 0) )) ;
             aaa . abeu ( checkBox2 , cd . zgr ( 258646 ) ) ;
             aab . abew ( checkBox2 , new System . Drawing . Size (cg . zgv ( 393) , cg . zgv ( 50))) ;
@@ -1036,7 +1025,7 @@ namespace SharedResources
             // button4
             // 
             abd . abha ( button4 , (System.Windows.Forms.AnchorStyles) cg . zgv ( 3)) ;
-            chu . afue ( button4 , chz . afuo ( )) ;
+            chu . afue ( button4 , SharedResources.Properties.Resources.Saltar_Linhas) ;
             zz . abes ( button4 , new System . Drawing . Point ( cg . zgv ( 406) , cg . zgv ( 407) )) ;
             aaa . abeu ( button4 , cd . zgr ( 253303 )) ;
             aab . abew ( button4 , new System . Drawing . Size (cg . zgv ( 34) , cg . zgv ( 26))) ;

@@ -745,7 +745,7 @@ namespace SharedResources
                 cgx.afsk(chm.afto(cgv.afsg()));
 
             // Envia o texto para a janela principal
-            chn.aftq(xj.aazm(xi.aazk(), cd.zgr(310731)) as FormPrincipal, cd.zgr(310272));
+            chn.aftq(Application.OpenForms[cd.zgr(310731)] as FormPrincipal, cd.zgr(310272));
 
             // egq.ajru is called on this form when bfk.adpk() matches cd.zgr(310389), or when it
             // matches cd.zgr(310398) and chp.aftu() also returns true; otherwise it is not called.
@@ -897,7 +897,7 @@ namespace SharedResources
             // 
             this.btnAuxiliar.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
             this.btnAuxiliar.Font = new System.Drawing.Font(cd.zgr(297876), cg.zgx(4), System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.btnAuxiliar.Image = cht.afuc();
+            this.btnAuxiliar.Image = SharedResources.Properties.Resources.Cancelar;
             this.btnAuxiliar.Location = new System.Drawing.Point(2, cg.zgv(388));
             this.btnAuxiliar.Name = cd.zgr(297959);
             this.btnAuxiliar.Size = new System.Drawing.Size(cg.zgv(285), cg.zgv(172));
@@ -911,7 +911,7 @@ namespace SharedResources
             // 
             this.btnGerarLaudo.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right;
             this.btnGerarLaudo.Font = new System.Drawing.Font(cd.zgr(297876), cg.zgx(4), System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.btnGerarLaudo.Image = chw.afui();
+            this.btnGerarLaudo.Image = SharedResources.Properties.Resources.Confirmar;
             this.btnGerarLaudo.Location = new System.Drawing.Point(cg.zgv(333), cg.zgv(388));
             this.btnGerarLaudo.Name = cd.zgr(297925);
             this.btnGerarLaudo.Size = new System.Drawing.Size(cg.zgv(285), cg.zgv(172));
@@ -1070,10 +1070,10 @@ namespace SharedResources
             // chkTituloLesoes
             // 
             this.chkTituloLesoes.Appearance = System.Windows.Forms.Appearance.Button;
-            this.chkTituloLesoes.BackColor = chy.afum();
+            this.chkTituloLesoes.BackColor = SystemColors.ActiveCaption;
             this.chkTituloLesoes.Dock = System.Windows.Forms.DockStyle.Top;
             this.chkTituloLesoes.Font = new System.Drawing.Font(cd.zgr(297876), cg.zgx(4), System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.chkTituloLesoes.ForeColor = bin.advq();
+            this.chkTituloLesoes.ForeColor = Color.White;
             this.chkTituloLesoes.Location = new System.Drawing.Point(0, 0);
             this.chkTituloLesoes.Name = cd.zgr(303044);
             this.chkTituloLesoes.Size = new System.Drawing.Size(cg.zgv(395), cg.zgv(50));
@@ -1217,10 +1217,10 @@ namespace SharedResources
             // chkTituloEspacoArticular
             // 
             this.chkTituloEspacoArticular.Appearance = System.Windows.Forms.Appearance.Button;
-            this.chkTituloEspacoArticular.BackColor = chy.afum();
+            this.chkTituloEspacoArticular.BackColor = SystemColors.ActiveCaption;
             this.chkTituloEspacoArticular.Dock = System.Windows.Forms.DockStyle.Top;
             this.chkTituloEspacoArticular.Font = new System.Drawing.Font(cd.zgr(297876), cg.zgx(4), System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.chkTituloEspacoArticular.ForeColor = bin.advq();
+            this.chkTituloEspacoArticular.ForeColor = Color.White;
             this.chkTituloEspacoArticular.Location = new System.Drawing.Point(0, 0);
             this.chkTituloEspacoArticular.Name = cd.zgr(320619);
             this.chkTituloEspacoArticular.Size = new System.Drawing.Size(cg.zgv(395), cg.zgv(50));
@@ -1385,10 +1385,10 @@ namespace SharedResources
             // chkTituloLinhas
             // 
             this.chkTituloLinhas.Appearance = System.Windows.Forms.Appearance.Button;
-            this.chkTituloLinhas.BackColor = chy.afum();
+            this.chkTituloLinhas.BackColor = SystemColors.ActiveCaption;
             this.chkTituloLinhas.Dock = System.Windows.Forms.DockStyle.Top;
             this.chkTituloLinhas.Font = new System.Drawing.Font(cd.zgr(297876), cg.zgx(4), System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.chkTituloLinhas.ForeColor = bin.advq();
+            this.chkTituloLinhas.ForeColor = Color.White;
             this.chkTituloLinhas.Location = new System.Drawing.Point(0, 0);
             this.chkTituloLinhas.Name = cd.zgr(315003);
             this.chkTituloLinhas.Size = new System.Drawing.Size(cg.zgv(395), cg.zgv(50));
@@ -2037,10 +2037,10 @@ namespace SharedResources
             // chkTituloEstruturasOsseas
             // 
             this.chkTituloEstruturasOsseas.Appearance = System.Windows.Forms.Appearance.Button;
-            this.chkTituloEstruturasOsseas.BackColor = chy.afum();
+            this.chkTituloEstruturasOsseas.BackColor = SystemColors.ActiveCaption;
             this.chkTituloEstruturasOsseas.Dock = System.Windows.Forms.DockStyle.Top;
             this.chkTituloEstruturasOsseas.Font = new System.Drawing.Font(cd.zgr(297876), cg.zgx(4), System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.chkTituloEstruturasOsseas.ForeColor = bin.advq();
+            this.chkTituloEstruturasOsseas.ForeColor = Color.White;
             this.chkTituloEstruturasOsseas.Location = new System.Drawing.Point(0, 0);
             this.chkTituloEstruturasOsseas.Name = cd.zgr(337033);
             this.chkTituloEstruturasOsseas.Size = new System.Drawing.Size(cg.zgv(395), cg.zgv(50));
@@ -2067,10 +2067,10 @@ namespace SharedResources
             // chkTituloConclusao
             // 
             this.chkTituloConclusao.Appearance = System.Windows.Forms.Appearance.Button;
-            this.chkTituloConclusao.BackColor = chy.afum();
+            this.chkTituloConclusao.BackColor = SystemColors.ActiveCaption;
             this.chkTituloConclusao.Dock = System.Windows.Forms.DockStyle.Top;
             this.chkTituloConclusao.Font = new System.Drawing.Font(cd.zgr(297876), cg.zgx(4), System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.chkTituloConclusao.ForeColor = bin.advq();
+            this.chkTituloConclusao.ForeColor = Color.White;
             this.chkTituloConclusao.Location = new System.Drawing.Point(0, 0);
             this.chkTituloConclusao.Name = cd.zgr(336656);
             this.chkTituloConclusao.Size = new System.Drawing.Size(cg.zgv(393), cg.zgv(50));
@@ -2177,7 +2177,7 @@ namespace SharedResources
             // btnConclusao
             // 
             this.btnConclusao.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
-            this.btnConclusao.Image = chz.afuo();
+            this.btnConclusao.Image = SharedResources.Properties.Resources.Saltar_Linhas;
             this.btnConclusao.Location = new System.Drawing.Point(cg.zgv(406), cg.zgv(407));
             this.btnConclusao.Name = cd.zgr(343680);
             this.btnConclusao.Size = new System.Drawing.Size(cg.zgv(34), cg.zgv(26));

@@ -179,7 +179,7 @@ namespace SharedResources
         /// </summary>
         private static void AddIfChecked(CheckBox box, string text, ref int count, ref string list)
         {
-            if (kz.aaaw(box))
+            if (box.Checked)
             {
                 // Each ticked box adds the same step. Callers later compare a count with this step
                 // to tell one ticked box from several.
@@ -261,7 +261,7 @@ namespace SharedResources
             cgu.afse();
 
             //tecnica do exame
-            if (adj.ablk(radioTechniqueDefault))
+            if (radioTechniqueDefault.Checked)
             {
                 // Both branches start from the same text and differ only in the technique wording.
                 // radioTechniqueDefault starts out checked.
@@ -354,7 +354,7 @@ namespace SharedResources
 
             // The main box only adds a fixed sentence to the nasal slot. The three finding groups
             // that follow also write to that same slot, after it.
-            if (kz.aaaw(checkNasalMain))
+            if (checkNasalMain.Checked)
             {
                 ref string paragraph = ref che.afsy()[paragraphNasal];
                 paragraph = string.Concat(paragraph, eih.ajvc(), o.fyd);
@@ -411,49 +411,49 @@ namespace SharedResources
             AppendFindings(paragraphNasal, leftCount, leftList, rightCount, rightList,
                 cd.zgr(410715), cd.zgr(410803), cd.zgr(410775), cd.zgr(410803), cd.zgr(410765), cd.zgr(410866));
 
-            if (kz.aaaw(checkParagraph3Main))
+            if (checkParagraph3Main.Checked)
             {
                 ref string paragraph = ref che.afsy()[paragraphThird];
                 paragraph = string.Concat(paragraph, eih.ajvc(), o.fyc);
             }
 
             // When the option box is ticked, a non-empty combo text is required.
-            if (kz.aaaw(checkParagraph3Option))
+            if (checkParagraph3Option.Checked)
             {
-                if (string.IsNullOrEmpty(tr.aasc(comboParagraph3Option)))
+                if (string.IsNullOrEmpty(comboParagraph3Option.Text))
                 {
                     // When the combo text is empty, a message is shown and the handler stops here.
                     // Paragraphs written so far stay in the shared slots, but nothing after this
                     // point runs.
-                    ld.aabe(cd.zgr(410873), akt.acae(), (MessageBoxButtons)cg.zgv(0), (MessageBoxIcon)cg.zgv(45));
+                    MessageBox.Show(cd.zgr(410873), akt.acae(), (MessageBoxButtons)cg.zgv(0), (MessageBoxIcon)cg.zgv(45));
                     return;
                 }
 
                 ref string paragraph = ref che.afsy()[paragraphThird];
-                paragraph = string.Concat(paragraph, eih.ajvc(), chf.afta(o.fyb, tr.aasc(comboParagraph3Option), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
+                paragraph = string.Concat(paragraph, eih.ajvc(), chf.afta(o.fyb, comboParagraph3Option.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
             }
 
             // The fourth section follows the same main-sentence and required-combo pattern as the
             // third, with its own message and phrases.
-            if (kz.aaaw(checkParagraph4Main))
+            if (checkParagraph4Main.Checked)
             {
                 ref string paragraph = ref che.afsy()[paragraphFourth];
                 paragraph = string.Concat(paragraph, eih.ajvc(), o.fya);
             }
 
-            if (kz.aaaw(checkParagraph4Option))
+            if (checkParagraph4Option.Checked)
             {
-                if (string.IsNullOrEmpty(tr.aasc(comboParagraph4Option)))
+                if (string.IsNullOrEmpty(comboParagraph4Option.Text))
                 {
-                    ld.aabe(cd.zgr(410388), akt.acae(), (MessageBoxButtons)cg.zgv(0), (MessageBoxIcon)cg.zgv(45));
+                    MessageBox.Show(cd.zgr(410388), akt.acae(), (MessageBoxButtons)cg.zgv(0), (MessageBoxIcon)cg.zgv(45));
                     return;
                 }
 
                 ref string paragraph = ref che.afsy()[paragraphFourth];
-                paragraph = string.Concat(paragraph, eih.ajvc(), chf.afta(o.fxz, tr.aasc(comboParagraph4Option), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
+                paragraph = string.Concat(paragraph, eih.ajvc(), chf.afta(o.fxz, comboParagraph4Option.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
             }
 
-            if (kz.aaaw(checkParagraph5Main))
+            if (checkParagraph5Main.Checked)
             {
                 ref string paragraph = ref che.afsy()[paragraphFifth];
                 paragraph = string.Concat(paragraph, eih.ajvc(), o.fxy);
@@ -485,19 +485,19 @@ namespace SharedResources
             // The conclusion radios share one container, so WinForms leaves at most one of them
             // checked, and the order of these tests does not matter. radioConclusion1 adds no
             // line.
-            if (adj.ablk(radioConclusion4))
+            if (radioConclusion4.Checked)
             {
                 cgx.afsk(string.Concat(cgv.afsg(), eih.ajvc(), o.gfz));
             }
 
-            if (adj.ablk(radioConclusion2))
+            if (radioConclusion2.Checked)
             {
-                if (kz.aaaw(checkIncludeTime))
+                if (checkIncludeTime.Checked)
                 {
                     // The picker's value is read only when the include-time box is ticked. The
                     // value's ToShortDateString text is prefixed and placed in the phrase's first
                     // fill slot.
-                    DateTime selectedTime = caq.affw(timePicker);
+                    DateTime selectedTime = timePicker.Value;
                     cgx.afsk(string.Concat(cgv.afsg(), eih.ajvc(), chf.afta(o.gga, string.Concat(cd.zgr(410571), selectedTime.ToShortDateString()), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty)));
                 }
                 else
@@ -506,23 +506,23 @@ namespace SharedResources
                 }
             }
 
-            if (adj.ablk(radioConclusion5))
+            if (radioConclusion5.Checked)
             {
                 cgx.afsk(string.Concat(cgv.afsg(), eih.ajvc(), o.ggc));
             }
 
             // This conclusion also puts the details text box content into the second fill slot.
             // The first slot holds the time text, or is empty when the time is left out.
-            if (adj.ablk(radioConclusion3))
+            if (radioConclusion3.Checked)
             {
-                if (kz.aaaw(checkIncludeTime))
+                if (checkIncludeTime.Checked)
                 {
-                    DateTime selectedTime = caq.affw(timePicker);
-                    cgx.afsk(string.Concat(cgv.afsg(), eih.ajvc(), chf.afta(o.ggb, string.Concat(cd.zgr(410571), selectedTime.ToShortDateString()), tr.aasc(textConclusionDetails), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty)));
+                    DateTime selectedTime = timePicker.Value;
+                    cgx.afsk(string.Concat(cgv.afsg(), eih.ajvc(), chf.afta(o.ggb, string.Concat(cd.zgr(410571), selectedTime.ToShortDateString()), textConclusionDetails.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty)));
                 }
                 else
                 {
-                    cgx.afsk(string.Concat(cgv.afsg(), eih.ajvc(), chf.afta(o.ggb, string.Empty, tr.aasc(textConclusionDetails), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty)));
+                    cgx.afsk(string.Concat(cgv.afsg(), eih.ajvc(), chf.afta(o.ggb, string.Empty, textConclusionDetails.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty)));
                 }
             }
 
@@ -564,7 +564,7 @@ namespace SharedResources
 
             // The form looked up by key is cast with as, so chn.aftq receives null if the result
             // is not a FormPrincipal.
-            chn.aftq(xj.aazm(xi.aazk(), cd.zgr(410128)) as FormPrincipal, cd.zgr(410114));
+            chn.aftq(Application.OpenForms[cd.zgr(410128)] as FormPrincipal, cd.zgr(410114));
 
             // Two setting values both lead to eii.ajve for this form. The second value also
             // requires chp.aftu() to return true.
@@ -696,7 +696,7 @@ namespace SharedResources
             //
             abd.abha(buttonLeftAction, (AnchorStyles)cg.zgv(7));
             pr.aakc(buttonLeftAction, aao.abfw(cd.zgr(410202), cg.zgx(4), (System.Drawing.FontStyle)cg.zgv(2), (GraphicsUnit)cg.zgv(4), (byte)cg.zgv(0)));
-            chu.afue(buttonLeftAction, cht.afuc());
+            chu.afue(buttonLeftAction, SharedResources.Properties.Resources.Cancelar);
             zz.abes(buttonLeftAction, new System.Drawing.Point(cg.zgv(3), cg.zgv(388)));
             aaa.abeu(buttonLeftAction, cd.zgr(410295));
             aab.abew(buttonLeftAction, new System.Drawing.Size(cg.zgv(285), cg.zgv(172)));
@@ -710,7 +710,7 @@ namespace SharedResources
             //
             abd.abha(buttonGenerateReport, (AnchorStyles)cg.zgv(6));
             pr.aakc(buttonGenerateReport, aao.abfw(cd.zgr(410202), cg.zgx(4), (System.Drawing.FontStyle)cg.zgv(2), (GraphicsUnit)cg.zgv(4), (byte)cg.zgv(0)));
-            chu.afue(buttonGenerateReport, chw.afui());
+            chu.afue(buttonGenerateReport, SharedResources.Properties.Resources.Confirmar);
             zz.abes(buttonGenerateReport, new System.Drawing.Point(cg.zgv(333), cg.zgv(388)));
             aaa.abeu(buttonGenerateReport, cd.zgr(410261));
             aab.abew(buttonGenerateReport, new System.Drawing.Size(cg.zgv(285), cg.zgv(172)));
@@ -806,10 +806,10 @@ namespace SharedResources
             // toggleParagraph3
             //
             chx.afuk(toggleParagraph3, (Appearance)cg.zgv(2));
-            byv.afcg(toggleParagraph3, chy.afum());
+            byv.afcg(toggleParagraph3, SystemColors.ActiveCaption);
             awm.acxo(toggleParagraph3, (DockStyle)cg.zgv(2));
             pr.aakc(toggleParagraph3, aao.abfw(cd.zgr(410202), cg.zgx(4), (System.Drawing.FontStyle)cg.zgv(2), (GraphicsUnit)cg.zgv(4), (byte)cg.zgv(0)));
-            no.aaga(toggleParagraph3, bin.advq());
+            no.aaga(toggleParagraph3, Color.White);
             zz.abes(toggleParagraph3, new System.Drawing.Point(cg.zgv(0), cg.zgv(0)));
             aaa.abeu(toggleParagraph3, cd.zgr(410013));
             aab.abew(toggleParagraph3, new System.Drawing.Size(cg.zgv(395), cg.zgv(50)));
@@ -869,10 +869,10 @@ namespace SharedResources
             // toggleParagraph4
             //
             chx.afuk(toggleParagraph4, (Appearance)cg.zgv(2));
-            byv.afcg(toggleParagraph4, chy.afum());
+            byv.afcg(toggleParagraph4, SystemColors.ActiveCaption);
             awm.acxo(toggleParagraph4, (DockStyle)cg.zgv(2));
             pr.aakc(toggleParagraph4, aao.abfw(cd.zgr(410202), cg.zgx(4), (System.Drawing.FontStyle)cg.zgv(2), (GraphicsUnit)cg.zgv(4), (byte)cg.zgv(0)));
-            no.aaga(toggleParagraph4, bin.advq());
+            no.aaga(toggleParagraph4, Color.White);
             zz.abes(toggleParagraph4, new System.Drawing.Point(cg.zgv(0), cg.zgv(0)));
             aaa.abeu(toggleParagraph4, cd.zgr(409683));
             aab.abew(toggleParagraph4, new System.Drawing.Size(cg.zgv(395), cg.zgv(50)));
@@ -1008,10 +1008,10 @@ namespace SharedResources
             // toggleParagraph5
             //
             chx.afuk(toggleParagraph5, (Appearance)cg.zgv(2));
-            byv.afcg(toggleParagraph5, chy.afum());
+            byv.afcg(toggleParagraph5, SystemColors.ActiveCaption);
             awm.acxo(toggleParagraph5, (DockStyle)cg.zgv(2));
             pr.aakc(toggleParagraph5, aao.abfw(cd.zgr(410202), cg.zgx(4), (System.Drawing.FontStyle)cg.zgv(2), (GraphicsUnit)cg.zgv(4), (byte)cg.zgv(0)));
-            no.aaga(toggleParagraph5, bin.advq());
+            no.aaga(toggleParagraph5, Color.White);
             zz.abes(toggleParagraph5, new System.Drawing.Point(cg.zgv(0), cg.zgv(0)));
             aaa.abeu(toggleParagraph5, cd.zgr(417785));
             aab.abew(toggleParagraph5, new System.Drawing.Size(cg.zgv(395), cg.zgv(50)));
@@ -1066,10 +1066,10 @@ namespace SharedResources
             // toggleTechnique
             //
             chx.afuk(toggleTechnique, (Appearance)cg.zgv(2));
-            byv.afcg(toggleTechnique, chy.afum());
+            byv.afcg(toggleTechnique, SystemColors.ActiveCaption);
             awm.acxo(toggleTechnique, (DockStyle)cg.zgv(2));
             pr.aakc(toggleTechnique, aao.abfw(cd.zgr(410202), cg.zgx(4), (System.Drawing.FontStyle)cg.zgv(2), (GraphicsUnit)cg.zgv(4), (byte)cg.zgv(0)));
-            no.aaga(toggleTechnique, bin.advq());
+            no.aaga(toggleTechnique, Color.White);
             zz.abes(toggleTechnique, new System.Drawing.Point(cg.zgv(0), cg.zgv(0)));
             aaa.abeu(toggleTechnique, cd.zgr(417380));
             aab.abew(toggleTechnique, new System.Drawing.Size(cg.zgv(395), cg.zgv(50)));
@@ -1187,10 +1187,10 @@ namespace SharedResources
             // toggleTransparency
             //
             chx.afuk(toggleTransparency, (Appearance)cg.zgv(2));
-            byv.afcg(toggleTransparency, chy.afum());
+            byv.afcg(toggleTransparency, SystemColors.ActiveCaption);
             awm.acxo(toggleTransparency, (DockStyle)cg.zgv(2));
             pr.aakc(toggleTransparency, aao.abfw(cd.zgr(410202), cg.zgx(4), (System.Drawing.FontStyle)cg.zgv(2), (GraphicsUnit)cg.zgv(4), (byte)cg.zgv(0)));
-            no.aaga(toggleTransparency, bin.advq());
+            no.aaga(toggleTransparency, Color.White);
             zz.abes(toggleTransparency, new System.Drawing.Point(cg.zgv(0), cg.zgv(0)));
             aaa.abeu(toggleTransparency, cd.zgr(417024));
             aab.abew(toggleTransparency, new System.Drawing.Size(cg.zgv(395), cg.zgv(50)));
@@ -1569,10 +1569,10 @@ namespace SharedResources
             // toggleNasal
             //
             chx.afuk(toggleNasal, (Appearance)cg.zgv(2));
-            byv.afcg(toggleNasal, chy.afum());
+            byv.afcg(toggleNasal, SystemColors.ActiveCaption);
             awm.acxo(toggleNasal, (DockStyle)cg.zgv(2));
             pr.aakc(toggleNasal, aao.abfw(cd.zgr(410202), cg.zgx(4), (System.Drawing.FontStyle)cg.zgv(2), (GraphicsUnit)cg.zgv(4), (byte)cg.zgv(0)));
-            no.aaga(toggleNasal, bin.advq());
+            no.aaga(toggleNasal, Color.White);
             zz.abes(toggleNasal, new System.Drawing.Point(cg.zgv(0), cg.zgv(0)));
             aaa.abeu(toggleNasal, cd.zgr(416432));
             aab.abew(toggleNasal, new System.Drawing.Size(cg.zgv(395), cg.zgv(50)));
@@ -1599,10 +1599,10 @@ namespace SharedResources
             // toggleConclusion
             //
             chx.afuk(toggleConclusion, (Appearance)cg.zgv(2));
-            byv.afcg(toggleConclusion, chy.afum());
+            byv.afcg(toggleConclusion, SystemColors.ActiveCaption);
             awm.acxo(toggleConclusion, (DockStyle)cg.zgv(2));
             pr.aakc(toggleConclusion, aao.abfw(cd.zgr(410202), cg.zgx(4), (System.Drawing.FontStyle)cg.zgv(2), (GraphicsUnit)cg.zgv(4), (byte)cg.zgv(0)));
-            no.aaga(toggleConclusion, bin.advq());
+            no.aaga(toggleConclusion, Color.White);
             zz.abes(toggleConclusion, new System.Drawing.Point(cg.zgv(0), cg.zgv(0)));
             aaa.abeu(toggleConclusion, cd.zgr(416501));
             aab.abew(toggleConclusion, new System.Drawing.Size(cg.zgv(393), cg.zgv(50)));
@@ -1709,7 +1709,7 @@ namespace SharedResources
             // buttonIcon
             //
             abd.abha(buttonIcon, (AnchorStyles)cg.zgv(3));
-            chu.afue(buttonIcon, chz.afuo());
+            chu.afue(buttonIcon, SharedResources.Properties.Resources.Saltar_Linhas);
             zz.abes(buttonIcon, new System.Drawing.Point(cg.zgv(406), cg.zgv(407)));
             aaa.abeu(buttonIcon, cd.zgr(415817));
             aab.abew(buttonIcon, new System.Drawing.Size(cg.zgv(34), cg.zgv(26)));

@@ -40,23 +40,23 @@ namespace SharedResources
 			// provider whose result is joined to cd.zgr(276309). If the value matches none of the
 			// five, the final else uses bpd.aeiw. Adding a new header variant means adding a
 			// branch before that else, because a later duplicate key would never be reached.
-			if (tr.aasc(uap) == cd.zgr(276273))
+			if (uap.Text == cd.zgr(276273))
 			{
 				headerText = string.Concat(cd.zgr(276309), bpe.aeiy());
 			}
-			else if (tr.aasc(uap) == cd.zgr(276315))
+			else if (uap.Text == cd.zgr(276315))
 			{
 				headerText = string.Concat(cd.zgr(276309), bpf.aeja());
 			}
-			else if (tr.aasc(uap) == cd.zgr(276405))
+			else if (uap.Text == cd.zgr(276405))
 			{
 				headerText = string.Concat(cd.zgr(276309), bpg.aejc());
 			}
-			else if (tr.aasc(uap) == cd.zgr(276381))
+			else if (uap.Text == cd.zgr(276381))
 			{
 				headerText = string.Concat(cd.zgr(276309), bph.aeje());
 			}
-			else if (tr.aasc(uap) == cd.zgr(276472))
+			else if (uap.Text == cd.zgr(276472))
 			{
 				headerText = string.Concat(cd.zgr(276309), bpi.aejg());
 			}
@@ -128,7 +128,7 @@ namespace SharedResources
 			// order relative to it.
 			chd.afsw();
 			// examDate is declared without a value; each date line near the end assigns it from
-			// caq.affw immediately before its ToShortDateString is taken.
+			// its picker's Value immediately before its ToShortDateString is taken.
 			DateTime examDate;
 			// The four section blocks are independent, and each is gated by chq.aftw on its own
 			// control, so any subset can contribute. They always run in the order A, B, C, D. A
@@ -139,22 +139,22 @@ namespace SharedResources
 				// The same uap value that chose the header can also put a fixed phrase at the
 				// start of this row. Section A reacts to one key only, while sections C and D also
 				// react to cd.zgr(276381).
-				if (tr.aasc(uap) == cd.zgr(275187))
+				if (uap.Text == cd.zgr(275187))
 				{
 					che.afsy()[rowIndexA] = string.Concat(che.afsy()[rowIndexA], ehc.ajss(), cd.zgr(275172));
 				}
 				// Single-option appends all use the same form: the current row, ehc.ajss(), and
 				// one phrase. o.fvz, o.fvy and o.fvw open all four sections in this same order, so
 				// the phrases line up across rows.
-				if (kz.aaaw(ukp))
+				if (ukp.Checked)
 				{
 					che.afsy()[rowIndexA] = string.Concat(che.afsy()[rowIndexA], ehc.ajss(), o.fvz);
 				}
-				if (kz.aaaw(uko))
+				if (uko.Checked)
 				{
 					che.afsy()[rowIndexA] = string.Concat(che.afsy()[rowIndexA], ehc.ajss(), o.fvy);
 				}
-				if (kz.aaaw(ukn))
+				if (ukn.Checked)
 				{
 					che.afsy()[rowIndexA] = string.Concat(che.afsy()[rowIndexA], ehc.ajss(), o.fvw);
 				}
@@ -162,69 +162,69 @@ namespace SharedResources
 				// with its own warning, and the handler returns right after the first failure. For
 				// example, if both fields are blank, only the ukl warning appears, and the user
 				// sees the ukj warning only on the next attempt.
-				if (kz.aaaw(ukm))
+				if (ukm.Checked)
 				{
-					if (string.IsNullOrEmpty(tr.aasc(ukl)))
+					if (string.IsNullOrEmpty(ukl.Text))
 					{
-						ld.aabe(cd.zgr(274740), akt.acae(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+						MessageBox.Show(cd.zgr(274740), akt.acae(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
 					}
-					if (string.IsNullOrEmpty(tr.aasc(ukj)))
+					if (string.IsNullOrEmpty(ukj.Text))
 					{
-						ld.aabe(cd.zgr(274461), akt.acae(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+						MessageBox.Show(cd.zgr(274461), akt.acae(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
 					}
 					// Seven pieces: the row, the separator, a lead-in key, the first value, a
 					// middle key, the second value, and the closer cd.zgr(265295). The same three
 					// keys appear in the matching append in section B, so those phrases differ
 					// only by their values.
-					che.afsy()[rowIndexA] = string.Concat(new string[] { che.afsy()[rowIndexA], ehc.ajss(), cd.zgr(274582), tr.aasc(ukl), cd.zgr(274676), tr.aasc(ukj), cd.zgr(265295) });
+					che.afsy()[rowIndexA] = string.Concat(new string[] { che.afsy()[rowIndexA], ehc.ajss(), cd.zgr(274582), ukl.Text, cd.zgr(274676), ukj.Text, cd.zgr(265295) });
 				}
-				if (kz.aaaw(uki))
+				if (uki.Checked)
 				{
 					che.afsy()[rowIndexA] = string.Concat(che.afsy()[rowIndexA], ehc.ajss(), o.fvh);
 				}
-				if (kz.aaaw(ukr))
+				if (ukr.Checked)
 				{
 					che.afsy()[rowIndexA] = string.Concat(che.afsy()[rowIndexA], ehc.ajss(), o.fvx);
 				}
 				// This option has one required value, ukt. A failed check returns before anything
 				// of this option is appended.
-				if (kz.aaaw(ukx))
+				if (ukx.Checked)
 				{
-					if (string.IsNullOrEmpty(tr.aasc(ukt)))
+					if (string.IsNullOrEmpty(ukt.Text))
 					{
-						ld.aabe(cd.zgr(265293), akt.acae(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+						MessageBox.Show(cd.zgr(265293), akt.acae(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
 					}
-					che.afsy()[rowIndexA] = string.Concat(new string[] { che.afsy()[rowIndexA], ehc.ajss(), cd.zgr(265440), tr.aasc(ukt), cd.zgr(265295) });
+					che.afsy()[rowIndexA] = string.Concat(new string[] { che.afsy()[rowIndexA], ehc.ajss(), cd.zgr(265440), ukt.Text, cd.zgr(265295) });
 				}
-				if (kz.aaaw(ukw))
+				if (ukw.Checked)
 				{
 					che.afsy()[rowIndexA] = string.Concat(che.afsy()[rowIndexA], ehc.ajss(), o.fvq);
 				}
 				// Same one-value rule as above, for uks, with its own warning key and its own
 				// lead-in cd.zgr(265028). Section B uses that lead-in too.
-				if (kz.aaaw(ukv))
+				if (ukv.Checked)
 				{
-					if (string.IsNullOrEmpty(tr.aasc(uks)))
+					if (string.IsNullOrEmpty(uks.Text))
 					{
-						ld.aabe(cd.zgr(265411), akt.acae(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+						MessageBox.Show(cd.zgr(265411), akt.acae(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
 					}
-					che.afsy()[rowIndexA] = string.Concat(new string[] { che.afsy()[rowIndexA], ehc.ajss(), cd.zgr(265028), tr.aasc(uks), cd.zgr(265295) });
+					che.afsy()[rowIndexA] = string.Concat(new string[] { che.afsy()[rowIndexA], ehc.ajss(), cd.zgr(265028), uks.Text, cd.zgr(265295) });
 				}
 				// The order of these single-option blocks fixes the order of their phrases in the
 				// row; reordering the blocks reorders the report text.
-				if (kz.aaaw(uku))
+				if (uku.Checked)
 				{
 					che.afsy()[rowIndexA] = string.Concat(che.afsy()[rowIndexA], ehc.ajss(), o.fvp);
 				}
-				if (kz.aaaw(uhl))
+				if (uhl.Checked)
 				{
 					che.afsy()[rowIndexA] = string.Concat(che.afsy()[rowIndexA], ehc.ajss(), o.fvo);
 				}
-				if (kz.aaaw(uni))
+				if (uni.Checked)
 				{
 					che.afsy()[rowIndexA] = string.Concat(che.afsy()[rowIndexA], ehc.ajss(), o.fvl);
 				}
@@ -242,92 +242,92 @@ namespace SharedResources
 				// A1, A2 and A3 use the same six item keys in the same order. The list therefore
 				// always follows this source order, not the order in which the options were
 				// picked.
-				if (kz.aaaw(uhk))
+				if (uhk.Checked)
 				{
 					countA1 += cg.zgv(2);
 					itemsA1 = string.Concat(itemsA1, cd.zgr(265148));
 				}
-				if (kz.aaaw(ugz))
+				if (ugz.Checked)
 				{
 					countA1 += cg.zgv(2);
 					itemsA1 = string.Concat(itemsA1, cd.zgr(265164));
 				}
-				if (kz.aaaw(ugx))
+				if (ugx.Checked)
 				{
 					countA1 += cg.zgv(2);
 					itemsA1 = string.Concat(itemsA1, cd.zgr(264736));
 				}
-				if (kz.aaaw(ugv))
+				if (ugv.Checked)
 				{
 					countA1 += cg.zgv(2);
 					itemsA1 = string.Concat(itemsA1, cd.zgr(264747));
 				}
-				if (kz.aaaw(uhe))
+				if (uhe.Checked)
 				{
 					countA1 += cg.zgv(2);
 					itemsA1 = string.Concat(itemsA1, cd.zgr(264728));
 				}
-				if (kz.aaaw(uhc))
+				if (uhc.Checked)
 				{
 					countA1 += cg.zgv(2);
 					itemsA1 = string.Concat(itemsA1, cd.zgr(263931));
 				}
-				if (kz.aaaw(uhi))
+				if (uhi.Checked)
 				{
 					countA2 += cg.zgv(2);
 					itemsA2 = string.Concat(itemsA2, cd.zgr(265148));
 				}
-				if (kz.aaaw(uha))
+				if (uha.Checked)
 				{
 					countA2 += cg.zgv(2);
 					itemsA2 = string.Concat(itemsA2, cd.zgr(265164));
 				}
-				if (kz.aaaw(ugy))
+				if (ugy.Checked)
 				{
 					countA2 += cg.zgv(2);
 					itemsA2 = string.Concat(itemsA2, cd.zgr(264736));
 				}
-				if (kz.aaaw(ugw))
+				if (ugw.Checked)
 				{
 					countA2 += cg.zgv(2);
 					itemsA2 = string.Concat(itemsA2, cd.zgr(264747));
 				}
-				if (kz.aaaw(ugt))
+				if (ugt.Checked)
 				{
 					countA2 += cg.zgv(2);
 					itemsA2 = string.Concat(itemsA2, cd.zgr(264728));
 				}
-				if (kz.aaaw(uhb))
+				if (uhb.Checked)
 				{
 					countA2 += cg.zgv(2);
 					itemsA2 = string.Concat(itemsA2, cd.zgr(263931));
 				}
-				if (kz.aaaw(uhj))
+				if (uhj.Checked)
 				{
 					countA3 += cg.zgv(2);
 					itemsA3 = string.Concat(itemsA3, cd.zgr(265148));
 				}
-				if (kz.aaaw(uhh))
+				if (uhh.Checked)
 				{
 					countA3 += cg.zgv(2);
 					itemsA3 = string.Concat(itemsA3, cd.zgr(265164));
 				}
-				if (kz.aaaw(uhg))
+				if (uhg.Checked)
 				{
 					countA3 += cg.zgv(2);
 					itemsA3 = string.Concat(itemsA3, cd.zgr(264736));
 				}
-				if (kz.aaaw(uhf))
+				if (uhf.Checked)
 				{
 					countA3 += cg.zgv(2);
 					itemsA3 = string.Concat(itemsA3, cd.zgr(264747));
 				}
-				if (kz.aaaw(ugu))
+				if (ugu.Checked)
 				{
 					countA3 += cg.zgv(2);
 					itemsA3 = string.Concat(itemsA3, cd.zgr(264728));
 				}
-				if (kz.aaaw(uhd))
+				if (uhd.Checked)
 				{
 					countA3 += cg.zgv(2);
 					itemsA3 = string.Concat(itemsA3, cd.zgr(263931));
@@ -371,37 +371,37 @@ namespace SharedResources
 				// other six are the shared A1 keys in the same order.
 				int countA4 = cg.zgv(0);
 				string itemsA4 = string.Empty;
-				if (kz.aaaw(uby))
+				if (uby.Checked)
 				{
 					countA4 += cg.zgv(2);
 					itemsA4 = string.Concat(itemsA4, cd.zgr(270151));
 				}
-				if (kz.aaaw(ubx))
+				if (ubx.Checked)
 				{
 					countA4 += cg.zgv(2);
 					itemsA4 = string.Concat(itemsA4, cd.zgr(265148));
 				}
-				if (kz.aaaw(ubv))
+				if (ubv.Checked)
 				{
 					countA4 += cg.zgv(2);
 					itemsA4 = string.Concat(itemsA4, cd.zgr(265164));
 				}
-				if (kz.aaaw(ubu))
+				if (ubu.Checked)
 				{
 					countA4 += cg.zgv(2);
 					itemsA4 = string.Concat(itemsA4, cd.zgr(264736));
 				}
-				if (kz.aaaw(ubt))
+				if (ubt.Checked)
 				{
 					countA4 += cg.zgv(2);
 					itemsA4 = string.Concat(itemsA4, cd.zgr(264747));
 				}
-				if (kz.aaaw(ubw))
+				if (ubw.Checked)
 				{
 					countA4 += cg.zgv(2);
 					itemsA4 = string.Concat(itemsA4, cd.zgr(264728));
 				}
-				if (kz.aaaw(ubs))
+				if (ubs.Checked)
 				{
 					countA4 += cg.zgv(2);
 					itemsA4 = string.Concat(itemsA4, cd.zgr(263931));
@@ -420,11 +420,11 @@ namespace SharedResources
 					{
 						che.afsy()[rowIndexA] = string.Concat(che.afsy()[rowIndexA], ehc.ajss(), cd.zgr(269920), Global.Lista_Formatada(itemsA4, countA4));
 					}
-					if (kz.aaaw(ujo))
+					if (ujo.Checked)
 					{
 						che.afsy()[rowIndexA] = string.Concat(che.afsy()[rowIndexA], cd.zgr(269999));
 					}
-					if (kz.aaaw(ujn))
+					if (ujn.Checked)
 					{
 						che.afsy()[rowIndexA] = string.Concat(che.afsy()[rowIndexA], cd.zgr(270064));
 					}
@@ -436,62 +436,62 @@ namespace SharedResources
 				string itemsA5 = string.Empty;
 				int countA6 = cg.zgv(0);
 				string itemsA6 = string.Empty;
-				if (kz.aaaw(uig))
+				if (uig.Checked)
 				{
 					countA5 += cg.zgv(2);
 					itemsA5 = string.Concat(itemsA5, cd.zgr(265148));
 				}
-				if (kz.aaaw(uif))
+				if (uif.Checked)
 				{
 					countA5 += cg.zgv(2);
 					itemsA5 = string.Concat(itemsA5, cd.zgr(265164));
 				}
-				if (kz.aaaw(uie))
+				if (uie.Checked)
 				{
 					countA5 += cg.zgv(2);
 					itemsA5 = string.Concat(itemsA5, cd.zgr(264736));
 				}
-				if (kz.aaaw(uid))
+				if (uid.Checked)
 				{
 					countA5 += cg.zgv(2);
 					itemsA5 = string.Concat(itemsA5, cd.zgr(264747));
 				}
-				if (kz.aaaw(uic))
+				if (uic.Checked)
 				{
 					countA5 += cg.zgv(2);
 					itemsA5 = string.Concat(itemsA5, cd.zgr(264728));
 				}
-				if (kz.aaaw(uia))
+				if (uia.Checked)
 				{
 					countA5 += cg.zgv(2);
 					itemsA5 = string.Concat(itemsA5, cd.zgr(263931));
 				}
-				if (kz.aaaw(uib))
+				if (uib.Checked)
 				{
 					countA6 += cg.zgv(2);
 					itemsA6 = string.Concat(itemsA6, cd.zgr(265148));
 				}
-				if (kz.aaaw(uhy))
+				if (uhy.Checked)
 				{
 					countA6 += cg.zgv(2);
 					itemsA6 = string.Concat(itemsA6, cd.zgr(265164));
 				}
-				if (kz.aaaw(uhx))
+				if (uhx.Checked)
 				{
 					countA6 += cg.zgv(2);
 					itemsA6 = string.Concat(itemsA6, cd.zgr(264736));
 				}
-				if (kz.aaaw(uhw))
+				if (uhw.Checked)
 				{
 					countA6 += cg.zgv(2);
 					itemsA6 = string.Concat(itemsA6, cd.zgr(264747));
 				}
-				if (kz.aaaw(uhv))
+				if (uhv.Checked)
 				{
 					countA6 += cg.zgv(2);
 					itemsA6 = string.Concat(itemsA6, cd.zgr(264728));
 				}
-				if (kz.aaaw(uhz))
+				if (uhz.Checked)
 				{
 					countA6 += cg.zgv(2);
 					itemsA6 = string.Concat(itemsA6, cd.zgr(263931));
@@ -551,7 +551,7 @@ namespace SharedResources
 				}
 				// A single phrase placed between the A5/A6 pair and the A7 list; moving it changes
 				// where it falls in the row.
-				if (kz.aaaw(uht))
+				if (uht.Checked)
 				{
 					che.afsy()[rowIndexA] = string.Concat(che.afsy()[rowIndexA], ehc.ajss(), o.fvr);
 				}
@@ -559,37 +559,37 @@ namespace SharedResources
 				// singular lead-in, cd.zgr(290277), is shared with B7; the plural one is its own.
 				int countA7 = cg.zgv(0);
 				string itemsA7 = string.Empty;
-				if (kz.aaaw(uhs))
+				if (uhs.Checked)
 				{
 					countA7 += cg.zgv(2);
 					itemsA7 = string.Concat(itemsA7, cd.zgr(266520));
 				}
-				if (kz.aaaw(uhr))
+				if (uhr.Checked)
 				{
 					countA7 += cg.zgv(2);
 					itemsA7 = string.Concat(itemsA7, cd.zgr(266594));
 				}
-				if (kz.aaaw(uhp))
+				if (uhp.Checked)
 				{
 					countA7 += cg.zgv(2);
 					itemsA7 = string.Concat(itemsA7, cd.zgr(290554));
 				}
-				if (kz.aaaw(uho))
+				if (uho.Checked)
 				{
 					countA7 += cg.zgv(2);
 					itemsA7 = string.Concat(itemsA7, cd.zgr(290513));
 				}
-				if (kz.aaaw(uhn))
+				if (uhn.Checked)
 				{
 					countA7 += cg.zgv(2);
 					itemsA7 = string.Concat(itemsA7, cd.zgr(290111));
 				}
-				if (kz.aaaw(uhq))
+				if (uhq.Checked)
 				{
 					countA7 += cg.zgv(2);
 					itemsA7 = string.Concat(itemsA7, cd.zgr(290088));
 				}
-				if (kz.aaaw(ukg))
+				if (ukg.Checked)
 				{
 					countA7 += cg.zgv(2);
 					itemsA7 = string.Concat(itemsA7, cd.zgr(290188));
@@ -615,62 +615,62 @@ namespace SharedResources
 				string itemsA8 = string.Empty;
 				int countA9 = cg.zgv(0);
 				string itemsA9 = string.Empty;
-				if (kz.aaaw(ujm))
+				if (ujm.Checked)
 				{
 					countA8 += cg.zgv(2);
 					itemsA8 = string.Concat(itemsA8, cd.zgr(265148));
 				}
-				if (kz.aaaw(ujl))
+				if (ujl.Checked)
 				{
 					countA8 += cg.zgv(2);
 					itemsA8 = string.Concat(itemsA8, cd.zgr(265164));
 				}
-				if (kz.aaaw(ujk))
+				if (ujk.Checked)
 				{
 					countA8 += cg.zgv(2);
 					itemsA8 = string.Concat(itemsA8, cd.zgr(264736));
 				}
-				if (kz.aaaw(ujj))
+				if (ujj.Checked)
 				{
 					countA8 += cg.zgv(2);
 					itemsA8 = string.Concat(itemsA8, cd.zgr(264747));
 				}
-				if (kz.aaaw(uji))
+				if (uji.Checked)
 				{
 					countA8 += cg.zgv(2);
 					itemsA8 = string.Concat(itemsA8, cd.zgr(264728));
 				}
-				if (kz.aaaw(ujg))
+				if (ujg.Checked)
 				{
 					countA8 += cg.zgv(2);
 					itemsA8 = string.Concat(itemsA8, cd.zgr(263931));
 				}
-				if (kz.aaaw(ujh))
+				if (ujh.Checked)
 				{
 					countA9 += cg.zgv(2);
 					itemsA9 = string.Concat(itemsA9, cd.zgr(265148));
 				}
-				if (kz.aaaw(uje))
+				if (uje.Checked)
 				{
 					countA9 += cg.zgv(2);
 					itemsA9 = string.Concat(itemsA9, cd.zgr(265164));
 				}
-				if (kz.aaaw(ujd))
+				if (ujd.Checked)
 				{
 					countA9 += cg.zgv(2);
 					itemsA9 = string.Concat(itemsA9, cd.zgr(264736));
 				}
-				if (kz.aaaw(ujc))
+				if (ujc.Checked)
 				{
 					countA9 += cg.zgv(2);
 					itemsA9 = string.Concat(itemsA9, cd.zgr(264747));
 				}
-				if (kz.aaaw(ujb))
+				if (ujb.Checked)
 				{
 					countA9 += cg.zgv(2);
 					itemsA9 = string.Concat(itemsA9, cd.zgr(264728));
 				}
-				if (kz.aaaw(ujf))
+				if (ujf.Checked)
 				{
 					countA9 += cg.zgv(2);
 					itemsA9 = string.Concat(itemsA9, cd.zgr(263931));
@@ -729,100 +729,100 @@ namespace SharedResources
 			{
 				// The opening phrase for this row uses its own key, cd.zgr(289078), in response to
 				// the same uap value that adds the opening phrase in section A.
-				if (tr.aasc(uap) == cd.zgr(275187))
+				if (uap.Text == cd.zgr(275187))
 				{
 					che.afsy()[rowIndexB] = string.Concat(che.afsy()[rowIndexB], ehc.ajss(), cd.zgr(289078));
 				}
-				if (kz.aaaw(unh))
+				if (unh.Checked)
 				{
 					che.afsy()[rowIndexB] = string.Concat(che.afsy()[rowIndexB], ehc.ajss(), o.fvz);
 				}
-				if (kz.aaaw(ung))
+				if (ung.Checked)
 				{
 					che.afsy()[rowIndexB] = string.Concat(che.afsy()[rowIndexB], ehc.ajss(), o.fvy);
 				}
-				if (kz.aaaw(unf))
+				if (unf.Checked)
 				{
 					che.afsy()[rowIndexB] = string.Concat(che.afsy()[rowIndexB], ehc.ajss(), o.fvw);
 				}
 				// Two required values, und then unb, are checked in that order, as in section A's
 				// matching rule. The append uses the same lead-in, middle and closer keys.
-				if (kz.aaaw(une))
+				if (une.Checked)
 				{
-					if (string.IsNullOrEmpty(tr.aasc(und)))
+					if (string.IsNullOrEmpty(und.Text))
 					{
-						ld.aabe(cd.zgr(289032), akt.acae(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+						MessageBox.Show(cd.zgr(289032), akt.acae(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
 					}
-					if (string.IsNullOrEmpty(tr.aasc(unb)))
+					if (string.IsNullOrEmpty(unb.Text))
 					{
-						ld.aabe(cd.zgr(288527), akt.acae(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+						MessageBox.Show(cd.zgr(288527), akt.acae(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
 					}
-					che.afsy()[rowIndexB] = string.Concat(new string[] { che.afsy()[rowIndexB], ehc.ajss(), cd.zgr(274582), tr.aasc(und), cd.zgr(274676), tr.aasc(unb), cd.zgr(265295) });
+					che.afsy()[rowIndexB] = string.Concat(new string[] { che.afsy()[rowIndexB], ehc.ajss(), cd.zgr(274582), und.Text, cd.zgr(274676), unb.Text, cd.zgr(265295) });
 				}
 				// umz must have a value before anything is appended. The append then places the
 				// values of umz and umx between the keys cd.zgr(287934), cd.zgr(287974) and
 				// cd.zgr(287943).
-				if (kz.aaaw(una))
+				if (una.Checked)
 				{
-					if (string.IsNullOrEmpty(tr.aasc(umz)))
+					if (string.IsNullOrEmpty(umz.Text))
 					{
-						ld.aabe(cd.zgr(288730), akt.acae(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+						MessageBox.Show(cd.zgr(288730), akt.acae(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
 					}
-					che.afsy()[rowIndexB] = string.Concat(new string[] { che.afsy()[rowIndexB], ehc.ajss(), cd.zgr(287934), tr.aasc(umz), cd.zgr(287974), tr.aasc(umx), cd.zgr(287943) });
+					che.afsy()[rowIndexB] = string.Concat(new string[] { che.afsy()[rowIndexB], ehc.ajss(), cd.zgr(287934), umz.Text, cd.zgr(287974), umx.Text, cd.zgr(287943) });
 				}
 				// umu is required; it is wrapped by cd.zgr(287521) and cd.zgr(287517). Section C
 				// uses the same lead-in with a different closer.
-				if (kz.aaaw(umv))
+				if (umv.Checked)
 				{
-					if (string.IsNullOrEmpty(tr.aasc(umu)))
+					if (string.IsNullOrEmpty(umu.Text))
 					{
-						ld.aabe(cd.zgr(288730), akt.acae(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+						MessageBox.Show(cd.zgr(288730), akt.acae(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
 					}
-					che.afsy()[rowIndexB] = string.Concat(new string[] { che.afsy()[rowIndexB], ehc.ajss(), cd.zgr(287521), tr.aasc(umu), cd.zgr(287517) });
+					che.afsy()[rowIndexB] = string.Concat(new string[] { che.afsy()[rowIndexB], ehc.ajss(), cd.zgr(287521), umu.Text, cd.zgr(287517) });
 				}
-				if (kz.aaaw(umt))
+				if (umt.Checked)
 				{
 					che.afsy()[rowIndexB] = string.Concat(che.afsy()[rowIndexB], ehc.ajss(), o.fvi);
 				}
-				if (kz.aaaw(uml))
+				if (uml.Checked)
 				{
 					che.afsy()[rowIndexB] = string.Concat(che.afsy()[rowIndexB], ehc.ajss(), o.fvx);
 				}
-				if (kz.aaaw(umr))
+				if (umr.Checked)
 				{
-					if (string.IsNullOrEmpty(tr.aasc(umn)))
+					if (string.IsNullOrEmpty(umn.Text))
 					{
-						ld.aabe(cd.zgr(287647), akt.acae(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+						MessageBox.Show(cd.zgr(287647), akt.acae(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
 					}
-					che.afsy()[rowIndexB] = string.Concat(new string[] { che.afsy()[rowIndexB], ehc.ajss(), cd.zgr(265440), tr.aasc(umn), cd.zgr(265295) });
+					che.afsy()[rowIndexB] = string.Concat(new string[] { che.afsy()[rowIndexB], ehc.ajss(), cd.zgr(265440), umn.Text, cd.zgr(265295) });
 				}
-				if (kz.aaaw(umq))
+				if (umq.Checked)
 				{
 					che.afsy()[rowIndexB] = string.Concat(che.afsy()[rowIndexB], ehc.ajss(), o.fvq);
 				}
-				if (kz.aaaw(ump))
+				if (ump.Checked)
 				{
-					if (string.IsNullOrEmpty(tr.aasc(umm)))
+					if (string.IsNullOrEmpty(umm.Text))
 					{
-						ld.aabe(cd.zgr(287003), akt.acae(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+						MessageBox.Show(cd.zgr(287003), akt.acae(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
 					}
-					che.afsy()[rowIndexB] = string.Concat(new string[] { che.afsy()[rowIndexB], ehc.ajss(), cd.zgr(265028), tr.aasc(umm), cd.zgr(265295) });
+					che.afsy()[rowIndexB] = string.Concat(new string[] { che.afsy()[rowIndexB], ehc.ajss(), cd.zgr(265028), umm.Text, cd.zgr(265295) });
 				}
-				if (kz.aaaw(umo))
+				if (umo.Checked)
 				{
 					che.afsy()[rowIndexB] = string.Concat(che.afsy()[rowIndexB], ehc.ajss(), o.fvp);
 				}
-				if (kz.aaaw(ucy))
+				if (ucy.Checked)
 				{
 					che.afsy()[rowIndexB] = string.Concat(che.afsy()[rowIndexB], ehc.ajss(), o.fvn);
 				}
-				if (kz.aaaw(umk))
+				if (umk.Checked)
 				{
 					che.afsy()[rowIndexB] = string.Concat(che.afsy()[rowIndexB], ehc.ajss(), o.fvk);
 				}
@@ -835,182 +835,182 @@ namespace SharedResources
 				string itemsB2 = string.Empty;
 				int countB3 = cg.zgv(0);
 				string itemsB3 = string.Empty;
-				if (kz.aaaw(ufi))
+				if (ufi.Checked)
 				{
 					countB1 += cg.zgv(2);
 					itemsB1 = string.Concat(itemsB1, cd.zgr(287203));
 				}
-				if (kz.aaaw(ufh))
+				if (ufh.Checked)
 				{
 					countB1 += cg.zgv(2);
 					itemsB1 = string.Concat(itemsB1, cd.zgr(294756));
 				}
-				if (kz.aaaw(ufg))
+				if (ufg.Checked)
 				{
 					countB1 += cg.zgv(2);
 					itemsB1 = string.Concat(itemsB1, cd.zgr(294836));
 				}
-				if (kz.aaaw(uff))
+				if (uff.Checked)
 				{
 					countB1 += cg.zgv(2);
 					itemsB1 = string.Concat(itemsB1, cd.zgr(294827));
 				}
-				if (kz.aaaw(ufe))
+				if (ufe.Checked)
 				{
 					countB1 += cg.zgv(2);
 					itemsB1 = string.Concat(itemsB1, cd.zgr(293392));
 				}
-				if (kz.aaaw(ufb))
+				if (ufb.Checked)
 				{
 					countB1 += cg.zgv(2);
 					itemsB1 = string.Concat(itemsB1, cd.zgr(293491));
 				}
-				if (kz.aaaw(ufa))
+				if (ufa.Checked)
 				{
 					countB1 += cg.zgv(2);
 					itemsB1 = string.Concat(itemsB1, cd.zgr(293462));
 				}
-				if (kz.aaaw(uez))
+				if (uez.Checked)
 				{
 					countB1 += cg.zgv(2);
 					itemsB1 = string.Concat(itemsB1, cd.zgr(293559));
 				}
-				if (kz.aaaw(uey))
+				if (uey.Checked)
 				{
 					countB1 += cg.zgv(2);
 					itemsB1 = string.Concat(itemsB1, cd.zgr(292660));
 				}
-				if (kz.aaaw(ueu))
+				if (ueu.Checked)
 				{
 					countB1 += cg.zgv(2);
 					itemsB1 = string.Concat(itemsB1, cd.zgr(292677));
 				}
-				if (kz.aaaw(uev))
+				if (uev.Checked)
 				{
 					countB1 += cg.zgv(2);
 					itemsB1 = string.Concat(itemsB1, cd.zgr(292799));
 				}
-				if (kz.aaaw(uew))
+				if (uew.Checked)
 				{
 					countB1 += cg.zgv(2);
 					itemsB1 = string.Concat(itemsB1, cd.zgr(292767));
 				}
-				if (kz.aaaw(ufc))
+				if (ufc.Checked)
 				{
 					countB2 += cg.zgv(2);
 					itemsB2 = string.Concat(itemsB2, cd.zgr(287203));
 				}
-				if (kz.aaaw(uet))
+				if (uet.Checked)
 				{
 					countB2 += cg.zgv(2);
 					itemsB2 = string.Concat(itemsB2, cd.zgr(294756));
 				}
-				if (kz.aaaw(uej))
+				if (uej.Checked)
 				{
 					countB2 += cg.zgv(2);
 					itemsB2 = string.Concat(itemsB2, cd.zgr(294836));
 				}
-				if (kz.aaaw(uel))
+				if (uel.Checked)
 				{
 					countB2 += cg.zgv(2);
 					itemsB2 = string.Concat(itemsB2, cd.zgr(294827));
 				}
-				if (kz.aaaw(uem))
+				if (uem.Checked)
 				{
 					countB2 += cg.zgv(2);
 					itemsB2 = string.Concat(itemsB2, cd.zgr(293392));
 				}
-				if (kz.aaaw(uen))
+				if (uen.Checked)
 				{
 					countB2 += cg.zgv(2);
 					itemsB2 = string.Concat(itemsB2, cd.zgr(293491));
 				}
-				if (kz.aaaw(ueo))
+				if (ueo.Checked)
 				{
 					countB2 += cg.zgv(2);
 					itemsB2 = string.Concat(itemsB2, cd.zgr(293462));
 				}
-				if (kz.aaaw(uep))
+				if (uep.Checked)
 				{
 					countB2 += cg.zgv(2);
 					itemsB2 = string.Concat(itemsB2, cd.zgr(293559));
 				}
-				if (kz.aaaw(ueq))
+				if (ueq.Checked)
 				{
 					countB2 += cg.zgv(2);
 					itemsB2 = string.Concat(itemsB2, cd.zgr(292660));
 				}
-				if (kz.aaaw(uer))
+				if (uer.Checked)
 				{
 					countB2 += cg.zgv(2);
 					itemsB2 = string.Concat(itemsB2, cd.zgr(292677));
 				}
-				if (kz.aaaw(ues))
+				if (ues.Checked)
 				{
 					countB2 += cg.zgv(2);
 					itemsB2 = string.Concat(itemsB2, cd.zgr(292799));
 				}
-				if (kz.aaaw(uei))
+				if (uei.Checked)
 				{
 					countB2 += cg.zgv(2);
 					itemsB2 = string.Concat(itemsB2, cd.zgr(292767));
 				}
-				if (kz.aaaw(ufd))
+				if (ufd.Checked)
 				{
 					countB3 += cg.zgv(2);
 					itemsB3 = string.Concat(itemsB3, cd.zgr(287203));
 				}
-				if (kz.aaaw(uex))
+				if (uex.Checked)
 				{
 					countB3 += cg.zgv(2);
 					itemsB3 = string.Concat(itemsB3, cd.zgr(294756));
 				}
-				if (kz.aaaw(uek))
+				if (uek.Checked)
 				{
 					countB3 += cg.zgv(2);
 					itemsB3 = string.Concat(itemsB3, cd.zgr(294836));
 				}
-				if (kz.aaaw(ueh))
+				if (ueh.Checked)
 				{
 					countB3 += cg.zgv(2);
 					itemsB3 = string.Concat(itemsB3, cd.zgr(294827));
 				}
-				if (kz.aaaw(ueg))
+				if (ueg.Checked)
 				{
 					countB3 += cg.zgv(2);
 					itemsB3 = string.Concat(itemsB3, cd.zgr(293392));
 				}
-				if (kz.aaaw(uef))
+				if (uef.Checked)
 				{
 					countB3 += cg.zgv(2);
 					itemsB3 = string.Concat(itemsB3, cd.zgr(293491));
 				}
-				if (kz.aaaw(uee))
+				if (uee.Checked)
 				{
 					countB3 += cg.zgv(2);
 					itemsB3 = string.Concat(itemsB3, cd.zgr(293462));
 				}
-				if (kz.aaaw(ued))
+				if (ued.Checked)
 				{
 					countB3 += cg.zgv(2);
 					itemsB3 = string.Concat(itemsB3, cd.zgr(293559));
 				}
-				if (kz.aaaw(uec))
+				if (uec.Checked)
 				{
 					countB3 += cg.zgv(2);
 					itemsB3 = string.Concat(itemsB3, cd.zgr(292660));
 				}
-				if (kz.aaaw(ueb))
+				if (ueb.Checked)
 				{
 					countB3 += cg.zgv(2);
 					itemsB3 = string.Concat(itemsB3, cd.zgr(292677));
 				}
-				if (kz.aaaw(uea))
+				if (uea.Checked)
 				{
 					countB3 += cg.zgv(2);
 					itemsB3 = string.Concat(itemsB3, cd.zgr(292799));
 				}
-				if (kz.aaaw(udz))
+				if (udz.Checked)
 				{
 					countB3 += cg.zgv(2);
 					itemsB3 = string.Concat(itemsB3, cd.zgr(292767));
@@ -1050,62 +1050,62 @@ namespace SharedResources
 				// ufj, and as before they count only when at least one B4 item was picked.
 				int countB4 = cg.zgv(0);
 				string itemsB4 = string.Empty;
-				if (kz.aaaw(ubk))
+				if (ubk.Checked)
 				{
 					countB4 += cg.zgv(2);
 					itemsB4 = string.Concat(itemsB4, cd.zgr(287203));
 				}
-				if (kz.aaaw(ubj))
+				if (ubj.Checked)
 				{
 					countB4 += cg.zgv(2);
 					itemsB4 = string.Concat(itemsB4, cd.zgr(294756));
 				}
-				if (kz.aaaw(ubg))
+				if (ubg.Checked)
 				{
 					countB4 += cg.zgv(2);
 					itemsB4 = string.Concat(itemsB4, cd.zgr(294836));
 				}
-				if (kz.aaaw(ubf))
+				if (ubf.Checked)
 				{
 					countB4 += cg.zgv(2);
 					itemsB4 = string.Concat(itemsB4, cd.zgr(294827));
 				}
-				if (kz.aaaw(ube))
+				if (ube.Checked)
 				{
 					countB4 += cg.zgv(2);
 					itemsB4 = string.Concat(itemsB4, cd.zgr(293392));
 				}
-				if (kz.aaaw(ubi))
+				if (ubi.Checked)
 				{
 					countB4 += cg.zgv(2);
 					itemsB4 = string.Concat(itemsB4, cd.zgr(293491));
 				}
-				if (kz.aaaw(ubd))
+				if (ubd.Checked)
 				{
 					countB4 += cg.zgv(2);
 					itemsB4 = string.Concat(itemsB4, cd.zgr(293462));
 				}
-				if (kz.aaaw(uaz))
+				if (uaz.Checked)
 				{
 					countB4 += cg.zgv(2);
 					itemsB4 = string.Concat(itemsB4, cd.zgr(293559));
 				}
-				if (kz.aaaw(ubc))
+				if (ubc.Checked)
 				{
 					countB4 += cg.zgv(2);
 					itemsB4 = string.Concat(itemsB4, cd.zgr(292660));
 				}
-				if (kz.aaaw(ubh))
+				if (ubh.Checked)
 				{
 					countB4 += cg.zgv(2);
 					itemsB4 = string.Concat(itemsB4, cd.zgr(292677));
 				}
-				if (kz.aaaw(ubb))
+				if (ubb.Checked)
 				{
 					countB4 += cg.zgv(2);
 					itemsB4 = string.Concat(itemsB4, cd.zgr(292799));
 				}
-				if (kz.aaaw(uba))
+				if (uba.Checked)
 				{
 					countB4 += cg.zgv(2);
 					itemsB4 = string.Concat(itemsB4, cd.zgr(292767));
@@ -1120,11 +1120,11 @@ namespace SharedResources
 					{
 						che.afsy()[rowIndexB] = string.Concat(che.afsy()[rowIndexB], ehc.ajss(), cd.zgr(269920), Global.Lista_Formatada(itemsB4, countB4));
 					}
-					if (kz.aaaw(ufk))
+					if (ufk.Checked)
 					{
 						che.afsy()[rowIndexB] = string.Concat(che.afsy()[rowIndexB], cd.zgr(269999));
 					}
-					if (kz.aaaw(ufj))
+					if (ufj.Checked)
 					{
 						che.afsy()[rowIndexB] = string.Concat(che.afsy()[rowIndexB], cd.zgr(270064));
 					}
@@ -1136,122 +1136,122 @@ namespace SharedResources
 				string itemsB5 = string.Empty;
 				int countB6 = cg.zgv(0);
 				string itemsB6 = string.Empty;
-				if (kz.aaaw(udx))
+				if (udx.Checked)
 				{
 					countB5 += cg.zgv(2);
 					itemsB5 = string.Concat(itemsB5, cd.zgr(287203));
 				}
-				if (kz.aaaw(udw))
+				if (udw.Checked)
 				{
 					countB5 += cg.zgv(2);
 					itemsB5 = string.Concat(itemsB5, cd.zgr(294756));
 				}
-				if (kz.aaaw(udv))
+				if (udv.Checked)
 				{
 					countB5 += cg.zgv(2);
 					itemsB5 = string.Concat(itemsB5, cd.zgr(294836));
 				}
-				if (kz.aaaw(udu))
+				if (udu.Checked)
 				{
 					countB5 += cg.zgv(2);
 					itemsB5 = string.Concat(itemsB5, cd.zgr(294827));
 				}
-				if (kz.aaaw(udt))
+				if (udt.Checked)
 				{
 					countB5 += cg.zgv(2);
 					itemsB5 = string.Concat(itemsB5, cd.zgr(293392));
 				}
-				if (kz.aaaw(udr))
+				if (udr.Checked)
 				{
 					countB5 += cg.zgv(2);
 					itemsB5 = string.Concat(itemsB5, cd.zgr(293491));
 				}
-				if (kz.aaaw(udq))
+				if (udq.Checked)
 				{
 					countB5 += cg.zgv(2);
 					itemsB5 = string.Concat(itemsB5, cd.zgr(293462));
 				}
-				if (kz.aaaw(udp))
+				if (udp.Checked)
 				{
 					countB5 += cg.zgv(2);
 					itemsB5 = string.Concat(itemsB5, cd.zgr(293559));
 				}
-				if (kz.aaaw(udo))
+				if (udo.Checked)
 				{
 					countB5 += cg.zgv(2);
 					itemsB5 = string.Concat(itemsB5, cd.zgr(292660));
 				}
-				if (kz.aaaw(udl))
+				if (udl.Checked)
 				{
 					countB5 += cg.zgv(2);
 					itemsB5 = string.Concat(itemsB5, cd.zgr(292677));
 				}
-				if (kz.aaaw(udm))
+				if (udm.Checked)
 				{
 					countB5 += cg.zgv(2);
 					itemsB5 = string.Concat(itemsB5, cd.zgr(292799));
 				}
-				if (kz.aaaw(udn))
+				if (udn.Checked)
 				{
 					countB5 += cg.zgv(2);
 					itemsB5 = string.Concat(itemsB5, cd.zgr(292767));
 				}
-				if (kz.aaaw(uds))
+				if (uds.Checked)
 				{
 					countB6 += cg.zgv(2);
 					itemsB6 = string.Concat(itemsB6, cd.zgr(287203));
 				}
-				if (kz.aaaw(udk))
+				if (udk.Checked)
 				{
 					countB6 += cg.zgv(2);
 					itemsB6 = string.Concat(itemsB6, cd.zgr(294756));
 				}
-				if (kz.aaaw(udb))
+				if (udb.Checked)
 				{
 					countB6 += cg.zgv(2);
 					itemsB6 = string.Concat(itemsB6, cd.zgr(294836));
 				}
-				if (kz.aaaw(udc))
+				if (udc.Checked)
 				{
 					countB6 += cg.zgv(2);
 					itemsB6 = string.Concat(itemsB6, cd.zgr(294827));
 				}
-				if (kz.aaaw(udd))
+				if (udd.Checked)
 				{
 					countB6 += cg.zgv(2);
 					itemsB6 = string.Concat(itemsB6, cd.zgr(293392));
 				}
-				if (kz.aaaw(ude))
+				if (ude.Checked)
 				{
 					countB6 += cg.zgv(2);
 					itemsB6 = string.Concat(itemsB6, cd.zgr(293491));
 				}
-				if (kz.aaaw(udf))
+				if (udf.Checked)
 				{
 					countB6 += cg.zgv(2);
 					itemsB6 = string.Concat(itemsB6, cd.zgr(293462));
 				}
-				if (kz.aaaw(udg))
+				if (udg.Checked)
 				{
 					countB6 += cg.zgv(2);
 					itemsB6 = string.Concat(itemsB6, cd.zgr(293559));
 				}
-				if (kz.aaaw(udh))
+				if (udh.Checked)
 				{
 					countB6 += cg.zgv(2);
 					itemsB6 = string.Concat(itemsB6, cd.zgr(292660));
 				}
-				if (kz.aaaw(udi))
+				if (udi.Checked)
 				{
 					countB6 += cg.zgv(2);
 					itemsB6 = string.Concat(itemsB6, cd.zgr(292677));
 				}
-				if (kz.aaaw(udj))
+				if (udj.Checked)
 				{
 					countB6 += cg.zgv(2);
 					itemsB6 = string.Concat(itemsB6, cd.zgr(292799));
 				}
-				if (kz.aaaw(uda))
+				if (uda.Checked)
 				{
 					countB6 += cg.zgv(2);
 					itemsB6 = string.Concat(itemsB6, cd.zgr(292767));
@@ -1303,7 +1303,7 @@ namespace SharedResources
 				}
 				// A single phrase placed before the B7 list; it appears in the row whatever the
 				// group counts are.
-				if (kz.aaaw(ucx))
+				if (ucx.Checked)
 				{
 					che.afsy()[rowIndexB] = string.Concat(che.afsy()[rowIndexB], ehc.ajss(), o.fvs);
 				}
@@ -1311,62 +1311,62 @@ namespace SharedResources
 				// reappears as the first item of C10.
 				int countB7 = cg.zgv(0);
 				string itemsB7 = string.Empty;
-				if (kz.aaaw(ucw))
+				if (ucw.Checked)
 				{
 					countB7 += cg.zgv(2);
 					itemsB7 = string.Concat(itemsB7, cd.zgr(282285));
 				}
-				if (kz.aaaw(ucv))
+				if (ucv.Checked)
 				{
 					countB7 += cg.zgv(2);
 					itemsB7 = string.Concat(itemsB7, cd.zgr(282354));
 				}
-				if (kz.aaaw(ucs))
+				if (ucs.Checked)
 				{
 					countB7 += cg.zgv(2);
 					itemsB7 = string.Concat(itemsB7, cd.zgr(282343));
 				}
-				if (kz.aaaw(ucr))
+				if (ucr.Checked)
 				{
 					countB7 += cg.zgv(2);
 					itemsB7 = string.Concat(itemsB7, cd.zgr(281933));
 				}
-				if (kz.aaaw(ucq))
+				if (ucq.Checked)
 				{
 					countB7 += cg.zgv(2);
 					itemsB7 = string.Concat(itemsB7, cd.zgr(280112));
 				}
-				if (kz.aaaw(ucu))
+				if (ucu.Checked)
 				{
 					countB7 += cg.zgv(2);
 					itemsB7 = string.Concat(itemsB7, cd.zgr(280151));
 				}
-				if (kz.aaaw(ucp))
+				if (ucp.Checked)
 				{
 					countB7 += cg.zgv(2);
 					itemsB7 = string.Concat(itemsB7, cd.zgr(280136));
 				}
-				if (kz.aaaw(ucl))
+				if (ucl.Checked)
 				{
 					countB7 += cg.zgv(2);
 					itemsB7 = string.Concat(itemsB7, cd.zgr(280217));
 				}
-				if (kz.aaaw(uco))
+				if (uco.Checked)
 				{
 					countB7 += cg.zgv(2);
 					itemsB7 = string.Concat(itemsB7, cd.zgr(279923));
 				}
-				if (kz.aaaw(uct))
+				if (uct.Checked)
 				{
 					countB7 += cg.zgv(2);
 					itemsB7 = string.Concat(itemsB7, cd.zgr(279890));
 				}
-				if (kz.aaaw(ucn))
+				if (ucn.Checked)
 				{
 					countB7 += cg.zgv(2);
 					itemsB7 = string.Concat(itemsB7, cd.zgr(279986));
 				}
-				if (kz.aaaw(ucm))
+				if (ucm.Checked)
 				{
 					countB7 += cg.zgv(2);
 					itemsB7 = string.Concat(itemsB7, cd.zgr(279954));
@@ -1387,68 +1387,68 @@ namespace SharedResources
 				}
 				// A single phrase, followed by the B8 group. B8 has its own lead-ins,
 				// cd.zgr(279297) and cd.zgr(279444), and no suffix options.
-				if (kz.aaaw(ugr))
+				if (ugr.Checked)
 				{
 					che.afsy()[rowIndexB] = string.Concat(che.afsy()[rowIndexB], ehc.ajss(), o.fvg);
 				}
 				int countB8 = cg.zgv(0);
 				string itemsB8 = string.Empty;
-				if (kz.aaaw(ugq))
+				if (ugq.Checked)
 				{
 					countB8 += cg.zgv(2);
 					itemsB8 = string.Concat(itemsB8, cd.zgr(287203));
 				}
-				if (kz.aaaw(ugp))
+				if (ugp.Checked)
 				{
 					countB8 += cg.zgv(2);
 					itemsB8 = string.Concat(itemsB8, cd.zgr(294756));
 				}
-				if (kz.aaaw(ugm))
+				if (ugm.Checked)
 				{
 					countB8 += cg.zgv(2);
 					itemsB8 = string.Concat(itemsB8, cd.zgr(294836));
 				}
-				if (kz.aaaw(ugl))
+				if (ugl.Checked)
 				{
 					countB8 += cg.zgv(2);
 					itemsB8 = string.Concat(itemsB8, cd.zgr(294827));
 				}
-				if (kz.aaaw(ugk))
+				if (ugk.Checked)
 				{
 					countB8 += cg.zgv(2);
 					itemsB8 = string.Concat(itemsB8, cd.zgr(293392));
 				}
-				if (kz.aaaw(ugo))
+				if (ugo.Checked)
 				{
 					countB8 += cg.zgv(2);
 					itemsB8 = string.Concat(itemsB8, cd.zgr(293491));
 				}
-				if (kz.aaaw(ugj))
+				if (ugj.Checked)
 				{
 					countB8 += cg.zgv(2);
 					itemsB8 = string.Concat(itemsB8, cd.zgr(293462));
 				}
-				if (kz.aaaw(ugf))
+				if (ugf.Checked)
 				{
 					countB8 += cg.zgv(2);
 					itemsB8 = string.Concat(itemsB8, cd.zgr(293559));
 				}
-				if (kz.aaaw(ugi))
+				if (ugi.Checked)
 				{
 					countB8 += cg.zgv(2);
 					itemsB8 = string.Concat(itemsB8, cd.zgr(292660));
 				}
-				if (kz.aaaw(ugn))
+				if (ugn.Checked)
 				{
 					countB8 += cg.zgv(2);
 					itemsB8 = string.Concat(itemsB8, cd.zgr(292677));
 				}
-				if (kz.aaaw(ugh))
+				if (ugh.Checked)
 				{
 					countB8 += cg.zgv(2);
 					itemsB8 = string.Concat(itemsB8, cd.zgr(292799));
 				}
-				if (kz.aaaw(ugg))
+				if (ugg.Checked)
 				{
 					countB8 += cg.zgv(2);
 					itemsB8 = string.Concat(itemsB8, cd.zgr(292767));
@@ -1471,105 +1471,105 @@ namespace SharedResources
 			// phrase.
 			if (chq.aftw(uas))
 			{
-				if ((tr.aasc(uap) == cd.zgr(275187)) || (tr.aasc(uap) == cd.zgr(276381)))
+				if ((uap.Text == cd.zgr(275187)) || (uap.Text == cd.zgr(276381)))
 				{
 					che.afsy()[rowIndexC] = string.Concat(che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(279088));
 				}
-				if (kz.aaaw(umi))
+				if (umi.Checked)
 				{
 					che.afsy()[rowIndexC] = string.Concat(che.afsy()[rowIndexC], ehc.ajss(), o.fvz);
 				}
-				if (kz.aaaw(umh))
+				if (umh.Checked)
 				{
 					che.afsy()[rowIndexC] = string.Concat(che.afsy()[rowIndexC], ehc.ajss(), o.fvy);
 				}
-				if (kz.aaaw(umg))
+				if (umg.Checked)
 				{
 					che.afsy()[rowIndexC] = string.Concat(che.afsy()[rowIndexC], ehc.ajss(), o.fvw);
 				}
 				// ume must have a value before anything is appended. The append uses the same keys
 				// as section A's two-value phrase and places the values of ume and umc.
-				if (kz.aaaw(umf))
+				if (umf.Checked)
 				{
-					if (string.IsNullOrEmpty(tr.aasc(ume)))
+					if (string.IsNullOrEmpty(ume.Text))
 					{
-						ld.aabe(cd.zgr(284790), akt.acae(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+						MessageBox.Show(cd.zgr(284790), akt.acae(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
 					}
-					che.afsy()[rowIndexC] = string.Concat(new string[] { che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(274582), tr.aasc(ume), cd.zgr(274676), tr.aasc(umc), cd.zgr(265295) });
+					che.afsy()[rowIndexC] = string.Concat(new string[] { che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(274582), ume.Text, cd.zgr(274676), umc.Text, cd.zgr(265295) });
 				}
 				// ulz is required; the phrase keys match section B's una phrase. The next check
 				// reuses the same warning key cd.zgr(284559).
-				if (kz.aaaw(uma))
+				if (uma.Checked)
 				{
-					if (string.IsNullOrEmpty(tr.aasc(ulz)))
+					if (string.IsNullOrEmpty(ulz.Text))
 					{
-						ld.aabe(cd.zgr(284559), akt.acae(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+						MessageBox.Show(cd.zgr(284559), akt.acae(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
 					}
-					che.afsy()[rowIndexC] = string.Concat(new string[] { che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(287934), tr.aasc(ulz), cd.zgr(287974), tr.aasc(ulx), cd.zgr(287943) });
+					che.afsy()[rowIndexC] = string.Concat(new string[] { che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(287934), ulz.Text, cd.zgr(287974), ulx.Text, cd.zgr(287943) });
 				}
 				// Same lead-in as section B's umv phrase, but closed with cd.zgr(284293) instead
 				// of cd.zgr(287517).
-				if (kz.aaaw(ulv))
+				if (ulv.Checked)
 				{
-					if (string.IsNullOrEmpty(tr.aasc(ulu)))
+					if (string.IsNullOrEmpty(ulu.Text))
 					{
-						ld.aabe(cd.zgr(284559), akt.acae(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+						MessageBox.Show(cd.zgr(284559), akt.acae(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
 					}
-					che.afsy()[rowIndexC] = string.Concat(new string[] { che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(287521), tr.aasc(ulu), cd.zgr(284293) });
+					che.afsy()[rowIndexC] = string.Concat(new string[] { che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(287521), ulu.Text, cd.zgr(284293) });
 				}
-				if (kz.aaaw(umb))
+				if (umb.Checked)
 				{
 					che.afsy()[rowIndexC] = string.Concat(che.afsy()[rowIndexC], ehc.ajss(), o.fvv);
 				}
-				if (kz.aaaw(ulm))
+				if (ulm.Checked)
 				{
 					che.afsy()[rowIndexC] = string.Concat(che.afsy()[rowIndexC], ehc.ajss(), o.fvx);
 				}
-				if (kz.aaaw(uls))
+				if (uls.Checked)
 				{
-					if (string.IsNullOrEmpty(tr.aasc(ulo)))
+					if (string.IsNullOrEmpty(ulo.Text))
 					{
-						ld.aabe(cd.zgr(284380), akt.acae(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+						MessageBox.Show(cd.zgr(284380), akt.acae(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
 					}
-					che.afsy()[rowIndexC] = string.Concat(new string[] { che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(265440), tr.aasc(ulo), cd.zgr(265295) });
+					che.afsy()[rowIndexC] = string.Concat(new string[] { che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(265440), ulo.Text, cd.zgr(265295) });
 				}
-				if (kz.aaaw(ulr))
+				if (ulr.Checked)
 				{
 					che.afsy()[rowIndexC] = string.Concat(che.afsy()[rowIndexC], ehc.ajss(), o.fvq);
 				}
-				if (kz.aaaw(ulq))
+				if (ulq.Checked)
 				{
-					if (string.IsNullOrEmpty(tr.aasc(uln)))
+					if (string.IsNullOrEmpty(uln.Text))
 					{
-						ld.aabe(cd.zgr(284088), akt.acae(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+						MessageBox.Show(cd.zgr(284088), akt.acae(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
 					}
-					che.afsy()[rowIndexC] = string.Concat(new string[] { che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(265028), tr.aasc(uln), cd.zgr(265295) });
+					che.afsy()[rowIndexC] = string.Concat(new string[] { che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(265028), uln.Text, cd.zgr(265295) });
 				}
-				if (kz.aaaw(ulp))
+				if (ulp.Checked)
 				{
 					che.afsy()[rowIndexC] = string.Concat(che.afsy()[rowIndexC], ehc.ajss(), o.fvp);
 				}
-				if (kz.aaaw(ufl))
+				if (ufl.Checked)
 				{
 					che.afsy()[rowIndexC] = string.Concat(che.afsy()[rowIndexC], ehc.ajss(), o.fvm);
 				}
 				// This required-value phrase is found only in section C. uih must have a value,
 				// and it is placed after cd.zgr(283863).
-				if (kz.aaaw(uii))
+				if (uii.Checked)
 				{
-					if (string.IsNullOrEmpty(tr.aasc(uih)))
+					if (string.IsNullOrEmpty(uih.Text))
 					{
-						ld.aabe(cd.zgr(283749), akt.acae(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+						MessageBox.Show(cd.zgr(283749), akt.acae(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
 					}
-					che.afsy()[rowIndexC] = string.Concat(new string[] { che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(283863), tr.aasc(uih), cd.zgr(265295) });
+					che.afsy()[rowIndexC] = string.Concat(new string[] { che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(283863), uih.Text, cd.zgr(265295) });
 				}
-				if (kz.aaaw(unj))
+				if (unj.Checked)
 				{
 					che.afsy()[rowIndexC] = string.Concat(che.afsy()[rowIndexC], ehc.ajss(), o.fvj);
 				}
@@ -1581,77 +1581,77 @@ namespace SharedResources
 				string itemsC2 = string.Empty;
 				int countC3 = cg.zgv(0);
 				string itemsC3 = string.Empty;
-				if (kz.aaaw(ugb))
+				if (ugb.Checked)
 				{
 					countC1 += cg.zgv(2);
 					itemsC1 = string.Concat(itemsC1, cd.zgr(283400));
 				}
-				if (kz.aaaw(uga))
+				if (uga.Checked)
 				{
 					countC1 += cg.zgv(2);
 					itemsC1 = string.Concat(itemsC1, cd.zgr(283478));
 				}
-				if (kz.aaaw(ufz))
+				if (ufz.Checked)
 				{
 					countC1 += cg.zgv(2);
 					itemsC1 = string.Concat(itemsC1, cd.zgr(283371));
 				}
-				if (kz.aaaw(ufy))
+				if (ufy.Checked)
 				{
 					countC1 += cg.zgv(2);
 					itemsC1 = string.Concat(itemsC1, cd.zgr(283063));
 				}
-				if (kz.aaaw(ufx))
+				if (ufx.Checked)
 				{
 					countC1 += cg.zgv(2);
 					itemsC1 = string.Concat(itemsC1, cd.zgr(283050));
 				}
-				if (kz.aaaw(ufv))
+				if (ufv.Checked)
 				{
 					countC2 += cg.zgv(2);
 					itemsC2 = string.Concat(itemsC2, cd.zgr(283400));
 				}
-				if (kz.aaaw(ufu))
+				if (ufu.Checked)
 				{
 					countC2 += cg.zgv(2);
 					itemsC2 = string.Concat(itemsC2, cd.zgr(283478));
 				}
-				if (kz.aaaw(uft))
+				if (uft.Checked)
 				{
 					countC2 += cg.zgv(2);
 					itemsC2 = string.Concat(itemsC2, cd.zgr(283371));
 				}
-				if (kz.aaaw(ufs))
+				if (ufs.Checked)
 				{
 					countC2 += cg.zgv(2);
 					itemsC2 = string.Concat(itemsC2, cd.zgr(283063));
 				}
-				if (kz.aaaw(ufr))
+				if (ufr.Checked)
 				{
 					countC2 += cg.zgv(2);
 					itemsC2 = string.Concat(itemsC2, cd.zgr(283050));
 				}
-				if (kz.aaaw(ufw))
+				if (ufw.Checked)
 				{
 					countC3 += cg.zgv(2);
 					itemsC3 = string.Concat(itemsC3, cd.zgr(283400));
 				}
-				if (kz.aaaw(ufq))
+				if (ufq.Checked)
 				{
 					countC3 += cg.zgv(2);
 					itemsC3 = string.Concat(itemsC3, cd.zgr(283478));
 				}
-				if (kz.aaaw(ufp))
+				if (ufp.Checked)
 				{
 					countC3 += cg.zgv(2);
 					itemsC3 = string.Concat(itemsC3, cd.zgr(283371));
 				}
-				if (kz.aaaw(ufo))
+				if (ufo.Checked)
 				{
 					countC3 += cg.zgv(2);
 					itemsC3 = string.Concat(itemsC3, cd.zgr(283063));
 				}
-				if (kz.aaaw(ufn))
+				if (ufn.Checked)
 				{
 					countC3 += cg.zgv(2);
 					itemsC3 = string.Concat(itemsC3, cd.zgr(283050));
@@ -1687,27 +1687,27 @@ namespace SharedResources
 				}
 				int countC4 = cg.zgv(0);
 				string itemsC4 = string.Empty;
-				if (kz.aaaw(ubq))
+				if (ubq.Checked)
 				{
 					countC4 += cg.zgv(2);
 					itemsC4 = string.Concat(itemsC4, cd.zgr(283400));
 				}
-				if (kz.aaaw(ubp))
+				if (ubp.Checked)
 				{
 					countC4 += cg.zgv(2);
 					itemsC4 = string.Concat(itemsC4, cd.zgr(283478));
 				}
-				if (kz.aaaw(ubo))
+				if (ubo.Checked)
 				{
 					countC4 += cg.zgv(2);
 					itemsC4 = string.Concat(itemsC4, cd.zgr(283371));
 				}
-				if (kz.aaaw(ubn))
+				if (ubn.Checked)
 				{
 					countC4 += cg.zgv(2);
 					itemsC4 = string.Concat(itemsC4, cd.zgr(283063));
 				}
-				if (kz.aaaw(ubm))
+				if (ubm.Checked)
 				{
 					countC4 += cg.zgv(2);
 					itemsC4 = string.Concat(itemsC4, cd.zgr(283050));
@@ -1724,11 +1724,11 @@ namespace SharedResources
 					{
 						che.afsy()[rowIndexC] = string.Concat(che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(306496), Global.Lista_Formatada(itemsC4, countC4));
 					}
-					if (kz.aaaw(ugd))
+					if (ugd.Checked)
 					{
 						che.afsy()[rowIndexC] = string.Concat(che.afsy()[rowIndexC], cd.zgr(269999));
 					}
-					if (kz.aaaw(ugc))
+					if (ugc.Checked)
 					{
 						che.afsy()[rowIndexC] = string.Concat(che.afsy()[rowIndexC], cd.zgr(270064));
 					}
@@ -1738,52 +1738,52 @@ namespace SharedResources
 				string itemsC5 = string.Empty;
 				int countC6 = cg.zgv(0);
 				string itemsC6 = string.Empty;
-				if (kz.aaaw(ucj))
+				if (ucj.Checked)
 				{
 					countC5 += cg.zgv(2);
 					itemsC5 = string.Concat(itemsC5, cd.zgr(283400));
 				}
-				if (kz.aaaw(uci))
+				if (uci.Checked)
 				{
 					countC5 += cg.zgv(2);
 					itemsC5 = string.Concat(itemsC5, cd.zgr(283478));
 				}
-				if (kz.aaaw(uch))
+				if (uch.Checked)
 				{
 					countC5 += cg.zgv(2);
 					itemsC5 = string.Concat(itemsC5, cd.zgr(283371));
 				}
-				if (kz.aaaw(ucg))
+				if (ucg.Checked)
 				{
 					countC5 += cg.zgv(2);
 					itemsC5 = string.Concat(itemsC5, cd.zgr(283063));
 				}
-				if (kz.aaaw(uca))
+				if (uca.Checked)
 				{
 					countC5 += cg.zgv(2);
 					itemsC5 = string.Concat(itemsC5, cd.zgr(283050));
 				}
-				if (kz.aaaw(uce))
+				if (uce.Checked)
 				{
 					countC6 += cg.zgv(2);
 					itemsC6 = string.Concat(itemsC6, cd.zgr(283400));
 				}
-				if (kz.aaaw(ucd))
+				if (ucd.Checked)
 				{
 					countC6 += cg.zgv(2);
 					itemsC6 = string.Concat(itemsC6, cd.zgr(283478));
 				}
-				if (kz.aaaw(ucc))
+				if (ucc.Checked)
 				{
 					countC6 += cg.zgv(2);
 					itemsC6 = string.Concat(itemsC6, cd.zgr(283371));
 				}
-				if (kz.aaaw(ucb))
+				if (ucb.Checked)
 				{
 					countC6 += cg.zgv(2);
 					itemsC6 = string.Concat(itemsC6, cd.zgr(283063));
 				}
-				if (kz.aaaw(ucf))
+				if (ucf.Checked)
 				{
 					countC6 += cg.zgv(2);
 					itemsC6 = string.Concat(itemsC6, cd.zgr(283050));
@@ -1841,52 +1841,52 @@ namespace SharedResources
 				string itemsC7 = string.Empty;
 				int countC8 = cg.zgv(0);
 				string itemsC8 = string.Empty;
-				if (kz.aaaw(unr))
+				if (unr.Checked)
 				{
 					countC7 += cg.zgv(2);
 					itemsC7 = string.Concat(itemsC7, cd.zgr(283400));
 				}
-				if (kz.aaaw(unq))
+				if (unq.Checked)
 				{
 					countC7 += cg.zgv(2);
 					itemsC7 = string.Concat(itemsC7, cd.zgr(283478));
 				}
-				if (kz.aaaw(unp))
+				if (unp.Checked)
 				{
 					countC7 += cg.zgv(2);
 					itemsC7 = string.Concat(itemsC7, cd.zgr(283371));
 				}
-				if (kz.aaaw(uno))
+				if (uno.Checked)
 				{
 					countC7 += cg.zgv(2);
 					itemsC7 = string.Concat(itemsC7, cd.zgr(283063));
 				}
-				if (kz.aaaw(uns))
+				if (uns.Checked)
 				{
 					countC7 += cg.zgv(2);
 					itemsC7 = string.Concat(itemsC7, cd.zgr(283050));
 				}
-				if (kz.aaaw(unw))
+				if (unw.Checked)
 				{
 					countC8 += cg.zgv(2);
 					itemsC8 = string.Concat(itemsC8, cd.zgr(283400));
 				}
-				if (kz.aaaw(unv))
+				if (unv.Checked)
 				{
 					countC8 += cg.zgv(2);
 					itemsC8 = string.Concat(itemsC8, cd.zgr(283478));
 				}
-				if (kz.aaaw(unu))
+				if (unu.Checked)
 				{
 					countC8 += cg.zgv(2);
 					itemsC8 = string.Concat(itemsC8, cd.zgr(283371));
 				}
-				if (kz.aaaw(unt))
+				if (unt.Checked)
 				{
 					countC8 += cg.zgv(2);
 					itemsC8 = string.Concat(itemsC8, cd.zgr(283063));
 				}
-				if (kz.aaaw(unn))
+				if (unn.Checked)
 				{
 					countC8 += cg.zgv(2);
 					itemsC8 = string.Concat(itemsC8, cd.zgr(283050));
@@ -1937,7 +1937,7 @@ namespace SharedResources
 					che.afsy()[rowIndexC] = string.Concat(che.afsy()[rowIndexC], cd.zgr(265295));
 				}
 				// A single phrase placed between the C7/C8 pair and the C9 list.
-				if (kz.aaaw(uip))
+				if (uip.Checked)
 				{
 					che.afsy()[rowIndexC] = string.Concat(che.afsy()[rowIndexC], ehc.ajss(), o.fvu);
 				}
@@ -1945,27 +1945,27 @@ namespace SharedResources
 				// five keys in the same order, so the two lists can share items.
 				int countC9 = cg.zgv(0);
 				string itemsC9 = string.Empty;
-				if (kz.aaaw(uio))
+				if (uio.Checked)
 				{
 					countC9 += cg.zgv(2);
 					itemsC9 = string.Concat(itemsC9, cd.zgr(309364));
 				}
-				if (kz.aaaw(uin))
+				if (uin.Checked)
 				{
 					countC9 += cg.zgv(2);
 					itemsC9 = string.Concat(itemsC9, cd.zgr(309316));
 				}
-				if (kz.aaaw(uim))
+				if (uim.Checked)
 				{
 					countC9 += cg.zgv(2);
 					itemsC9 = string.Concat(itemsC9, cd.zgr(309432));
 				}
-				if (kz.aaaw(uil))
+				if (uil.Checked)
 				{
 					countC9 += cg.zgv(2);
 					itemsC9 = string.Concat(itemsC9, cd.zgr(309454));
 				}
-				if (kz.aaaw(uik))
+				if (uik.Checked)
 				{
 					countC9 += cg.zgv(2);
 					itemsC9 = string.Concat(itemsC9, cd.zgr(309075));
@@ -1984,32 +1984,32 @@ namespace SharedResources
 				}
 				int countC10 = cg.zgv(0);
 				string itemsC10 = string.Empty;
-				if (kz.aaaw(uod))
+				if (uod.Checked)
 				{
 					countC10 += cg.zgv(2);
 					itemsC10 = string.Concat(itemsC10, cd.zgr(279954));
 				}
-				if (kz.aaaw(uoc))
+				if (uoc.Checked)
 				{
 					countC10 += cg.zgv(2);
 					itemsC10 = string.Concat(itemsC10, cd.zgr(309364));
 				}
-				if (kz.aaaw(uob))
+				if (uob.Checked)
 				{
 					countC10 += cg.zgv(2);
 					itemsC10 = string.Concat(itemsC10, cd.zgr(309316));
 				}
-				if (kz.aaaw(uoa))
+				if (uoa.Checked)
 				{
 					countC10 += cg.zgv(2);
 					itemsC10 = string.Concat(itemsC10, cd.zgr(309432));
 				}
-				if (kz.aaaw(unz))
+				if (unz.Checked)
 				{
 					countC10 += cg.zgv(2);
 					itemsC10 = string.Concat(itemsC10, cd.zgr(309454));
 				}
-				if (kz.aaaw(uny))
+				if (uny.Checked)
 				{
 					countC10 += cg.zgv(2);
 					itemsC10 = string.Concat(itemsC10, cd.zgr(309075));
@@ -2034,65 +2034,65 @@ namespace SharedResources
 			// section C.
 			if (chq.aftw(uaw))
 			{
-				if ((tr.aasc(uap) == cd.zgr(275187)) || (tr.aasc(uap) == cd.zgr(276381)))
+				if ((uap.Text == cd.zgr(275187)) || (uap.Text == cd.zgr(276381)))
 				{
 					che.afsy()[rowIndexD] = string.Concat(che.afsy()[rowIndexD], ehc.ajss(), cd.zgr(296768));
 				}
-				if (kz.aaaw(ulk))
+				if (ulk.Checked)
 				{
 					che.afsy()[rowIndexD] = string.Concat(che.afsy()[rowIndexD], ehc.ajss(), o.fvz);
 				}
-				if (kz.aaaw(ulj))
+				if (ulj.Checked)
 				{
 					che.afsy()[rowIndexD] = string.Concat(che.afsy()[rowIndexD], ehc.ajss(), o.fvy);
 				}
-				if (kz.aaaw(uli))
+				if (uli.Checked)
 				{
 					che.afsy()[rowIndexD] = string.Concat(che.afsy()[rowIndexD], ehc.ajss(), o.fvw);
 				}
-				if (kz.aaaw(ulh))
+				if (ulh.Checked)
 				{
 					che.afsy()[rowIndexD] = string.Concat(che.afsy()[rowIndexD], ehc.ajss(), o.fvv);
 				}
-				if (kz.aaaw(ukz))
+				if (ukz.Checked)
 				{
 					che.afsy()[rowIndexD] = string.Concat(che.afsy()[rowIndexD], ehc.ajss(), o.fvx);
 				}
 				// ulb must have a value, and uld needs ula below. Each failure shows its own
 				// warning and returns, so section D is only partly built when the handler stops
 				// there.
-				if (kz.aaaw(ulf))
+				if (ulf.Checked)
 				{
-					if (string.IsNullOrEmpty(tr.aasc(ulb)))
+					if (string.IsNullOrEmpty(ulb.Text))
 					{
-						ld.aabe(cd.zgr(296931), akt.acae(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+						MessageBox.Show(cd.zgr(296931), akt.acae(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
 					}
-					che.afsy()[rowIndexD] = string.Concat(new string[] { che.afsy()[rowIndexD], ehc.ajss(), cd.zgr(265440), tr.aasc(ulb), cd.zgr(265295) });
+					che.afsy()[rowIndexD] = string.Concat(new string[] { che.afsy()[rowIndexD], ehc.ajss(), cd.zgr(265440), ulb.Text, cd.zgr(265295) });
 				}
-				if (kz.aaaw(ule))
+				if (ule.Checked)
 				{
 					che.afsy()[rowIndexD] = string.Concat(che.afsy()[rowIndexD], ehc.ajss(), o.fvq);
 				}
-				if (kz.aaaw(uld))
+				if (uld.Checked)
 				{
-					if (string.IsNullOrEmpty(tr.aasc(ula)))
+					if (string.IsNullOrEmpty(ula.Text))
 					{
-						ld.aabe(cd.zgr(296673), akt.acae(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+						MessageBox.Show(cd.zgr(296673), akt.acae(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
 					}
-					che.afsy()[rowIndexD] = string.Concat(new string[] { che.afsy()[rowIndexD], ehc.ajss(), cd.zgr(265028), tr.aasc(ula), cd.zgr(265295) });
+					che.afsy()[rowIndexD] = string.Concat(new string[] { che.afsy()[rowIndexD], ehc.ajss(), cd.zgr(265028), ula.Text, cd.zgr(265295) });
 				}
-				if (kz.aaaw(ulc))
+				if (ulc.Checked)
 				{
 					che.afsy()[rowIndexD] = string.Concat(che.afsy()[rowIndexD], ehc.ajss(), o.fvp);
 				}
 				// This option appends a fixed key, not a member of o, as its phrase.
-				if (kz.aaaw(uiz))
+				if (uiz.Checked)
 				{
 					che.afsy()[rowIndexD] = string.Concat(che.afsy()[rowIndexD], ehc.ajss(), cd.zgr(296397));
 				}
-				if (kz.aaaw(uiq))
+				if (uiq.Checked)
 				{
 					che.afsy()[rowIndexD] = string.Concat(che.afsy()[rowIndexD], ehc.ajss(), o.fvt);
 				}
@@ -2100,27 +2100,27 @@ namespace SharedResources
 				// same string.Concat call, and it has no suffix options.
 				int countD1 = cg.zgv(0);
 				string itemsD1 = string.Empty;
-				if (kz.aaaw(uix))
+				if (uix.Checked)
 				{
 					countD1 += cg.zgv(2);
 					itemsD1 = string.Concat(itemsD1, cd.zgr(296034));
 				}
-				if (kz.aaaw(uiw))
+				if (uiw.Checked)
 				{
 					countD1 += cg.zgv(2);
 					itemsD1 = string.Concat(itemsD1, cd.zgr(296118));
 				}
-				if (kz.aaaw(uiu))
+				if (uiu.Checked)
 				{
 					countD1 += cg.zgv(2);
 					itemsD1 = string.Concat(itemsD1, cd.zgr(296176));
 				}
-				if (kz.aaaw(uit))
+				if (uit.Checked)
 				{
 					countD1 += cg.zgv(2);
 					itemsD1 = string.Concat(itemsD1, cd.zgr(296155));
 				}
-				if (kz.aaaw(uis))
+				if (uis.Checked)
 				{
 					countD1 += cg.zgv(2);
 					itemsD1 = string.Concat(itemsD1, cd.zgr(295908));
@@ -2137,7 +2137,7 @@ namespace SharedResources
 					}
 				}
 				// This phrase is appended after the D1 list whether or not any D1 item was picked.
-				if (kz.aaaw(uiv))
+				if (uiv.Checked)
 				{
 					che.afsy()[rowIndexD] = string.Concat(che.afsy()[rowIndexD], ehc.ajss(), cd.zgr(295609));
 				}
@@ -2146,21 +2146,21 @@ namespace SharedResources
 			// is followed by the second chd.afsw call, before any footer line is written.
 			chg.aftc();
 			chd.afsw();
-			// Four adj.ablk tests decide the footer lines, which are written in the order uah,
+			// Four RadioButton.Checked tests decide the footer lines, which are written in the order uah,
 			// uaf, uai, uag. Each line uses cgv.afsg() and ehc.ajss() in the same way as the
 			// opening lines.
-			if (adj.ablk(uah))
+			if (uah.Checked)
 			{
 				cgx.afsk(string.Concat(cgv.afsg(), ehc.ajss(), o.gfz));
 			}
-			// When the uad guard passes, a date is taken from ual through caq.affw and its
+			// When the uad guard passes, a date is taken from ual's Value and its
 			// ToShortDateString is taken. The result goes, joined after cd.zgr(274676), as the second of the
 			// eight chf.afta arguments. Without it, that slot is string.Empty.
-			if (adj.ablk(uaf))
+			if (uaf.Checked)
 			{
-				if (kz.aaaw(uad))
+				if (uad.Checked)
 				{
-					examDate = caq.affw(ual);
+					examDate = ual.Value;
 					cgx.afsk(string.Concat(cgv.afsg(), ehc.ajss(), chf.afta(o.gga, string.Concat(cd.zgr(274676), examDate.ToShortDateString()), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty)));
 				}
 				else
@@ -2168,22 +2168,22 @@ namespace SharedResources
 					cgx.afsk(string.Concat(cgv.afsg(), ehc.ajss(), chf.afta(o.gga, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty)));
 				}
 			}
-			if (adj.ablk(uai))
+			if (uai.Checked)
 			{
 				cgx.afsk(string.Concat(cgv.afsg(), ehc.ajss(), o.ggc));
 			}
-			// This is the same as the uaf line except that it uses o.ggb and places tr.aasc(uaj)
+			// This is the same as the uaf line except that it uses o.ggb and places uaj.Text
 			// in the third slot, in both the dated and undated forms.
-			if (adj.ablk(uag))
+			if (uag.Checked)
 			{
-				if (kz.aaaw(uad))
+				if (uad.Checked)
 				{
-					examDate = caq.affw(ual);
-					cgx.afsk(string.Concat(cgv.afsg(), ehc.ajss(), chf.afta(o.ggb, string.Concat(cd.zgr(274676), examDate.ToShortDateString()), tr.aasc(uaj), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty)));
+					examDate = ual.Value;
+					cgx.afsk(string.Concat(cgv.afsg(), ehc.ajss(), chf.afta(o.ggb, string.Concat(cd.zgr(274676), examDate.ToShortDateString()), uaj.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty)));
 				}
 				else
 				{
-					cgx.afsk(string.Concat(cgv.afsg(), ehc.ajss(), chf.afta(o.ggb, string.Empty, tr.aasc(uaj), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty)));
+					cgx.afsk(string.Concat(cgv.afsg(), ehc.ajss(), chf.afta(o.ggb, string.Empty, uaj.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty)));
 				}
 			}
 			// This optional line comes after the footer block and uses the same toggle key as the
@@ -2221,8 +2221,8 @@ namespace SharedResources
 				cgx.afsk(chm.afto(cgv.afsg()));
 			}
 			// Because of the as cast, chn.aftq receives null whenever the object returned by
-			// xj.aazm is not a FormPrincipal. Its second argument is a fixed key.
-			chn.aftq(xj.aazm(xi.aazk(), cd.zgr(302121)) as FormPrincipal, cd.zgr(302269));
+			// Application.OpenForms is not a FormPrincipal. Its second argument is a fixed key.
+			chn.aftq(Application.OpenForms[cd.zgr(302121)] as FormPrincipal, cd.zgr(302269));
 			// ehd.ajsu receives this form and two nulls. The two tests compare bfk.adpk() with
 			// different keys, and the second also needs chp.aftu(). Because && short-circuits,
 			// chp.aftu is called only when that key matches.
