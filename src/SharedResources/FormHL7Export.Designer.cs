@@ -260,7 +260,7 @@ namespace SharedResources
 		public static string CreateHL7Message(string VersaoHL7, string TextoDoLaudoOuArquivoDeOrigem, bool EhLaudoEmRTF, string LOINCIdentifier, string PatientID, string PatientName, string PatientSex, string PatientBirthDate = "")
 		{
 			string result = string.Empty;
-			string headerValue = akt.acae();
+			string headerValue = Global.Nome_Programa;
 			if (es.zoq(VersaoHL7, cd.zgr(229925)) && es.zoq(VersaoHL7, cd.zgr(229903)) && es.zoq(VersaoHL7, cd.zgr(229984)) && es.zoq(VersaoHL7, cd.zgr(229996)) && es.zoq(VersaoHL7, cd.zgr(229977)))
 			{
 				MessageBox.Show(string.Concat(clw.agci(), VersaoHL7, clx.agck()), bus.aeua(), MessageBoxButtons.OK, MessageBoxIcon.Hand);

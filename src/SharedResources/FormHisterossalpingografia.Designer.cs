@@ -74,179 +74,179 @@ namespace SharedResources
         public static string SLHistero { get; set; }
         private void button2_Click(object sender , System.EventArgs e)
         {
-            if(cgr . afry ( ) )
+            if(Global.ConfigPorUtilizador )
             {
-                cgt . afsc ( this , cgs . afsa ( this ) ) ;
+                Global.GravarConfigUtilizador(this, Global.Get_Utilizador(this)) ;
             }
             int paragraph1Index , paragraph2Index , paragraph3Index , paragraph4Index;
             string titleText ;
             string extraText = string . Empty ;
-            cgu . afse ( ) ;
+            Global.Iniciar_Texto() ;
             titleText = string.Concat(cd . zgr ( 239068 ), bhg . adtc ( )) ;
-            if(aki . abzi ( ) == cd . zgr ( 238654 ))
+            if(Global.Titulo_Maiusculas == cd . zgr ( 238654 ))
             {
                 titleText = titleText.ToUpper() ;
             }
-            if(akj . abzk ( ) == cd . zgr ( 238654 ))
+            if(Global.Titulo_Negrito == cd . zgr ( 238654 ))
             {
                 titleText = string.Concat(cd . zgr ( 238710 ), titleText.Trim(), cd . zgr ( 245622 )) ;
             }
-            if(akg . abze ( ) == cd . zgr ( 238654 ))
+            if(Global.Titulo_Italico == cd . zgr ( 238654 ))
             {
                 titleText = string.Concat(cd . zgr ( 245610 ), titleText.Trim(), cd . zgr ( 245684 )) ;
             }
-            if(akh . abzg ( ) == cd . zgr ( 238654 ))
+            if(Global.Titulo_Sublinhado == cd . zgr ( 238654 ))
             {
                 titleText = string.Concat(cd . zgr ( 245652 ), titleText.Trim(), cd . zgr ( 245749 )) ;
             }
             titleText = string.Concat(cd . zgr ( 245287 ), titleText, cd . zgr ( 245367 )) ;
             if(bhh . adte ( ) == cd . zgr ( 238654 ))
             {
-                cgx . afsk ( string.Concat(cgv . afsg ( ), cgw . afsi ( )) ) ;
+                Global.Texto = string.Concat(Global.Texto, Global.Salto_Linha) ;
                 string[] titleLines = new string[cg . zgv ( 1 )];
-                titleLines [ cg . zgv ( 0 )] = cgv . afsg ( ) ;
-                titleLines [ cg . zgv ( 2 )] = cgy . afsm ( ) ;
+                titleLines [ cg . zgv ( 0 )] = Global.Texto ;
+                titleLines [ cg . zgv ( 2 )] = Global.Alinhamento_Titulo ;
                 titleLines [ cg . zgv ( 3 )] = cd . zgr ( 245477 ) ;
                 titleLines [ cg . zgv ( 4 )] = titleText ;
                 titleLines [ cg . zgv ( 5 )] = cd . zgr ( 244999 ) ;
-                cgx . afsk ( string.Concat(titleLines) ) ;
+                Global.Texto = string.Concat(titleLines) ;
             }
-            cgx . afsk ( string.Concat(cgv . afsg ( ), cgz . afso ( )) ) ;
-            cgx . afsk ( string.Concat(cgv . afsg ( ), cha . afsq ( )) ) ;
-            if(ako . abzu ( ) == cd . zgr ( 238654 ))
+            Global.Texto = string.Concat(Global.Texto, Global.Formato_Paragrafo) ;
+            Global.Texto = string.Concat(Global.Texto, Global.Fonte_Texto) ;
+            if(Global.Modo_RTF == cd . zgr ( 238654 ))
             {
-                cgx . afsk ( string.Concat(cgv . afsg ( ), cd . zgr ( 243732 )) ) ;
+                Global.Texto = string.Concat(Global.Texto, cd . zgr ( 243732 )) ;
             }
-            cgx . afsk ( string.Concat(cgv . afsg ( ), cd . zgr ( 243808 )) ) ;
+            Global.Texto = string.Concat(Global.Texto, cd . zgr ( 243808 )) ;
             if(! string.IsNullOrEmpty(o . ggs))
             {
-                cgx . afsk ( string.Concat(cgv . afsg ( ), Global.Nova_Linha, o . ggs) ) ;
+                Global.Texto = string.Concat(Global.Texto, Global.Nova_Linha, o . ggs) ;
             }
-            paragraph1Index = chc . afsu ( cd . zgr ( 243901 ) , bhf . adta ( ) ) ;
-            paragraph2Index = chc . afsu ( cd . zgr ( 243880 ) , bhf . adta ( ) ) ;
-            paragraph3Index = chc . afsu ( cd . zgr ( 243858 ) , bhf . adta ( ) ) ;
-            paragraph4Index = chc . afsu ( cd . zgr ( 242480 ) , bhf . adta ( ) ) ;
-            chd . afsw ( ) ;
+            paragraph1Index = Global.Get_PosIndex(cd . zgr ( 243901 ), bhf . adta ( )) ;
+            paragraph2Index = Global.Get_PosIndex(cd . zgr ( 243880 ), bhf . adta ( )) ;
+            paragraph3Index = Global.Get_PosIndex(cd . zgr ( 243858 ), bhf . adta ( )) ;
+            paragraph4Index = Global.Get_PosIndex(cd . zgr ( 242480 ), bhf . adta ( )) ;
+            Global.Limpar_SB() ;
             if(checkBox6.Checked)
             {
-                che . afsy ( ) [ paragraph1Index] = string.Concat(che . afsy ( ) [ paragraph1Index], Global.Nova_Linha, o . gen) ;
+                Global.SB [ paragraph1Index] = string.Concat(Global.SB [ paragraph1Index], Global.Nova_Linha, o . gen) ;
             }
             if(checkBox5.Checked)
             {
                 if(string.IsNullOrEmpty(comboBox1.Text))
                 {
-                    MessageBox.Show(cd . zgr ( 233235 ), akt . acae ( ), (System.Windows.Forms.MessageBoxButtons) cg . zgv ( 0 ), (System.Windows.Forms.MessageBoxIcon) cg . zgv ( 45 )) ;
+                    MessageBox.Show(cd . zgr ( 233235 ), Global.Nome_Programa, (System.Windows.Forms.MessageBoxButtons) cg . zgv ( 0 ), (System.Windows.Forms.MessageBoxIcon) cg . zgv ( 45 )) ;
                     return ;
                 }
-                che . afsy ( ) [ paragraph1Index] = string.Concat(che . afsy ( ) [ paragraph1Index], Global.Nova_Linha, chf . afta ( o . gem , comboBox1.Text , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty )) ;
+                Global.SB [ paragraph1Index] = string.Concat(Global.SB [ paragraph1Index], Global.Nova_Linha, Global.Preencher(o . gem, comboBox1.Text, string . Empty, string . Empty, string . Empty, string . Empty, string . Empty, string . Empty)) ;
             }
             if(checkBox12.Checked)
             {
-                che . afsy ( ) [ paragraph2Index] = string.Concat(che . afsy ( ) [ paragraph2Index], Global.Nova_Linha, o . gel) ;
+                Global.SB [ paragraph2Index] = string.Concat(Global.SB [ paragraph2Index], Global.Nova_Linha, o . gel) ;
             }
             else
             if(checkBox22.Checked)
             {
-                che . afsy ( ) [ paragraph2Index] = string.Concat(che . afsy ( ) [ paragraph2Index], Global.Nova_Linha, o . fuy) ;
+                Global.SB [ paragraph2Index] = string.Concat(Global.SB [ paragraph2Index], Global.Nova_Linha, o . fuy) ;
             }
             else
             {
-                che . afsy ( ) [ paragraph2Index] = string.Concat(che . afsy ( ) [ paragraph2Index], Global.Nova_Linha, o . fuz) ;
+                Global.SB [ paragraph2Index] = string.Concat(Global.SB [ paragraph2Index], Global.Nova_Linha, o . fuz) ;
             }
             if(checkBox11.Checked)
             {
                 if(string.IsNullOrEmpty(comboBox2.Text))
                 {
-                    MessageBox.Show(cd . zgr ( 233398 ), akt . acae ( ), (System.Windows.Forms.MessageBoxButtons) cg . zgv ( 0 ), (System.Windows.Forms.MessageBoxIcon) cg . zgv ( 45 )) ;
+                    MessageBox.Show(cd . zgr ( 233398 ), Global.Nome_Programa, (System.Windows.Forms.MessageBoxButtons) cg . zgv ( 0 ), (System.Windows.Forms.MessageBoxIcon) cg . zgv ( 45 )) ;
                     return ;
                 }
-                che . afsy ( ) [ paragraph2Index] = string.Concat(che . afsy ( ) [ paragraph2Index], chf . afta ( o . gek , comboBox2.Text , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty )) ;
+                Global.SB [ paragraph2Index] = string.Concat(Global.SB [ paragraph2Index], Global.Preencher(o . gek, comboBox2.Text, string . Empty, string . Empty, string . Empty, string . Empty, string . Empty, string . Empty)) ;
             }
             if(checkBox10.Checked)
             {
                 if(string.IsNullOrEmpty(comboBox6.Text))
                 {
-                    MessageBox.Show(cd . zgr ( 233467 ), akt . acae ( ), (System.Windows.Forms.MessageBoxButtons) cg . zgv ( 0 ), (System.Windows.Forms.MessageBoxIcon) cg . zgv ( 45 )) ;
+                    MessageBox.Show(cd . zgr ( 233467 ), Global.Nome_Programa, (System.Windows.Forms.MessageBoxButtons) cg . zgv ( 0 ), (System.Windows.Forms.MessageBoxIcon) cg . zgv ( 45 )) ;
                     return ;
                 }
-                che . afsy ( ) [ paragraph2Index] = string.Concat(che . afsy ( ) [ paragraph2Index], chf . afta ( o . gej , comboBox6.Text , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty )) ;
+                Global.SB [ paragraph2Index] = string.Concat(Global.SB [ paragraph2Index], Global.Preencher(o . gej, comboBox6.Text, string . Empty, string . Empty, string . Empty, string . Empty, string . Empty, string . Empty)) ;
             }
             if(checkBox19.Checked)
             {
-                che . afsy ( ) [ paragraph2Index] = string.Concat(che . afsy ( ) [ paragraph2Index], cd . zgr ( 232997 )) ;
+                Global.SB [ paragraph2Index] = string.Concat(Global.SB [ paragraph2Index], cd . zgr ( 232997 )) ;
             }
             if(checkBox18.Checked)
             {
                 if(string.IsNullOrEmpty(comboBox5.Text))
                 {
-                    MessageBox.Show(cd . zgr ( 232970 ), akt . acae ( ), (System.Windows.Forms.MessageBoxButtons) cg . zgv ( 0 ), (System.Windows.Forms.MessageBoxIcon) cg . zgv ( 45 )) ;
+                    MessageBox.Show(cd . zgr ( 232970 ), Global.Nome_Programa, (System.Windows.Forms.MessageBoxButtons) cg . zgv ( 0 ), (System.Windows.Forms.MessageBoxIcon) cg . zgv ( 45 )) ;
                     return ;
                 }
-                che . afsy ( ) [ paragraph2Index] = string.Concat(che . afsy ( ) [ paragraph2Index], Global.Nova_Linha, chf . afta ( o . gei , comboBox5.Text , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty )) ;
+                Global.SB [ paragraph2Index] = string.Concat(Global.SB [ paragraph2Index], Global.Nova_Linha, Global.Preencher(o . gei, comboBox5.Text, string . Empty, string . Empty, string . Empty, string . Empty, string . Empty, string . Empty)) ;
             }
             if(checkBox8.Checked)
             {
-                che . afsy ( ) [ paragraph3Index] = string.Concat(che . afsy ( ) [ paragraph3Index], Global.Nova_Linha, o . geh) ;
+                Global.SB [ paragraph3Index] = string.Concat(Global.SB [ paragraph3Index], Global.Nova_Linha, o . geh) ;
             }
             if(checkBox15.Checked && string.IsNullOrEmpty(comboBox4.Text))
             {
-                MessageBox.Show(cd . zgr ( 233127 ), akt . acae ( ), (System.Windows.Forms.MessageBoxButtons) cg . zgv ( 0 ), (System.Windows.Forms.MessageBoxIcon) cg . zgv ( 45 )) ;
+                MessageBox.Show(cd . zgr ( 233127 ), Global.Nome_Programa, (System.Windows.Forms.MessageBoxButtons) cg . zgv ( 0 ), (System.Windows.Forms.MessageBoxIcon) cg . zgv ( 45 )) ;
                 return ;
             }
             if(checkBox14.Checked && string.IsNullOrEmpty(comboBox3.Text))
             {
-                MessageBox.Show(cd . zgr ( 233178 ), akt . acae ( ), (System.Windows.Forms.MessageBoxButtons) cg . zgv ( 0 ), (System.Windows.Forms.MessageBoxIcon) cg . zgv ( 45 )) ;
+                MessageBox.Show(cd . zgr ( 233178 ), Global.Nome_Programa, (System.Windows.Forms.MessageBoxButtons) cg . zgv ( 0 ), (System.Windows.Forms.MessageBoxIcon) cg . zgv ( 45 )) ;
                 return ;
             }
             if(checkBox15.Checked &&! checkBox14.Checked)
             {
-                che . afsy ( ) [ paragraph3Index] = string.Concat(che . afsy ( ) [ paragraph3Index], Global.Nova_Linha, chf . afta ( o . geg , comboBox4.Text , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty )) ;
+                Global.SB [ paragraph3Index] = string.Concat(Global.SB [ paragraph3Index], Global.Nova_Linha, Global.Preencher(o . geg, comboBox4.Text, string . Empty, string . Empty, string . Empty, string . Empty, string . Empty, string . Empty)) ;
             }
             if(!checkBox15.Checked && checkBox14.Checked)
             {
-                che . afsy ( ) [ paragraph3Index] = string.Concat(che . afsy ( ) [ paragraph3Index], Global.Nova_Linha, chf . afta ( o . gef , comboBox3.Text , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty )) ;
+                Global.SB [ paragraph3Index] = string.Concat(Global.SB [ paragraph3Index], Global.Nova_Linha, Global.Preencher(o . gef, comboBox3.Text, string . Empty, string . Empty, string . Empty, string . Empty, string . Empty, string . Empty)) ;
             }
             if(checkBox15.Checked && checkBox14.Checked)
             {
                 if(comboBox4.Text == comboBox3.Text)
                 {
-                    che . afsy ( ) [ paragraph3Index] = string.Concat(che . afsy ( ) [ paragraph3Index], Global.Nova_Linha, chf . afta ( o . gee , comboBox4.Text , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty )) ;
+                    Global.SB [ paragraph3Index] = string.Concat(Global.SB [ paragraph3Index], Global.Nova_Linha, Global.Preencher(o . gee, comboBox4.Text, string . Empty, string . Empty, string . Empty, string . Empty, string . Empty, string . Empty)) ;
                 }
                 else
                 {
-                    che . afsy ( ) [ paragraph3Index] = string.Concat(che . afsy ( ) [ paragraph3Index], Global.Nova_Linha, chf . afta ( o . ged , comboBox4.Text , comboBox3.Text , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty )) ;
+                    Global.SB [ paragraph3Index] = string.Concat(Global.SB [ paragraph3Index], Global.Nova_Linha, Global.Preencher(o . ged, comboBox4.Text, comboBox3.Text, string . Empty, string . Empty, string . Empty, string . Empty, string . Empty)) ;
                 }
             }
             if(checkBox21.Checked)
             {
                 if(string.IsNullOrEmpty(comboBox7.Text))
                 {
-                    MessageBox.Show(cd . zgr ( 232813 ), akt . acae ( ), (System.Windows.Forms.MessageBoxButtons) cg . zgv ( 0 ), (System.Windows.Forms.MessageBoxIcon) cg . zgv ( 45 )) ;
+                    MessageBox.Show(cd . zgr ( 232813 ), Global.Nome_Programa, (System.Windows.Forms.MessageBoxButtons) cg . zgv ( 0 ), (System.Windows.Forms.MessageBoxIcon) cg . zgv ( 45 )) ;
                     return ;
                 }
-                che . afsy ( ) [ paragraph3Index] = string.Concat(che . afsy ( ) [ paragraph3Index], Global.Nova_Linha, chf . afta ( o . fva , comboBox7.Text , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty )) ;
+                Global.SB [ paragraph3Index] = string.Concat(Global.SB [ paragraph3Index], Global.Nova_Linha, Global.Preencher(o . fva, comboBox7.Text, string . Empty, string . Empty, string . Empty, string . Empty, string . Empty, string . Empty)) ;
             }
             if(checkBox9.Checked)
             {
-                che . afsy ( ) [ paragraph4Index] = string.Concat(che . afsy ( ) [ paragraph4Index], Global.Nova_Linha, o . gec) ;
+                Global.SB [ paragraph4Index] = string.Concat(Global.SB [ paragraph4Index], Global.Nova_Linha, o . gec) ;
             }
             if(checkBox17.Checked)
             {
-                che . afsy ( ) [ paragraph4Index] = string.Concat(che . afsy ( ) [ paragraph4Index], Global.Nova_Linha, o . geb) ;
+                Global.SB [ paragraph4Index] = string.Concat(Global.SB [ paragraph4Index], Global.Nova_Linha, o . geb) ;
             }
             if(checkBox16.Checked)
             {
-                che . afsy ( ) [ paragraph4Index] = string.Concat(che . afsy ( ) [ paragraph4Index], Global.Nova_Linha, o . gea) ;
+                Global.SB [ paragraph4Index] = string.Concat(Global.SB [ paragraph4Index], Global.Nova_Linha, o . gea) ;
             }
             if(checkBox20.Checked)
             {
-                che . afsy ( ) [ paragraph4Index] = string.Concat(che . afsy ( ) [ paragraph4Index], Global.Nova_Linha, o . gdz) ;
+                Global.SB [ paragraph4Index] = string.Concat(Global.SB [ paragraph4Index], Global.Nova_Linha, o . gdz) ;
             }
-            chg . aftc ( ) ;
-            chd . afsw ( ) ;
+            Global.Juntar_Seccoes() ;
+            Global.Limpar_SB() ;
             if(radioButton4.Checked)
             {
-                cgx . afsk ( string.Concat(cgv . afsg ( ), Global.Nova_Linha, o . gfz) ) ;
+                Global.Texto = string.Concat(Global.Texto, Global.Nova_Linha, o . gfz) ;
             }
             System . DateTime examDate ;
             if(radioButton2.Checked)
@@ -254,60 +254,60 @@ namespace SharedResources
                 if(checkBox1.Checked)
                 {
                     examDate = dateTimePicker1.Value ;
-                    cgx . afsk ( string.Concat(cgv . afsg ( ), Global.Nova_Linha, chf . afta ( o . gga , string.Concat(cd . zgr ( 232588 ), examDate.ToShortDateString()) , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty ))) ;
+                    Global.Texto = string.Concat(Global.Texto, Global.Nova_Linha, Global.Preencher(o . gga, string.Concat(cd . zgr ( 232588 ), examDate.ToShortDateString()), string . Empty, string . Empty, string . Empty, string . Empty, string . Empty, string . Empty)) ;
                 }
                 else
                 {
-                    cgx . afsk ( string.Concat(cgv . afsg ( ), Global.Nova_Linha, chf . afta ( o . gga , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty )) ) ;
+                    Global.Texto = string.Concat(Global.Texto, Global.Nova_Linha, Global.Preencher(o . gga, string . Empty, string . Empty, string . Empty, string . Empty, string . Empty, string . Empty, string . Empty)) ;
                 }
             }
             if(radioButton5.Checked)
             {
-                cgx . afsk ( string.Concat(cgv . afsg ( ), Global.Nova_Linha, o . ggc) ) ;
+                Global.Texto = string.Concat(Global.Texto, Global.Nova_Linha, o . ggc) ;
             }
             if(radioButton3.Checked)
             {
                 if(checkBox1.Checked)
                 {
                     examDate = dateTimePicker1.Value ;
-                    cgx . afsk ( string.Concat(cgv . afsg ( ), Global.Nova_Linha, chf . afta ( o . ggb , string.Concat(cd . zgr ( 232588 ), examDate.ToShortDateString()) , textBox1.Text , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty )));
+                    Global.Texto = string.Concat(Global.Texto, Global.Nova_Linha, Global.Preencher(o . ggb, string.Concat(cd . zgr ( 232588 ), examDate.ToShortDateString()), textBox1.Text, string . Empty, string . Empty, string . Empty, string . Empty, string . Empty));
                 }
                 else
                 {
-                    cgx . afsk ( string.Concat(cgv . afsg ( ), Global.Nova_Linha, chf . afta ( o . ggb , string . Empty , textBox1.Text , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty ))) ;
+                    Global.Texto = string.Concat(Global.Texto, Global.Nova_Linha, Global.Preencher(o . ggb, string . Empty, textBox1.Text, string . Empty, string . Empty, string . Empty, string . Empty, string . Empty)) ;
                 }
             }
-            if(bft . adqc ( ) == cd . zgr ( 238654 ))
+            if(Global.Incluir_Assinatura == cd . zgr ( 238654 ))
             {
-                cgx . afsk ( string.Concat(cgv . afsg ( ), cd . zgr ( 232700 )) ) ;
+                Global.Texto = string.Concat(Global.Texto, cd . zgr ( 232700 )) ;
             }
-            if(ako . abzu ( ) == cd . zgr ( 238654 ))
+            if(Global.Modo_RTF == cd . zgr ( 238654 ))
             {
-                cgx . afsk ( string.Concat(cgv . afsg ( ), cd . zgr ( 232660 )) ) ;
+                Global.Texto = string.Concat(Global.Texto, cd . zgr ( 232660 )) ;
             }
-            cgx . afsk ( string.Concat(cgv . afsg ( ), cd . zgr ( 245367 )) ) ;
-            cgx . afsk ( string.Concat(cgv . afsg ( ), chh . afte ( )) ) ;
-            if(bfv . adqg ( ) == cd . zgr ( 238654 ))
+            Global.Texto = string.Concat(Global.Texto, cd . zgr ( 245367 )) ;
+            Global.Texto = string.Concat(Global.Texto, Global.Rodape) ;
+            if(Global.Registar_Historico == cd . zgr ( 238654 ))
             {
-                chi . aftg ( extraText ) ;
+                Global.Gravar_Historico(extraText) ;
             }
             
-            cgx . afsk ( string.Concat(cgv . afsg ( ), cd . zgr ( 232665 )) ) ;
-            chj . afti ( ) ;
-            chk . aftk ( ) ;
-            chl . aftm ( ) ;
-            if(bfu . adqe ( ) == cd . zgr ( 238654 ))
+            Global.Texto = string.Concat(Global.Texto, cd . zgr ( 232665 )) ;
+            Global.Atualizar_Texto() ;
+            Global.Formatar_Texto() ;
+            Global.Copiar_Texto() ;
+            if(Global.Verificar_Ortografia == cd . zgr ( 238654 ))
             {
-                cgx . afsk ( chm . afto ( cgv . afsg ( ) ) ) ;
+                Global.Texto = Global.Corrigir_Texto(Global.Texto) ;
             }
-            chn . aftq ( Application.OpenForms[cd . zgr ( 232245 )] as FormPrincipal , cd . zgr ( 232231 ) ) ;
-            if(bfk . adpk ( ) == cd . zgr ( 232225 ))
+            Global.Enviar_Texto(Application.OpenForms[cd . zgr ( 232245 )] as FormPrincipal, cd . zgr ( 232231 )) ;
+            if(Global.Modo_Fecho == cd . zgr ( 232225 ))
             {
-                cjr . afxy ( this , null , null ) ;
+                this.Close() ;
             }
-            if((bfk . adpk ( ) == cd . zgr ( 232196 )) && chp . aftu ( ))
+            if((Global.Modo_Fecho == cd . zgr ( 232196 )) && Global.Confirmar_Fecho())
             {
-                cjr . afxy ( this , null , null ) ;
+                this.Close() ;
             }
         }
         private void InitializeComponent()

@@ -160,7 +160,7 @@ namespace SharedResources
             // The array is fetched again on every call, and only the element at indice is
             // replaced, with the result of string.Concat on its current text and texto; an indice outside
             // the array throws IndexOutOfRangeException.
-            string[] paragrafos = che.afsy();
+            string[] paragrafos = Global.SB;
             paragrafos[indice] = string.Concat(paragrafos[indice], texto);
         }
 
@@ -169,7 +169,7 @@ namespace SharedResources
             // Works like the two-argument overload, but string.Concat combines the current paragraph text
             // with two pieces; most callers pass Global.Nova_Linha as the first piece, ahead of a
             // sentence.
-            string[] paragrafos = che.afsy();
+            string[] paragrafos = Global.SB;
             paragrafos[indice] = string.Concat(paragrafos[indice], texto1, texto2);
         }
 
@@ -177,72 +177,72 @@ namespace SharedResources
         {
             // MessageBox.Show is modal, so the caller's return after Avisar runs only once the
             // user has closed the box; the icon is an enum value cast from cg.zgv(45).
-            MessageBox.Show(mensagem, akt.acae(), MessageBoxButtons.OK, (MessageBoxIcon)cg.zgv(45));
+            MessageBox.Show(mensagem, Global.Nome_Programa, MessageBoxButtons.OK, (MessageBoxIcon)cg.zgv(45));
         }
 
         /// <summary>
         /// Runs the whole build in one pass and keeps no retry state: each failed check leaves
         /// after its message, and a later click starts again from the title. The hand-off to the
         /// main window casts with as, so a found object that is not a FormPrincipal reaches
-        /// chn.aftq as null.
+        /// Global.Enviar_Texto as null.
         /// </summary>
         private void btnGerarLaudo_Click(object sender, EventArgs e)
         {
             // Aplica o tema em uso
-            if (cgr.afry())
-                cgt.afsc(this, cgs.afsa(this));
+            if (Global.ConfigPorUtilizador)
+                Global.GravarConfigUtilizador(this, Global.Get_Utilizador(this));
 
-            // The four indexes are each found by key with the same bod.aegw() before any section
+            // The four indexes are each found by key with the same FormRXBacia.Ordem_dos_Paragrafos_RXBacia before any section
             // runs, and each section below writes to its paragraph only through these values.
             int idxEstruturasOsseas, idxEspacoArticular, idxLesoes, idxLinhas;
             string titulo;
-            // Never reassigned in this method, so chi.aftg near the end always receives an empty
+            // Never reassigned in this method, so Global.Gravar_Historico near the end always receives an empty
             // string.
             string complemento = string.Empty;
 
-            cgu.afse();
+            Global.Iniciar_Texto();
 
             // Título do laudo
-            titulo = string.Concat(cd.zgr(279211), boe.aegy());
+            titulo = string.Concat(cd.zgr(279211), FormRXBacia.Titulo);
             // The title is built in layers: this check and the next three each compare a setting
             // with cd.zgr(279175) and, on a match, rewrap the current title. The wrappers
             // therefore nest in the order the checks run, and the last assignment always adds one
             // outer wrapper.
-            if (aki.abzi() == cd.zgr(279175))
+            if (Global.Titulo_Maiusculas == cd.zgr(279175))
                 titulo = titulo.ToUpper();
-            if (akj.abzk() == cd.zgr(279175))
+            if (Global.Titulo_Negrito == cd.zgr(279175))
                 titulo = string.Concat(cd.zgr(279267), titulo.Trim(), cd.zgr(279276));
-            if (akg.abze() == cd.zgr(279175))
+            if (Global.Titulo_Italico == cd.zgr(279175))
                 titulo = string.Concat(cd.zgr(279252), titulo.Trim(), cd.zgr(279237));
-            if (akh.abzg() == cd.zgr(279175))
+            if (Global.Titulo_Sublinhado == cd.zgr(279175))
                 titulo = string.Concat(cd.zgr(278614), titulo.Trim(), cd.zgr(278693));
             titulo = string.Concat(cd.zgr(278689), titulo, cd.zgr(278699));
 
-            // These two header lines are written only when bof.aeha() matches cd.zgr(279175); the
-            // title built above is used only here, so with no match it never reaches cgx.afsk.
-            if (bof.aeha() == cd.zgr(279175))
+            // These two header lines are written only when FormRXBacia.IncluirTitulo matches cd.zgr(279175); the
+            // title built above is used only here, so with no match it never reaches Global.Texto.
+            if (FormRXBacia.IncluirTitulo == cd.zgr(279175))
             {
-                cgx.afsk(string.Concat(cgv.afsg(), cgw.afsi()));
-                cgx.afsk(string.Concat(new string[] { cgv.afsg(), cgy.afsm(), cd.zgr(278676), titulo, cd.zgr(286235) }));
+                Global.Texto = string.Concat(Global.Texto, Global.Salto_Linha);
+                Global.Texto = string.Concat(new string[] { Global.Texto, Global.Alinhamento_Titulo, cd.zgr(278676), titulo, cd.zgr(286235) });
             }
-            // Each cgx.afsk call in this run gets cgv.afsg() plus one more piece, and the calls
-            // always happen in this order; the ako.abzu() test is made again with the same
+            // Each assignment in this run sets Global.Texto to itself plus one more piece, and the calls
+            // always happen in this order; the Global.Modo_RTF test is made again with the same
             // comparison among the closing lines.
-            cgx.afsk(string.Concat(cgv.afsg(), cgz.afso()));
-            cgx.afsk(string.Concat(cgv.afsg(), cha.afsq()));
-            if (ako.abzu() == cd.zgr(279175))
-                cgx.afsk(string.Concat(cgv.afsg(), cd.zgr(286222)));
-            cgx.afsk(string.Concat(cgv.afsg(), cd.zgr(286293)));
+            Global.Texto = string.Concat(Global.Texto, Global.Formato_Paragrafo);
+            Global.Texto = string.Concat(Global.Texto, Global.Fonte_Texto);
+            if (Global.Modo_RTF == cd.zgr(279175))
+                Global.Texto = string.Concat(Global.Texto, cd.zgr(286222));
+            Global.Texto = string.Concat(Global.Texto, cd.zgr(286293));
             // The extra line is written only when string.IsNullOrEmpty(o.ggt) is false.
             if (!string.IsNullOrEmpty(o.ggt))
-                cgx.afsk(string.Concat(cgv.afsg(), Global.Nova_Linha, o.ggt));
+                Global.Texto = string.Concat(Global.Texto, Global.Nova_Linha, o.ggt);
 
             // Índices dos parágrafos do laudo
-            idxEstruturasOsseas = chc.afsu(cd.zgr(286273), bod.aegw());
-            idxEspacoArticular = chc.afsu(cd.zgr(286399), bod.aegw());
-            idxLesoes = chc.afsu(cd.zgr(286380), bod.aegw());
-            idxLinhas = chc.afsu(cd.zgr(286359), bod.aegw());
-            chd.afsw();
+            idxEstruturasOsseas = Global.Get_PosIndex(cd.zgr(286273), FormRXBacia.Ordem_dos_Paragrafos_RXBacia);
+            idxEspacoArticular = Global.Get_PosIndex(cd.zgr(286399), FormRXBacia.Ordem_dos_Paragrafos_RXBacia);
+            idxLesoes = Global.Get_PosIndex(cd.zgr(286380), FormRXBacia.Ordem_dos_Paragrafos_RXBacia);
+            idxLinhas = Global.Get_PosIndex(cd.zgr(286359), FormRXBacia.Ordem_dos_Paragrafos_RXBacia);
+            Global.Limpar_SB();
 
             #region Estruturas_Osseas
             // This method does not treat the normal box as excluding the others: each of these
@@ -438,9 +438,9 @@ namespace SharedResources
                     Avisar(cd.zgr(285789));
                     return;
                 }
-                // chf.afta always takes a template from o followed by seven texts; only the
+                // Global.Preencher always takes a template from o followed by seven texts; only the
                 // leading ones are filled here, and the rest are empty strings.
-                Acrescentar(idxEstruturasOsseas, Global.Nova_Linha, chf.afta(o.gbh, cboOssea1.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
+                Acrescentar(idxEstruturasOsseas, Global.Nova_Linha, Global.Preencher(o.gbh, cboOssea1.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
             }
             if (chkOssea5.Checked)
                 Acrescentar(idxEstruturasOsseas, Global.Nova_Linha, o.gbc);
@@ -463,7 +463,7 @@ namespace SharedResources
                     Avisar(cd.zgr(285928));
                     return;
                 }
-                Acrescentar(idxEstruturasOsseas, Global.Nova_Linha, chf.afta(o.gbg, cboLado2.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
+                Acrescentar(idxEstruturasOsseas, Global.Nova_Linha, Global.Preencher(o.gbg, cboLado2.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
             }
             if (chkLado1.Checked)
             {
@@ -484,7 +484,7 @@ namespace SharedResources
                         return;
                     }
                 }
-                Acrescentar(idxEstruturasOsseas, Global.Nova_Linha, chf.afta(o.gbi, cboLado1.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
+                Acrescentar(idxEstruturasOsseas, Global.Nova_Linha, Global.Preencher(o.gbi, cboLado1.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
             }
             if (chkOssea2.Checked)
             {
@@ -493,7 +493,7 @@ namespace SharedResources
                     Avisar(cd.zgr(305175));
                     return;
                 }
-                Acrescentar(idxEstruturasOsseas, Global.Nova_Linha, chf.afta(o.gbj, cboOssea2.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
+                Acrescentar(idxEstruturasOsseas, Global.Nova_Linha, Global.Preencher(o.gbj, cboOssea2.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
             }
             // Only cboCompostoA must be chosen; cboCompostoB lists an empty first item, and
             // whatever it holds is joined to the A choice by string.Concat and passed as one text.
@@ -504,7 +504,7 @@ namespace SharedResources
                     Avisar(cd.zgr(305341));
                     return;
                 }
-                Acrescentar(idxEstruturasOsseas, Global.Nova_Linha, chf.afta(o.gbk, string.Concat(cboCompostoA.Text, cboCompostoB.Text), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
+                Acrescentar(idxEstruturasOsseas, Global.Nova_Linha, Global.Preencher(o.gbk, string.Concat(cboCompostoA.Text, cboCompostoB.Text), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
             }
 
             // Eight boxes, each adding one word to a single list; none of them requires a
@@ -578,7 +578,7 @@ namespace SharedResources
                 }
                 // The complement drop-down is optional, with an empty first item, and is joined to
                 // the required main choice before both go in as the first template text.
-                Acrescentar(idxEspacoArticular, Global.Nova_Linha, chf.afta(o.gbq, string.Concat(cboArticular1.Text, cboArticular1Complemento.Text), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
+                Acrescentar(idxEspacoArticular, Global.Nova_Linha, Global.Preencher(o.gbq, string.Concat(cboArticular1.Text, cboArticular1Complemento.Text), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
             }
             if (chkArticular2.Checked)
             {
@@ -587,13 +587,13 @@ namespace SharedResources
                     Avisar(cd.zgr(303813));
                     return;
                 }
-                Acrescentar(idxEspacoArticular, Global.Nova_Linha, chf.afta(o.gbp, string.Concat(cboArticular2.Text, cboArticular2Complemento.Text), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
+                Acrescentar(idxEspacoArticular, Global.Nova_Linha, Global.Preencher(o.gbp, string.Concat(cboArticular2.Text, cboArticular2Complemento.Text), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
             }
             // Unlike the first two boxes, chkArticular3 has no required choice: cboArticular3.Text
             // is passed as is, and it may be empty when nothing is selected or the empty first
             // item is picked.
             if (chkArticular3.Checked)
-                Acrescentar(idxEspacoArticular, Global.Nova_Linha, chf.afta(o.gbo, cboArticular3.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
+                Acrescentar(idxEspacoArticular, Global.Nova_Linha, Global.Preencher(o.gbo, cboArticular3.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
             #endregion
 
             #region Lesoes
@@ -608,7 +608,7 @@ namespace SharedResources
                     Avisar(cd.zgr(303452));
                     return;
                 }
-                Acrescentar(idxLesoes, Global.Nova_Linha, chf.afta(o.gbu, cboLesao1.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
+                Acrescentar(idxLesoes, Global.Nova_Linha, Global.Preencher(o.gbu, cboLesao1.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
             }
             if (chkLesao2.Checked)
                 Acrescentar(idxLesoes, Global.Nova_Linha, o.gbt);
@@ -619,7 +619,7 @@ namespace SharedResources
                     Avisar(cd.zgr(303497));
                     return;
                 }
-                Acrescentar(idxLesoes, Global.Nova_Linha, chf.afta(o.gbv, cboLesao3.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
+                Acrescentar(idxLesoes, Global.Nova_Linha, Global.Preencher(o.gbv, cboLesao3.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
             }
             if (chkLesao4.Checked)
                 Acrescentar(idxLesoes, Global.Nova_Linha, o.gbw);
@@ -637,7 +637,7 @@ namespace SharedResources
                     Avisar(cd.zgr(303121));
                     return;
                 }
-                Acrescentar(idxLinhas, Global.Nova_Linha, chf.afta(o.gbx, cboLinhas1B.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
+                Acrescentar(idxLinhas, Global.Nova_Linha, Global.Preencher(o.gbx, cboLinhas1B.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
             }
             if (chkLinhas1A.Checked)
             {
@@ -654,7 +654,7 @@ namespace SharedResources
                         return;
                     }
                 }
-                Acrescentar(idxLinhas, Global.Nova_Linha, chf.afta(o.gby, cboLinhas1A.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
+                Acrescentar(idxLinhas, Global.Nova_Linha, Global.Preencher(o.gby, cboLinhas1A.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
             }
             if (chkLinhas2B.Checked)
             {
@@ -663,7 +663,7 @@ namespace SharedResources
                     Avisar(cd.zgr(311180));
                     return;
                 }
-                Acrescentar(idxLinhas, Global.Nova_Linha, chf.afta(o.gbz, cboLinhas2B.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
+                Acrescentar(idxLinhas, Global.Nova_Linha, Global.Preencher(o.gbz, cboLinhas2B.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
             }
             if (chkLinhas2A.Checked)
             {
@@ -680,21 +680,21 @@ namespace SharedResources
                         return;
                     }
                 }
-                Acrescentar(idxLinhas, Global.Nova_Linha, chf.afta(o.gca, cboLinhas2A.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
+                Acrescentar(idxLinhas, Global.Nova_Linha, Global.Preencher(o.gca, cboLinhas2A.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
             }
             #endregion
 
-            // Reached only once every section has passed its checks; chd.afsw() was also called
+            // Reached only once every section has passed its checks; Global.Limpar_SB() was also called
             // right after the index lookups.
-            chg.aftc();
-            chd.afsw();
+            Global.Juntar_Seccoes();
+            Global.Limpar_SB();
 
             #region Conclusao
             // The five radio buttons share pnlConclusao, so Windows Forms lets at most one be
             // checked. None starts checked, and rbConclusao1 adds nothing in this method, so
             // choosing it or choosing none gives no conclusion sentence.
             if (rbConclusao4.Checked)
-                cgx.afsk(string.Concat(cgv.afsg(), Global.Nova_Linha, o.gfz));
+                Global.Texto = string.Concat(Global.Texto, Global.Nova_Linha, o.gfz);
 
             DateTime data;
             // The picker value is copied into a local, and the date text is taken from that local.
@@ -706,13 +706,13 @@ namespace SharedResources
                 if (chkIncluirData.Checked)
                 {
                     data = dtpData.Value;
-                    cgx.afsk(string.Concat(cgv.afsg(), Global.Nova_Linha, chf.afta(o.gga, string.Concat(cd.zgr(310597), data.ToShortDateString()), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty)));
+                    Global.Texto = string.Concat(Global.Texto, Global.Nova_Linha, Global.Preencher(o.gga, string.Concat(cd.zgr(310597), data.ToShortDateString()), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
                 }
                 else
-                    cgx.afsk(string.Concat(cgv.afsg(), Global.Nova_Linha, chf.afta(o.gga, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty)));
+                    Global.Texto = string.Concat(Global.Texto, Global.Nova_Linha, Global.Preencher(o.gga, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
             }
             if (rbConclusao5.Checked)
-                cgx.afsk(string.Concat(cgv.afsg(), Global.Nova_Linha, o.ggc));
+                Global.Texto = string.Concat(Global.Texto, Global.Nova_Linha, o.ggc);
             if (rbConclusao3.Checked)
             {
                 if (chkIncluirData.Checked)
@@ -720,39 +720,39 @@ namespace SharedResources
                     data = dtpData.Value;
                     // o.ggb takes the date text first and txtConclusao.Text second; the free text
                     // is passed even when it is empty.
-                    cgx.afsk(string.Concat(cgv.afsg(), Global.Nova_Linha, chf.afta(o.ggb, string.Concat(cd.zgr(310597), data.ToShortDateString()), txtConclusao.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty)));
+                    Global.Texto = string.Concat(Global.Texto, Global.Nova_Linha, Global.Preencher(o.ggb, string.Concat(cd.zgr(310597), data.ToShortDateString()), txtConclusao.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
                 }
                 else
-                    cgx.afsk(string.Concat(cgv.afsg(), Global.Nova_Linha, chf.afta(o.ggb, string.Empty, txtConclusao.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty)));
+                    Global.Texto = string.Concat(Global.Texto, Global.Nova_Linha, Global.Preencher(o.ggb, string.Empty, txtConclusao.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
             }
             #endregion
 
-            // The closing lines follow in a fixed order, and the ako.abzu() check repeats the one
+            // The closing lines follow in a fixed order, and the Global.Modo_RTF check repeats the one
             // made for the header.
-            if (bft.adqc() == cd.zgr(279175))
-                cgx.afsk(string.Concat(cgv.afsg(), cd.zgr(310719)));
-            if (ako.abzu() == cd.zgr(279175))
-                cgx.afsk(string.Concat(cgv.afsg(), cd.zgr(310703)));
-            cgx.afsk(string.Concat(cgv.afsg(), cd.zgr(278699)));
-            cgx.afsk(string.Concat(cgv.afsg(), chh.afte()));
-            if (bfv.adqg() == cd.zgr(279175))
-                chi.aftg(complemento);
-            cgx.afsk(string.Concat(cgv.afsg(), cd.zgr(310738)));
-            chj.afti();
-            chk.aftk();
-            chl.aftm();
-            if (bfu.adqe() == cd.zgr(279175))
-                cgx.afsk(chm.afto(cgv.afsg()));
+            if (Global.Incluir_Assinatura == cd.zgr(279175))
+                Global.Texto = string.Concat(Global.Texto, cd.zgr(310719));
+            if (Global.Modo_RTF == cd.zgr(279175))
+                Global.Texto = string.Concat(Global.Texto, cd.zgr(310703));
+            Global.Texto = string.Concat(Global.Texto, cd.zgr(278699));
+            Global.Texto = string.Concat(Global.Texto, Global.Rodape);
+            if (Global.Registar_Historico == cd.zgr(279175))
+                Global.Gravar_Historico(complemento);
+            Global.Texto = string.Concat(Global.Texto, cd.zgr(310738));
+            Global.Atualizar_Texto();
+            Global.Formatar_Texto();
+            Global.Copiar_Texto();
+            if (Global.Verificar_Ortografia == cd.zgr(279175))
+                Global.Texto = Global.Corrigir_Texto(Global.Texto);
 
             // Envia o texto para a janela principal
-            chn.aftq(Application.OpenForms[cd.zgr(310731)] as FormPrincipal, cd.zgr(310272));
+            Global.Enviar_Texto(Application.OpenForms[cd.zgr(310731)] as FormPrincipal, cd.zgr(310272));
 
-            // egq.ajru is called on this form when bfk.adpk() matches cd.zgr(310389), or when it
-            // matches cd.zgr(310398) and chp.aftu() also returns true; otherwise it is not called.
-            if (bfk.adpk() == cd.zgr(310389))
-                egq.ajru(this, null, null);
-            if ((bfk.adpk() == cd.zgr(310398)) && chp.aftu())
-                egq.ajru(this, null, null);
+            // Close is called on this form when Global.Modo_Fecho matches cd.zgr(310389), or when it
+            // matches cd.zgr(310398) and Global.Confirmar_Fecho() also returns true; otherwise it is not called.
+            if (Global.Modo_Fecho == cd.zgr(310389))
+                this.Close();
+            if ((Global.Modo_Fecho == cd.zgr(310398)) && Global.Confirmar_Fecho())
+                this.Close();
         }
 
         /// <summary>

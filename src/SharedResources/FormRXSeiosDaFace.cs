@@ -206,15 +206,15 @@ namespace SharedResources
                 {
                     string opening = leftCount == cg.zgv(2) ? singularOpening : pluralOpening;
                     // The paragraph is taken by ref local, so assigning to it writes straight back
-                    // into the array element returned by che.afsy.
-                    ref string paragraph = ref che.afsy()[paragraphIndex];
+                    // into the array element returned by Global.SB.
+                    ref string paragraph = ref Global.SB[paragraphIndex];
                     paragraph = JoinParts(paragraph, eih.ajvc(), opening, Global.Lista_Formatada(leftList, leftCount), cd.zgr(411102));
                 }
 
                 if (rightCount > cg.zgv(0) && leftCount == 0)
                 {
                     string opening = rightCount == cg.zgv(2) ? singularOpening : pluralOpening;
-                    ref string paragraph = ref che.afsy()[paragraphIndex];
+                    ref string paragraph = ref Global.SB[paragraphIndex];
                     // The right-only case ends with a different suffix than the left-only case.
                     // The both-sides case below ends its right part with this same suffix.
                     paragraph = JoinParts(paragraph, eih.ajvc(), opening, Global.Lista_Formatada(rightList, rightCount), cd.zgr(410661));
@@ -226,39 +226,39 @@ namespace SharedResources
                 if (rightCount > cg.zgv(0) && leftCount > cg.zgv(0))
                 {
                     string opening = leftCount == cg.zgv(2) ? singularOpeningBoth : pluralOpeningBoth;
-                    ref string paragraph = ref che.afsy()[paragraphIndex];
+                    ref string paragraph = ref Global.SB[paragraphIndex];
                     paragraph = JoinParts(paragraph, eih.ajvc(), opening, Global.Lista_Formatada(leftList, leftCount), cd.zgr(410646));
 
                     string join = rightCount == cg.zgv(2) ? singularJoin : pluralJoin;
                     // The slot is fetched again by ref, so the second write builds on the text the
                     // first write just stored.
-                    ref string joined = ref che.afsy()[paragraphIndex];
+                    ref string joined = ref Global.SB[paragraphIndex];
                     joined = string.Concat(joined, join, Global.Lista_Formatada(rightList, rightCount), cd.zgr(410661));
                 }
 
-                ref string closing = ref che.afsy()[paragraphIndex];
+                ref string closing = ref Global.SB[paragraphIndex];
                 closing = string.Concat(closing, cd.zgr(410741));
             }
         }
 
         /// <summary>
-        /// Runs the whole report build in a fixed order. Each output step passes cgv.afsg()
-        /// combined with new text to cgx.afsk, so moving these calls reorders the report. A missing
+        /// Runs the whole report build in a fixed order. Each output step sets Global.Texto
+        /// to itself combined with new text, so moving these calls reorders the report. A missing
         /// combo choice makes the handler return early. The calls already made for the technique
         /// and header lines have run by then, and the conclusion and final hand-off do not.
         /// </summary>
         private void buttonGenerateReport_Click(object sender, EventArgs e)
         {
-            // When cgr.afry() is true, the form is passed to cgt.afsc together with the result of
-            // cgs.afsa for this form.
-            if (cgr.afry())
+            // When Global.ConfigPorUtilizador is true, the form is passed to Global.GravarConfigUtilizador together with the result of
+            // Global.Get_Utilizador for this form.
+            if (Global.ConfigPorUtilizador)
             {
-                cgt.afsc(this, cgs.afsa(this));
+                Global.GravarConfigUtilizador(this, Global.Get_Utilizador(this));
             }
 
             int paragraphSinuses, paragraphNasal, paragraphThird, paragraphFourth, paragraphFifth;
             string techniqueText;
-            cgu.afse();
+            Global.Iniciar_Texto();
 
             //tecnica do exame
             if (radioTechniqueDefault.Checked)
@@ -275,22 +275,22 @@ namespace SharedResources
             // Every setting below is compared with the same value. The transforms apply in
             // sequence, so each later wrap encloses the earlier ones. The unconditional wrap on
             // the following line is always the outermost.
-            if (aki.abzi() == cd.zgr(411276))
+            if (Global.Titulo_Maiusculas == cd.zgr(411276))
             {
                 techniqueText = techniqueText.ToUpper();
             }
 
-            if (akj.abzk() == cd.zgr(411276))
+            if (Global.Titulo_Negrito == cd.zgr(411276))
             {
                 techniqueText = string.Concat(cd.zgr(411273), techniqueText.Trim(), cd.zgr(411378));
             }
 
-            if (akg.abze() == cd.zgr(411276))
+            if (Global.Titulo_Italico == cd.zgr(411276))
             {
                 techniqueText = string.Concat(cd.zgr(411386), techniqueText.Trim(), cd.zgr(411366));
             }
 
-            if (akh.abzg() == cd.zgr(411276))
+            if (Global.Titulo_Sublinhado == cd.zgr(411276))
             {
                 techniqueText = string.Concat(cd.zgr(411362), techniqueText.Trim(), cd.zgr(411374));
             }
@@ -301,34 +301,34 @@ namespace SharedResources
             // the block are always written.
             if (bsw.aeqi() == cd.zgr(411276))
             {
-                cgx.afsk(string.Concat(cgv.afsg(), cgw.afsi()));
-                cgx.afsk(JoinParts(cgv.afsg(), cgy.afsm(), cd.zgr(411345), techniqueText, cd.zgr(411354)));
+                Global.Texto = string.Concat(Global.Texto, Global.Salto_Linha);
+                Global.Texto = JoinParts(Global.Texto, Global.Alinhamento_Titulo, cd.zgr(411345), techniqueText, cd.zgr(411354));
             }
 
-            cgx.afsk(string.Concat(cgv.afsg(), cgz.afso()));
-            cgx.afsk(string.Concat(cgv.afsg(), cha.afsq()));
+            Global.Texto = string.Concat(Global.Texto, Global.Formato_Paragrafo);
+            Global.Texto = string.Concat(Global.Texto, Global.Fonte_Texto);
 
-            if (ako.abzu() == cd.zgr(411276))
+            if (Global.Modo_RTF == cd.zgr(411276))
             {
-                cgx.afsk(string.Concat(cgv.afsg(), cd.zgr(411329)));
+                Global.Texto = string.Concat(Global.Texto, cd.zgr(411329));
             }
 
-            cgx.afsk(string.Concat(cgv.afsg(), cd.zgr(411340)));
+            Global.Texto = string.Concat(Global.Texto, cd.zgr(411340));
 
             // An extra line is written only when o.ggg passes the string.IsNullOrEmpty check.
             if (!string.IsNullOrEmpty(o.ggg))
             {
-                cgx.afsk(string.Concat(cgv.afsg(), eih.ajvc(), o.ggg));
+                Global.Texto = string.Concat(Global.Texto, eih.ajvc(), o.ggg);
             }
 
             // All five slot indices are looked up by key before any paragraph is written. Every
-            // later che.afsy()[...] write depends on them.
-            paragraphSinuses = chc.afsu(cd.zgr(411337), bst.aeqc());
-            paragraphNasal = chc.afsu(cd.zgr(410918), bst.aeqc());
-            paragraphThird = chc.afsu(cd.zgr(410886), bst.aeqc());
-            paragraphFourth = chc.afsu(cd.zgr(410890), bst.aeqc());
-            paragraphFifth = chc.afsu(cd.zgr(411002), bst.aeqc());
-            chd.afsw();
+            // later Global.SB[...] write depends on them.
+            paragraphSinuses = Global.Get_PosIndex(cd.zgr(411337), bst.aeqc());
+            paragraphNasal = Global.Get_PosIndex(cd.zgr(410918), bst.aeqc());
+            paragraphThird = Global.Get_PosIndex(cd.zgr(410886), bst.aeqc());
+            paragraphFourth = Global.Get_PosIndex(cd.zgr(410890), bst.aeqc());
+            paragraphFifth = Global.Get_PosIndex(cd.zgr(411002), bst.aeqc());
+            Global.Limpar_SB();
 
             //Transparência dos seios da face
             int transparencyCount = cg.zgv(0);
@@ -348,15 +348,15 @@ namespace SharedResources
                 // With exactly one ticked box, the count equals one step and the singular phrase
                 // o.fyf is used. Two or more ticked boxes select o.fye.
                 string phrase = transparencyCount == cg.zgv(2) ? o.fyf : o.fye;
-                ref string paragraph = ref che.afsy()[paragraphSinuses];
-                paragraph = string.Concat(paragraph, eih.ajvc(), chf.afta(phrase, Global.Lista_Formatada(transparencyList, transparencyCount), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty), eih.ajvc());
+                ref string paragraph = ref Global.SB[paragraphSinuses];
+                paragraph = string.Concat(paragraph, eih.ajvc(), Global.Preencher(phrase, Global.Lista_Formatada(transparencyList, transparencyCount), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty), eih.ajvc());
             }
 
             // The main box only adds a fixed sentence to the nasal slot. The three finding groups
             // that follow also write to that same slot, after it.
             if (checkNasalMain.Checked)
             {
-                ref string paragraph = ref che.afsy()[paragraphNasal];
+                ref string paragraph = ref Global.SB[paragraphNasal];
                 paragraph = string.Concat(paragraph, eih.ajvc(), o.fyd);
             }
 
@@ -413,7 +413,7 @@ namespace SharedResources
 
             if (checkParagraph3Main.Checked)
             {
-                ref string paragraph = ref che.afsy()[paragraphThird];
+                ref string paragraph = ref Global.SB[paragraphThird];
                 paragraph = string.Concat(paragraph, eih.ajvc(), o.fyc);
             }
 
@@ -425,19 +425,19 @@ namespace SharedResources
                     // When the combo text is empty, a message is shown and the handler stops here.
                     // Paragraphs written so far stay in the shared slots, but nothing after this
                     // point runs.
-                    MessageBox.Show(cd.zgr(410873), akt.acae(), (MessageBoxButtons)cg.zgv(0), (MessageBoxIcon)cg.zgv(45));
+                    MessageBox.Show(cd.zgr(410873), Global.Nome_Programa, (MessageBoxButtons)cg.zgv(0), (MessageBoxIcon)cg.zgv(45));
                     return;
                 }
 
-                ref string paragraph = ref che.afsy()[paragraphThird];
-                paragraph = string.Concat(paragraph, eih.ajvc(), chf.afta(o.fyb, comboParagraph3Option.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
+                ref string paragraph = ref Global.SB[paragraphThird];
+                paragraph = string.Concat(paragraph, eih.ajvc(), Global.Preencher(o.fyb, comboParagraph3Option.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
             }
 
             // The fourth section follows the same main-sentence and required-combo pattern as the
             // third, with its own message and phrases.
             if (checkParagraph4Main.Checked)
             {
-                ref string paragraph = ref che.afsy()[paragraphFourth];
+                ref string paragraph = ref Global.SB[paragraphFourth];
                 paragraph = string.Concat(paragraph, eih.ajvc(), o.fya);
             }
 
@@ -445,17 +445,17 @@ namespace SharedResources
             {
                 if (string.IsNullOrEmpty(comboParagraph4Option.Text))
                 {
-                    MessageBox.Show(cd.zgr(410388), akt.acae(), (MessageBoxButtons)cg.zgv(0), (MessageBoxIcon)cg.zgv(45));
+                    MessageBox.Show(cd.zgr(410388), Global.Nome_Programa, (MessageBoxButtons)cg.zgv(0), (MessageBoxIcon)cg.zgv(45));
                     return;
                 }
 
-                ref string paragraph = ref che.afsy()[paragraphFourth];
-                paragraph = string.Concat(paragraph, eih.ajvc(), chf.afta(o.fxz, comboParagraph4Option.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
+                ref string paragraph = ref Global.SB[paragraphFourth];
+                paragraph = string.Concat(paragraph, eih.ajvc(), Global.Preencher(o.fxz, comboParagraph4Option.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
             }
 
             if (checkParagraph5Main.Checked)
             {
-                ref string paragraph = ref che.afsy()[paragraphFifth];
+                ref string paragraph = ref Global.SB[paragraphFifth];
                 paragraph = string.Concat(paragraph, eih.ajvc(), o.fxy);
             }
 
@@ -474,20 +474,20 @@ namespace SharedResources
             if (fifthCount > cg.zgv(0))
             {
                 string phrase = fifthCount == cg.zgv(2) ? o.fxx : o.fxw;
-                ref string paragraph = ref che.afsy()[paragraphFifth];
-                paragraph = string.Concat(paragraph, eih.ajvc(), chf.afta(phrase, Global.Lista_Formatada(fifthList, fifthCount), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
+                ref string paragraph = ref Global.SB[paragraphFifth];
+                paragraph = string.Concat(paragraph, eih.ajvc(), Global.Preencher(phrase, Global.Lista_Formatada(fifthList, fifthCount), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
             }
 
             // These two calls run after all slot writes and before any conclusion line.
-            chg.aftc();
-            chd.afsw();
+            Global.Juntar_Seccoes();
+            Global.Limpar_SB();
 
             // The conclusion radios share one container, so WinForms leaves at most one of them
             // checked, and the order of these tests does not matter. radioConclusion1 adds no
             // line.
             if (radioConclusion4.Checked)
             {
-                cgx.afsk(string.Concat(cgv.afsg(), eih.ajvc(), o.gfz));
+                Global.Texto = string.Concat(Global.Texto, eih.ajvc(), o.gfz);
             }
 
             if (radioConclusion2.Checked)
@@ -498,17 +498,17 @@ namespace SharedResources
                     // value's ToShortDateString text is prefixed and placed in the phrase's first
                     // fill slot.
                     DateTime selectedTime = timePicker.Value;
-                    cgx.afsk(string.Concat(cgv.afsg(), eih.ajvc(), chf.afta(o.gga, string.Concat(cd.zgr(410571), selectedTime.ToShortDateString()), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty)));
+                    Global.Texto = string.Concat(Global.Texto, eih.ajvc(), Global.Preencher(o.gga, string.Concat(cd.zgr(410571), selectedTime.ToShortDateString()), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
                 }
                 else
                 {
-                    cgx.afsk(string.Concat(cgv.afsg(), eih.ajvc(), chf.afta(o.gga, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty)));
+                    Global.Texto = string.Concat(Global.Texto, eih.ajvc(), Global.Preencher(o.gga, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
                 }
             }
 
             if (radioConclusion5.Checked)
             {
-                cgx.afsk(string.Concat(cgv.afsg(), eih.ajvc(), o.ggc));
+                Global.Texto = string.Concat(Global.Texto, eih.ajvc(), o.ggc);
             }
 
             // This conclusion also puts the details text box content into the second fill slot.
@@ -518,62 +518,62 @@ namespace SharedResources
                 if (checkIncludeTime.Checked)
                 {
                     DateTime selectedTime = timePicker.Value;
-                    cgx.afsk(string.Concat(cgv.afsg(), eih.ajvc(), chf.afta(o.ggb, string.Concat(cd.zgr(410571), selectedTime.ToShortDateString()), textConclusionDetails.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty)));
+                    Global.Texto = string.Concat(Global.Texto, eih.ajvc(), Global.Preencher(o.ggb, string.Concat(cd.zgr(410571), selectedTime.ToShortDateString()), textConclusionDetails.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
                 }
                 else
                 {
-                    cgx.afsk(string.Concat(cgv.afsg(), eih.ajvc(), chf.afta(o.ggb, string.Empty, textConclusionDetails.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty)));
+                    Global.Texto = string.Concat(Global.Texto, eih.ajvc(), Global.Preencher(o.ggb, string.Empty, textConclusionDetails.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
                 }
             }
 
             // Two optional lines are each written under their own setting, ahead of the fixed
             // closing lines.
-            if (bft.adqc() == cd.zgr(411276))
+            if (Global.Incluir_Assinatura == cd.zgr(411276))
             {
-                cgx.afsk(string.Concat(cgv.afsg(), cd.zgr(410164)));
+                Global.Texto = string.Concat(Global.Texto, cd.zgr(410164));
             }
 
-            if (ako.abzu() == cd.zgr(411276))
+            if (Global.Modo_RTF == cd.zgr(411276))
             {
-                cgx.afsk(string.Concat(cgv.afsg(), cd.zgr(410148)));
+                Global.Texto = string.Concat(Global.Texto, cd.zgr(410148));
             }
 
             // The closing lines are written unconditionally, in this order.
-            cgx.afsk(string.Concat(cgv.afsg(), cd.zgr(411348)));
-            cgx.afsk(string.Concat(cgv.afsg(), chh.afte()));
+            Global.Texto = string.Concat(Global.Texto, cd.zgr(411348));
+            Global.Texto = string.Concat(Global.Texto, Global.Rodape);
 
-            if (bfv.adqg() == cd.zgr(411276))
+            if (Global.Registar_Historico == cd.zgr(411276))
             {
-                chi.aftg(string.Empty);
+                Global.Gravar_Historico(string.Empty);
             }
 
-            cgx.afsk(string.Concat(cgv.afsg(), cd.zgr(410145)));
+            Global.Texto = string.Concat(Global.Texto, cd.zgr(410145));
 
             // These three calls run in sequence after the last fixed line and before the optional
             // final transform.
-            chj.afti();
-            chk.aftk();
-            chl.aftm();
+            Global.Atualizar_Texto();
+            Global.Formatar_Texto();
+            Global.Copiar_Texto();
 
-            // When enabled, the built text read from cgv.afsg is transformed by chm.afto and
-            // written back as a whole through cgx.afsk.
-            if (bfu.adqe() == cd.zgr(411276))
+            // When enabled, the built text read from Global.Texto is transformed by Global.Corrigir_Texto and
+            // written back as a whole to Global.Texto.
+            if (Global.Verificar_Ortografia == cd.zgr(411276))
             {
-                cgx.afsk(chm.afto(cgv.afsg()));
+                Global.Texto = Global.Corrigir_Texto(Global.Texto);
             }
 
-            // The form looked up by key is cast with as, so chn.aftq receives null if the result
+            // The form looked up by key is cast with as, so Global.Enviar_Texto receives null if the result
             // is not a FormPrincipal.
-            chn.aftq(Application.OpenForms[cd.zgr(410128)] as FormPrincipal, cd.zgr(410114));
+            Global.Enviar_Texto(Application.OpenForms[cd.zgr(410128)] as FormPrincipal, cd.zgr(410114));
 
             // Two setting values both lead to eii.ajve for this form. The second value also
-            // requires chp.aftu() to return true.
-            if (bfk.adpk() == cd.zgr(410124))
+            // requires Global.Confirmar_Fecho() to return true.
+            if (Global.Modo_Fecho == cd.zgr(410124))
             {
                 eii.ajve(this, null, null);
             }
 
-            if ((bfk.adpk() == cd.zgr(410121)) && chp.aftu())
+            if ((Global.Modo_Fecho == cd.zgr(410121)) && Global.Confirmar_Fecho())
             {
                 eii.ajve(this, null, null);
             }

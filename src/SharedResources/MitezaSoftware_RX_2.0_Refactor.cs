@@ -1,8 +1,8 @@
 /*
  * Turns the options selected on this form into report text when uvh runs. It first builds a
- * wrapped header string and writes opening lines through cgx.afsk. It then fills four rows of
- * che.afsy(), one per section, each gated by its own chq.aftw test. Finally it writes closing
- * lines and passes the result on through chn.aftq. Single options append fixed phrases. Option
+ * wrapped header string and writes opening lines to Global.Texto. It then fills four rows of
+ * Global.SB, one per section, each gated by its own chq.aftw test. Finally it writes closing
+ * lines and passes the result on through Global.Enviar_Texto. Single options append fixed phrases. Option
  * groups append a lead-in chosen by how many items were picked, then the item list and a closer.
  * Required values are checked as their options are reached, so a missing one stops the handler
  * before later sections, footer lines or the hand-off.
@@ -18,24 +18,24 @@ namespace SharedResources
 		/// Has the standard EventArgs handler signature; sender and e are never read, so calling it
 		/// directly with nulls gives the same result as a real event. All work happens in one pass
 		/// from top to bottom, and any return inside a section skips everything after it, including
-		/// the final calls to chn.aftq and ehd.ajsu.
+		/// the final calls to Global.Enviar_Texto and ehd.ajsu.
 		/// </summary>
 		private void uvh(object sender, EventArgs e)
 		{
-			// This optional step runs before any header or row text is built. cgt.afsc receives
-			// this form together with cgs.afsa(this), so both calls see the form in its current
+			// This optional step runs before any header or row text is built. Global.GravarConfigUtilizador receives
+			// this form together with Global.Get_Utilizador(this), so both calls see the form in its current
 			// state.
-			if (cgr.afry())
+			if (Global.ConfigPorUtilizador)
 			{
-				cgt.afsc(this, cgs.afsa(this));
+				Global.GravarConfigUtilizador(this, Global.Get_Utilizador(this));
 			}
 			// headerText needs no initial value: the if/else-if chain below ends in a plain else,
 			// so every path assigns it before the wrapping steps read it.
 			string headerText;
 			string extraText = string.Empty;
-			// cgu.afse runs on every call before any text is built, including calls that later
+			// Global.Iniciar_Texto runs on every call before any text is built, including calls that later
 			// stop at a missing required value.
-			cgu.afse();
+			Global.Iniciar_Texto();
 			// The value of uap is compared with five keys in turn and the first match picks the
 			// provider whose result is joined to cd.zgr(276309). If the value matches none of the
 			// five, the final else uses bpd.aeiw. Adding a new header variant means adding a
@@ -66,24 +66,24 @@ namespace SharedResources
 			}
 			// Four independent toggles are compared with the same key cd.zgr(276450). Each test
 			// that passes rebuilds headerText from its previous value, so a later wrapper encloses
-			// an earlier one. For example, if the akj and akh tests both pass, the akh pair of
-			// keys ends up around the akj pair, which is itself around the Trim result of the
+			// an earlier one. For example, if the Global.Titulo_Negrito and Global.Titulo_Sublinhado tests both pass, the
+			// Sublinhado pair of keys ends up around the Negrito pair, which is itself around the Trim result of the
 			// plain header.
-			if (aki.abzi() == cd.zgr(276450))
+			if (Global.Titulo_Maiusculas == cd.zgr(276450))
 			{
 				// This step works on the raw header before any of the three wrapper pairs below
 				// are applied. That keeps it innermost whichever of those toggles pass.
 				headerText = headerText.ToUpper();
 			}
-			if (akj.abzk() == cd.zgr(276450))
+			if (Global.Titulo_Negrito == cd.zgr(276450))
 			{
 				headerText = string.Concat(cd.zgr(276427), headerText.Trim(), cd.zgr(275997));
 			}
-			if (akg.abze() == cd.zgr(276450))
+			if (Global.Titulo_Italico == cd.zgr(276450))
 			{
 				headerText = string.Concat(cd.zgr(276050), headerText.Trim(), cd.zgr(275211));
 			}
-			if (akh.abzg() == cd.zgr(276450))
+			if (Global.Titulo_Sublinhado == cd.zgr(276450))
 			{
 				headerText = string.Concat(cd.zgr(275319), headerText.Trim(), cd.zgr(275308));
 			}
@@ -91,42 +91,42 @@ namespace SharedResources
 			// around whatever wrappers the toggles above added.
 			headerText = string.Concat(cd.zgr(275293), headerText, cd.zgr(275379));
 			// The header built above reaches the output only through the second call in this
-			// block. Both calls start from cgv.afsg(), and they are written in this order ahead of
+			// block. Both calls start from Global.Texto, and they are written in this order ahead of
 			// every other line.
 			if (bpj.aeji() == cd.zgr(276450))
 			{
-				cgx.afsk(string.Concat(cgv.afsg(), cgw.afsi()));
-				cgx.afsk(string.Concat(new string[] { cgv.afsg(), cgy.afsm(), cd.zgr(275329), headerText, cd.zgr(275455) }));
+				Global.Texto = string.Concat(Global.Texto, Global.Salto_Linha);
+				Global.Texto = string.Concat(new string[] { Global.Texto, Global.Alinhamento_Titulo, cd.zgr(275329), headerText, cd.zgr(275455) });
 			}
 			// These two lines are written on every call, after the optional header lines and
 			// before the section rows are filled.
-			cgx.afsk(string.Concat(cgv.afsg(), cgz.afso()));
-			cgx.afsk(string.Concat(cgv.afsg(), cha.afsq()));
-			// ako.abzu is tested against the same key again near the end of the handler, so this
+			Global.Texto = string.Concat(Global.Texto, Global.Formato_Paragrafo);
+			Global.Texto = string.Concat(Global.Texto, Global.Fonte_Texto);
+			// Global.Modo_RTF is tested against the same key again near the end of the handler, so this
 			// one setting controls two separate fixed lines.
-			if (ako.abzu() == cd.zgr(276450))
+			if (Global.Modo_RTF == cd.zgr(276450))
 			{
-				cgx.afsk(string.Concat(cgv.afsg(), cd.zgr(275426)));
+				Global.Texto = string.Concat(Global.Texto, cd.zgr(275426));
 			}
-			cgx.afsk(string.Concat(cgv.afsg(), cd.zgr(274971)));
+			Global.Texto = string.Concat(Global.Texto, cd.zgr(274971));
 			// o.ggu is written only when the string.IsNullOrEmpty test on it fails. When written, it is passed
-			// as the third argument, after cgv.afsg() and ehc.ajss().
+			// as the third argument, after Global.Texto and ehc.ajss().
 			if (!string.IsNullOrEmpty(o.ggu))
 			{
-				cgx.afsk(string.Concat(cgv.afsg(), ehc.ajss(), o.ggu));
+				Global.Texto = string.Concat(Global.Texto, ehc.ajss(), o.ggu);
 			}
-			// The four row indices come from chc.afsu with different keys but the same bpc.aeiu()
-			// argument. They are fetched once, before chd.afsw runs, and reused to the end.
+			// The four row indices come from Global.Get_PosIndex with different keys but the same bpc.aeiu()
+			// argument. They are fetched once, before Global.Limpar_SB runs, and reused to the end.
 			// Section A writes only at rowIndexA, B at rowIndexB, and so on, so the sections never
 			// write into each other's rows.
-			int rowIndexA = chc.afsu(cd.zgr(274944), bpc.aeiu());
-			int rowIndexB = chc.afsu(cd.zgr(275061), bpc.aeiu());
-			int rowIndexC = chc.afsu(cd.zgr(275064), bpc.aeiu());
-			int rowIndexD = chc.afsu(cd.zgr(275049), bpc.aeiu());
-			// chd.afsw is called here, before any row is touched, and again after all four
+			int rowIndexA = Global.Get_PosIndex(cd.zgr(274944), bpc.aeiu());
+			int rowIndexB = Global.Get_PosIndex(cd.zgr(275061), bpc.aeiu());
+			int rowIndexC = Global.Get_PosIndex(cd.zgr(275064), bpc.aeiu());
+			int rowIndexD = Global.Get_PosIndex(cd.zgr(275049), bpc.aeiu());
+			// Global.Limpar_SB is called here, before any row is touched, and again after all four
 			// sections have finished. Moving the row writes outside these two calls changes their
 			// order relative to it.
-			chd.afsw();
+			Global.Limpar_SB();
 			// examDate is declared without a value; each date line near the end assigns it from
 			// its picker's Value immediately before its ToShortDateString is taken.
 			DateTime examDate;
@@ -141,22 +141,22 @@ namespace SharedResources
 				// react to cd.zgr(276381).
 				if (uap.Text == cd.zgr(275187))
 				{
-					che.afsy()[rowIndexA] = string.Concat(che.afsy()[rowIndexA], ehc.ajss(), cd.zgr(275172));
+					Global.SB[rowIndexA] = string.Concat(Global.SB[rowIndexA], ehc.ajss(), cd.zgr(275172));
 				}
 				// Single-option appends all use the same form: the current row, ehc.ajss(), and
 				// one phrase. o.fvz, o.fvy and o.fvw open all four sections in this same order, so
 				// the phrases line up across rows.
 				if (ukp.Checked)
 				{
-					che.afsy()[rowIndexA] = string.Concat(che.afsy()[rowIndexA], ehc.ajss(), o.fvz);
+					Global.SB[rowIndexA] = string.Concat(Global.SB[rowIndexA], ehc.ajss(), o.fvz);
 				}
 				if (uko.Checked)
 				{
-					che.afsy()[rowIndexA] = string.Concat(che.afsy()[rowIndexA], ehc.ajss(), o.fvy);
+					Global.SB[rowIndexA] = string.Concat(Global.SB[rowIndexA], ehc.ajss(), o.fvy);
 				}
 				if (ukn.Checked)
 				{
-					che.afsy()[rowIndexA] = string.Concat(che.afsy()[rowIndexA], ehc.ajss(), o.fvw);
+					Global.SB[rowIndexA] = string.Concat(Global.SB[rowIndexA], ehc.ajss(), o.fvw);
 				}
 				// This option needs two values, ukl and ukj. They are checked in that order, each
 				// with its own warning, and the handler returns right after the first failure. For
@@ -166,27 +166,27 @@ namespace SharedResources
 				{
 					if (string.IsNullOrEmpty(ukl.Text))
 					{
-						MessageBox.Show(cd.zgr(274740), akt.acae(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+						MessageBox.Show(cd.zgr(274740), Global.Nome_Programa, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
 					}
 					if (string.IsNullOrEmpty(ukj.Text))
 					{
-						MessageBox.Show(cd.zgr(274461), akt.acae(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+						MessageBox.Show(cd.zgr(274461), Global.Nome_Programa, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
 					}
 					// Seven pieces: the row, the separator, a lead-in key, the first value, a
 					// middle key, the second value, and the closer cd.zgr(265295). The same three
 					// keys appear in the matching append in section B, so those phrases differ
 					// only by their values.
-					che.afsy()[rowIndexA] = string.Concat(new string[] { che.afsy()[rowIndexA], ehc.ajss(), cd.zgr(274582), ukl.Text, cd.zgr(274676), ukj.Text, cd.zgr(265295) });
+					Global.SB[rowIndexA] = string.Concat(new string[] { Global.SB[rowIndexA], ehc.ajss(), cd.zgr(274582), ukl.Text, cd.zgr(274676), ukj.Text, cd.zgr(265295) });
 				}
 				if (uki.Checked)
 				{
-					che.afsy()[rowIndexA] = string.Concat(che.afsy()[rowIndexA], ehc.ajss(), o.fvh);
+					Global.SB[rowIndexA] = string.Concat(Global.SB[rowIndexA], ehc.ajss(), o.fvh);
 				}
 				if (ukr.Checked)
 				{
-					che.afsy()[rowIndexA] = string.Concat(che.afsy()[rowIndexA], ehc.ajss(), o.fvx);
+					Global.SB[rowIndexA] = string.Concat(Global.SB[rowIndexA], ehc.ajss(), o.fvx);
 				}
 				// This option has one required value, ukt. A failed check returns before anything
 				// of this option is appended.
@@ -194,14 +194,14 @@ namespace SharedResources
 				{
 					if (string.IsNullOrEmpty(ukt.Text))
 					{
-						MessageBox.Show(cd.zgr(265293), akt.acae(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+						MessageBox.Show(cd.zgr(265293), Global.Nome_Programa, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
 					}
-					che.afsy()[rowIndexA] = string.Concat(new string[] { che.afsy()[rowIndexA], ehc.ajss(), cd.zgr(265440), ukt.Text, cd.zgr(265295) });
+					Global.SB[rowIndexA] = string.Concat(new string[] { Global.SB[rowIndexA], ehc.ajss(), cd.zgr(265440), ukt.Text, cd.zgr(265295) });
 				}
 				if (ukw.Checked)
 				{
-					che.afsy()[rowIndexA] = string.Concat(che.afsy()[rowIndexA], ehc.ajss(), o.fvq);
+					Global.SB[rowIndexA] = string.Concat(Global.SB[rowIndexA], ehc.ajss(), o.fvq);
 				}
 				// Same one-value rule as above, for uks, with its own warning key and its own
 				// lead-in cd.zgr(265028). Section B uses that lead-in too.
@@ -209,24 +209,24 @@ namespace SharedResources
 				{
 					if (string.IsNullOrEmpty(uks.Text))
 					{
-						MessageBox.Show(cd.zgr(265411), akt.acae(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+						MessageBox.Show(cd.zgr(265411), Global.Nome_Programa, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
 					}
-					che.afsy()[rowIndexA] = string.Concat(new string[] { che.afsy()[rowIndexA], ehc.ajss(), cd.zgr(265028), uks.Text, cd.zgr(265295) });
+					Global.SB[rowIndexA] = string.Concat(new string[] { Global.SB[rowIndexA], ehc.ajss(), cd.zgr(265028), uks.Text, cd.zgr(265295) });
 				}
 				// The order of these single-option blocks fixes the order of their phrases in the
 				// row; reordering the blocks reorders the report text.
 				if (uku.Checked)
 				{
-					che.afsy()[rowIndexA] = string.Concat(che.afsy()[rowIndexA], ehc.ajss(), o.fvp);
+					Global.SB[rowIndexA] = string.Concat(Global.SB[rowIndexA], ehc.ajss(), o.fvp);
 				}
 				if (uhl.Checked)
 				{
-					che.afsy()[rowIndexA] = string.Concat(che.afsy()[rowIndexA], ehc.ajss(), o.fvo);
+					Global.SB[rowIndexA] = string.Concat(Global.SB[rowIndexA], ehc.ajss(), o.fvo);
 				}
 				if (uni.Checked)
 				{
-					che.afsy()[rowIndexA] = string.Concat(che.afsy()[rowIndexA], ehc.ajss(), o.fvl);
+					Global.SB[rowIndexA] = string.Concat(Global.SB[rowIndexA], ehc.ajss(), o.fvl);
 				}
 				// Each group keeps a count and an item string. Every passing guard adds the same
 				// step cg.zgv(2) to the count and joins its item key onto the items. With a
@@ -344,27 +344,27 @@ namespace SharedResources
 						// the count is two steps and cd.zgr(262241) leads instead.
 						if (countA1 == cg.zgv(2))
 						{
-							che.afsy()[rowIndexA] = string.Concat(new string[] { che.afsy()[rowIndexA], ehc.ajss(), cd.zgr(262149), Global.Lista_Formatada(itemsA1, countA1), cd.zgr(265295) });
+							Global.SB[rowIndexA] = string.Concat(new string[] { Global.SB[rowIndexA], ehc.ajss(), cd.zgr(262149), Global.Lista_Formatada(itemsA1, countA1), cd.zgr(265295) });
 						}
 						else
 						{
-							che.afsy()[rowIndexA] = string.Concat(new string[] { che.afsy()[rowIndexA], ehc.ajss(), cd.zgr(262241), Global.Lista_Formatada(itemsA1, countA1), cd.zgr(265295) });
+							Global.SB[rowIndexA] = string.Concat(new string[] { Global.SB[rowIndexA], ehc.ajss(), cd.zgr(262241), Global.Lista_Formatada(itemsA1, countA1), cd.zgr(265295) });
 						}
 					}
 					if (countA2 > cg.zgv(0))
 					{
 						if (countA2 == cg.zgv(2))
 						{
-							che.afsy()[rowIndexA] = string.Concat(new string[] { che.afsy()[rowIndexA], ehc.ajss(), cd.zgr(262326), Global.Lista_Formatada(itemsA2, countA2), cd.zgr(265295) });
+							Global.SB[rowIndexA] = string.Concat(new string[] { Global.SB[rowIndexA], ehc.ajss(), cd.zgr(262326), Global.Lista_Formatada(itemsA2, countA2), cd.zgr(265295) });
 						}
 						else
 						{
-							che.afsy()[rowIndexA] = string.Concat(new string[] { che.afsy()[rowIndexA], ehc.ajss(), cd.zgr(262338), Global.Lista_Formatada(itemsA2, countA2), cd.zgr(265295) });
+							Global.SB[rowIndexA] = string.Concat(new string[] { Global.SB[rowIndexA], ehc.ajss(), cd.zgr(262338), Global.Lista_Formatada(itemsA2, countA2), cd.zgr(265295) });
 						}
 					}
 					if (countA3 > cg.zgv(0))
 					{
-						che.afsy()[rowIndexA] = string.Concat(new string[] { che.afsy()[rowIndexA], ehc.ajss(), cd.zgr(270201), Global.Lista_Formatada(itemsA3, countA3), cd.zgr(265295) });
+						Global.SB[rowIndexA] = string.Concat(new string[] { Global.SB[rowIndexA], ehc.ajss(), cd.zgr(270201), Global.Lista_Formatada(itemsA3, countA3), cd.zgr(265295) });
 					}
 				}
 				// A4 has seven options. The first item key, cd.zgr(270151), appears only here; the
@@ -414,21 +414,21 @@ namespace SharedResources
 				{
 					if (countA4 == cg.zgv(2))
 					{
-						che.afsy()[rowIndexA] = string.Concat(che.afsy()[rowIndexA], ehc.ajss(), cd.zgr(270323), Global.Lista_Formatada(itemsA4, countA4));
+						Global.SB[rowIndexA] = string.Concat(Global.SB[rowIndexA], ehc.ajss(), cd.zgr(270323), Global.Lista_Formatada(itemsA4, countA4));
 					}
 					else
 					{
-						che.afsy()[rowIndexA] = string.Concat(che.afsy()[rowIndexA], ehc.ajss(), cd.zgr(269920), Global.Lista_Formatada(itemsA4, countA4));
+						Global.SB[rowIndexA] = string.Concat(Global.SB[rowIndexA], ehc.ajss(), cd.zgr(269920), Global.Lista_Formatada(itemsA4, countA4));
 					}
 					if (ujo.Checked)
 					{
-						che.afsy()[rowIndexA] = string.Concat(che.afsy()[rowIndexA], cd.zgr(269999));
+						Global.SB[rowIndexA] = string.Concat(Global.SB[rowIndexA], cd.zgr(269999));
 					}
 					if (ujn.Checked)
 					{
-						che.afsy()[rowIndexA] = string.Concat(che.afsy()[rowIndexA], cd.zgr(270064));
+						Global.SB[rowIndexA] = string.Concat(Global.SB[rowIndexA], cd.zgr(270064));
 					}
-					che.afsy()[rowIndexA] = string.Concat(che.afsy()[rowIndexA], cd.zgr(265295));
+					Global.SB[rowIndexA] = string.Concat(Global.SB[rowIndexA], cd.zgr(265295));
 				}
 				// A5 and A6 form a pair that shares the six A1 item keys. Their output depends on
 				// which of the two has a nonzero count, not only on each count alone.
@@ -505,22 +505,22 @@ namespace SharedResources
 					{
 						if (countA5 == cg.zgv(2))
 						{
-							che.afsy()[rowIndexA] = string.Concat(new string[] { che.afsy()[rowIndexA], ehc.ajss(), cd.zgr(268936), Global.Lista_Formatada(itemsA5, countA5), cd.zgr(268092) });
+							Global.SB[rowIndexA] = string.Concat(new string[] { Global.SB[rowIndexA], ehc.ajss(), cd.zgr(268936), Global.Lista_Formatada(itemsA5, countA5), cd.zgr(268092) });
 						}
 						else
 						{
-							che.afsy()[rowIndexA] = string.Concat(new string[] { che.afsy()[rowIndexA], ehc.ajss(), cd.zgr(268156), Global.Lista_Formatada(itemsA5, countA5), cd.zgr(268092) });
+							Global.SB[rowIndexA] = string.Concat(new string[] { Global.SB[rowIndexA], ehc.ajss(), cd.zgr(268156), Global.Lista_Formatada(itemsA5, countA5), cd.zgr(268092) });
 						}
 					}
 					if (countA6 > cg.zgv(0) && countA5 == 0)
 					{
 						if (countA6 == cg.zgv(2))
 						{
-							che.afsy()[rowIndexA] = string.Concat(new string[] { che.afsy()[rowIndexA], ehc.ajss(), cd.zgr(268936), Global.Lista_Formatada(itemsA6, countA6), cd.zgr(268179) });
+							Global.SB[rowIndexA] = string.Concat(new string[] { Global.SB[rowIndexA], ehc.ajss(), cd.zgr(268936), Global.Lista_Formatada(itemsA6, countA6), cd.zgr(268179) });
 						}
 						else
 						{
-							che.afsy()[rowIndexA] = string.Concat(new string[] { che.afsy()[rowIndexA], ehc.ajss(), cd.zgr(268156), Global.Lista_Formatada(itemsA6, countA6), cd.zgr(268179) });
+							Global.SB[rowIndexA] = string.Concat(new string[] { Global.SB[rowIndexA], ehc.ajss(), cd.zgr(268156), Global.Lista_Formatada(itemsA6, countA6), cd.zgr(268179) });
 						}
 					}
 					// Worked case: A5 has two picks and A6 has one. countA5 is two steps, so
@@ -530,30 +530,30 @@ namespace SharedResources
 					{
 						if (countA5 == cg.zgv(2))
 						{
-							che.afsy()[rowIndexA] = string.Concat(new string[] { che.afsy()[rowIndexA], ehc.ajss(), cd.zgr(268936), Global.Lista_Formatada(itemsA5, countA5), cd.zgr(267816) });
+							Global.SB[rowIndexA] = string.Concat(new string[] { Global.SB[rowIndexA], ehc.ajss(), cd.zgr(268936), Global.Lista_Formatada(itemsA5, countA5), cd.zgr(267816) });
 						}
 						else
 						{
-							che.afsy()[rowIndexA] = string.Concat(new string[] { che.afsy()[rowIndexA], ehc.ajss(), cd.zgr(267866), Global.Lista_Formatada(itemsA5, countA5), cd.zgr(267816) });
+							Global.SB[rowIndexA] = string.Concat(new string[] { Global.SB[rowIndexA], ehc.ajss(), cd.zgr(267866), Global.Lista_Formatada(itemsA5, countA5), cd.zgr(267816) });
 						}
 						if (countA6 == cg.zgv(2))
 						{
-							che.afsy()[rowIndexA] = string.Concat(che.afsy()[rowIndexA], cd.zgr(268018), Global.Lista_Formatada(itemsA6, countA6), cd.zgr(268179));
+							Global.SB[rowIndexA] = string.Concat(Global.SB[rowIndexA], cd.zgr(268018), Global.Lista_Formatada(itemsA6, countA6), cd.zgr(268179));
 						}
 						else
 						{
-							che.afsy()[rowIndexA] = string.Concat(che.afsy()[rowIndexA], cd.zgr(266970), Global.Lista_Formatada(itemsA6, countA6), cd.zgr(268179));
+							Global.SB[rowIndexA] = string.Concat(Global.SB[rowIndexA], cd.zgr(266970), Global.Lista_Formatada(itemsA6, countA6), cd.zgr(268179));
 						}
 					}
 					// The closer is appended once, after whichever of the three cases ran. It is
 					// inside the outer test, so nothing is added when both counts are zero.
-					che.afsy()[rowIndexA] = string.Concat(che.afsy()[rowIndexA], cd.zgr(265295));
+					Global.SB[rowIndexA] = string.Concat(Global.SB[rowIndexA], cd.zgr(265295));
 				}
 				// A single phrase placed between the A5/A6 pair and the A7 list; moving it changes
 				// where it falls in the row.
 				if (uht.Checked)
 				{
-					che.afsy()[rowIndexA] = string.Concat(che.afsy()[rowIndexA], ehc.ajss(), o.fvr);
+					Global.SB[rowIndexA] = string.Concat(Global.SB[rowIndexA], ehc.ajss(), o.fvr);
 				}
 				// A7 has seven options whose item keys occur nowhere else in section A. Its
 				// singular lead-in, cd.zgr(290277), is shared with B7; the plural one is its own.
@@ -600,13 +600,13 @@ namespace SharedResources
 				{
 					if (countA7 == cg.zgv(2))
 					{
-						che.afsy()[rowIndexA] = string.Concat(che.afsy()[rowIndexA], ehc.ajss(), cd.zgr(290277), Global.Lista_Formatada(itemsA7, countA7));
+						Global.SB[rowIndexA] = string.Concat(Global.SB[rowIndexA], ehc.ajss(), cd.zgr(290277), Global.Lista_Formatada(itemsA7, countA7));
 					}
 					else
 					{
-						che.afsy()[rowIndexA] = string.Concat(che.afsy()[rowIndexA], ehc.ajss(), cd.zgr(289830), Global.Lista_Formatada(itemsA7, countA7));
+						Global.SB[rowIndexA] = string.Concat(Global.SB[rowIndexA], ehc.ajss(), cd.zgr(289830), Global.Lista_Formatada(itemsA7, countA7));
 					}
-					che.afsy()[rowIndexA] = string.Concat(che.afsy()[rowIndexA], cd.zgr(265295));
+					Global.SB[rowIndexA] = string.Concat(Global.SB[rowIndexA], cd.zgr(265295));
 				}
 				// A8 and A9 follow the A5/A6 layout and its closers, cd.zgr(268092),
 				// cd.zgr(268179) and cd.zgr(267816), but lead with cd.zgr(290007) for one item and
@@ -681,22 +681,22 @@ namespace SharedResources
 					{
 						if (countA8 == cg.zgv(2))
 						{
-							che.afsy()[rowIndexA] = string.Concat(new string[] { che.afsy()[rowIndexA], ehc.ajss(), cd.zgr(290007), Global.Lista_Formatada(itemsA8, countA8), cd.zgr(268092) });
+							Global.SB[rowIndexA] = string.Concat(new string[] { Global.SB[rowIndexA], ehc.ajss(), cd.zgr(290007), Global.Lista_Formatada(itemsA8, countA8), cd.zgr(268092) });
 						}
 						else
 						{
-							che.afsy()[rowIndexA] = string.Concat(new string[] { che.afsy()[rowIndexA], ehc.ajss(), cd.zgr(289559), Global.Lista_Formatada(itemsA8, countA8), cd.zgr(268092) });
+							Global.SB[rowIndexA] = string.Concat(new string[] { Global.SB[rowIndexA], ehc.ajss(), cd.zgr(289559), Global.Lista_Formatada(itemsA8, countA8), cd.zgr(268092) });
 						}
 					}
 					if (countA9 > cg.zgv(0) && countA8 == 0)
 					{
 						if (countA9 == cg.zgv(2))
 						{
-							che.afsy()[rowIndexA] = string.Concat(new string[] { che.afsy()[rowIndexA], ehc.ajss(), cd.zgr(290007), Global.Lista_Formatada(itemsA9, countA9), cd.zgr(268179) });
+							Global.SB[rowIndexA] = string.Concat(new string[] { Global.SB[rowIndexA], ehc.ajss(), cd.zgr(290007), Global.Lista_Formatada(itemsA9, countA9), cd.zgr(268179) });
 						}
 						else
 						{
-							che.afsy()[rowIndexA] = string.Concat(new string[] { che.afsy()[rowIndexA], ehc.ajss(), cd.zgr(289559), Global.Lista_Formatada(itemsA9, countA9), cd.zgr(268179) });
+							Global.SB[rowIndexA] = string.Concat(new string[] { Global.SB[rowIndexA], ehc.ajss(), cd.zgr(289559), Global.Lista_Formatada(itemsA9, countA9), cd.zgr(268179) });
 						}
 					}
 					if (countA8 > cg.zgv(0) && countA9 > cg.zgv(0))
@@ -705,22 +705,22 @@ namespace SharedResources
 						// The A9 part below also picks its lead-in by count.
 						if (countA8 == cg.zgv(2))
 						{
-							che.afsy()[rowIndexA] = string.Concat(new string[] { che.afsy()[rowIndexA], ehc.ajss(), cd.zgr(290007), Global.Lista_Formatada(itemsA8, countA8), cd.zgr(289668) });
+							Global.SB[rowIndexA] = string.Concat(new string[] { Global.SB[rowIndexA], ehc.ajss(), cd.zgr(290007), Global.Lista_Formatada(itemsA8, countA8), cd.zgr(289668) });
 						}
 						else
 						{
-							che.afsy()[rowIndexA] = string.Concat(new string[] { che.afsy()[rowIndexA], ehc.ajss(), cd.zgr(289559), Global.Lista_Formatada(itemsA8, countA8), cd.zgr(289668) });
+							Global.SB[rowIndexA] = string.Concat(new string[] { Global.SB[rowIndexA], ehc.ajss(), cd.zgr(289559), Global.Lista_Formatada(itemsA8, countA8), cd.zgr(289668) });
 						}
 						if (countA9 == cg.zgv(2))
 						{
-							che.afsy()[rowIndexA] = string.Concat(che.afsy()[rowIndexA], cd.zgr(289376), Global.Lista_Formatada(itemsA9, countA9), cd.zgr(268179));
+							Global.SB[rowIndexA] = string.Concat(Global.SB[rowIndexA], cd.zgr(289376), Global.Lista_Formatada(itemsA9, countA9), cd.zgr(268179));
 						}
 						else
 						{
-							che.afsy()[rowIndexA] = string.Concat(che.afsy()[rowIndexA], cd.zgr(289453), Global.Lista_Formatada(itemsA9, countA9), cd.zgr(268179));
+							Global.SB[rowIndexA] = string.Concat(Global.SB[rowIndexA], cd.zgr(289453), Global.Lista_Formatada(itemsA9, countA9), cd.zgr(268179));
 						}
 					}
-					che.afsy()[rowIndexA] = string.Concat(che.afsy()[rowIndexA], cd.zgr(265295));
+					Global.SB[rowIndexA] = string.Concat(Global.SB[rowIndexA], cd.zgr(265295));
 				}
 			}
 			// Section B has the same overall layout as section A. It uses different control
@@ -731,19 +731,19 @@ namespace SharedResources
 				// the same uap value that adds the opening phrase in section A.
 				if (uap.Text == cd.zgr(275187))
 				{
-					che.afsy()[rowIndexB] = string.Concat(che.afsy()[rowIndexB], ehc.ajss(), cd.zgr(289078));
+					Global.SB[rowIndexB] = string.Concat(Global.SB[rowIndexB], ehc.ajss(), cd.zgr(289078));
 				}
 				if (unh.Checked)
 				{
-					che.afsy()[rowIndexB] = string.Concat(che.afsy()[rowIndexB], ehc.ajss(), o.fvz);
+					Global.SB[rowIndexB] = string.Concat(Global.SB[rowIndexB], ehc.ajss(), o.fvz);
 				}
 				if (ung.Checked)
 				{
-					che.afsy()[rowIndexB] = string.Concat(che.afsy()[rowIndexB], ehc.ajss(), o.fvy);
+					Global.SB[rowIndexB] = string.Concat(Global.SB[rowIndexB], ehc.ajss(), o.fvy);
 				}
 				if (unf.Checked)
 				{
-					che.afsy()[rowIndexB] = string.Concat(che.afsy()[rowIndexB], ehc.ajss(), o.fvw);
+					Global.SB[rowIndexB] = string.Concat(Global.SB[rowIndexB], ehc.ajss(), o.fvw);
 				}
 				// Two required values, und then unb, are checked in that order, as in section A's
 				// matching rule. The append uses the same lead-in, middle and closer keys.
@@ -751,15 +751,15 @@ namespace SharedResources
 				{
 					if (string.IsNullOrEmpty(und.Text))
 					{
-						MessageBox.Show(cd.zgr(289032), akt.acae(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+						MessageBox.Show(cd.zgr(289032), Global.Nome_Programa, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
 					}
 					if (string.IsNullOrEmpty(unb.Text))
 					{
-						MessageBox.Show(cd.zgr(288527), akt.acae(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+						MessageBox.Show(cd.zgr(288527), Global.Nome_Programa, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
 					}
-					che.afsy()[rowIndexB] = string.Concat(new string[] { che.afsy()[rowIndexB], ehc.ajss(), cd.zgr(274582), und.Text, cd.zgr(274676), unb.Text, cd.zgr(265295) });
+					Global.SB[rowIndexB] = string.Concat(new string[] { Global.SB[rowIndexB], ehc.ajss(), cd.zgr(274582), und.Text, cd.zgr(274676), unb.Text, cd.zgr(265295) });
 				}
 				// umz must have a value before anything is appended. The append then places the
 				// values of umz and umx between the keys cd.zgr(287934), cd.zgr(287974) and
@@ -768,10 +768,10 @@ namespace SharedResources
 				{
 					if (string.IsNullOrEmpty(umz.Text))
 					{
-						MessageBox.Show(cd.zgr(288730), akt.acae(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+						MessageBox.Show(cd.zgr(288730), Global.Nome_Programa, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
 					}
-					che.afsy()[rowIndexB] = string.Concat(new string[] { che.afsy()[rowIndexB], ehc.ajss(), cd.zgr(287934), umz.Text, cd.zgr(287974), umx.Text, cd.zgr(287943) });
+					Global.SB[rowIndexB] = string.Concat(new string[] { Global.SB[rowIndexB], ehc.ajss(), cd.zgr(287934), umz.Text, cd.zgr(287974), umx.Text, cd.zgr(287943) });
 				}
 				// umu is required; it is wrapped by cd.zgr(287521) and cd.zgr(287517). Section C
 				// uses the same lead-in with a different closer.
@@ -779,52 +779,52 @@ namespace SharedResources
 				{
 					if (string.IsNullOrEmpty(umu.Text))
 					{
-						MessageBox.Show(cd.zgr(288730), akt.acae(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+						MessageBox.Show(cd.zgr(288730), Global.Nome_Programa, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
 					}
-					che.afsy()[rowIndexB] = string.Concat(new string[] { che.afsy()[rowIndexB], ehc.ajss(), cd.zgr(287521), umu.Text, cd.zgr(287517) });
+					Global.SB[rowIndexB] = string.Concat(new string[] { Global.SB[rowIndexB], ehc.ajss(), cd.zgr(287521), umu.Text, cd.zgr(287517) });
 				}
 				if (umt.Checked)
 				{
-					che.afsy()[rowIndexB] = string.Concat(che.afsy()[rowIndexB], ehc.ajss(), o.fvi);
+					Global.SB[rowIndexB] = string.Concat(Global.SB[rowIndexB], ehc.ajss(), o.fvi);
 				}
 				if (uml.Checked)
 				{
-					che.afsy()[rowIndexB] = string.Concat(che.afsy()[rowIndexB], ehc.ajss(), o.fvx);
+					Global.SB[rowIndexB] = string.Concat(Global.SB[rowIndexB], ehc.ajss(), o.fvx);
 				}
 				if (umr.Checked)
 				{
 					if (string.IsNullOrEmpty(umn.Text))
 					{
-						MessageBox.Show(cd.zgr(287647), akt.acae(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+						MessageBox.Show(cd.zgr(287647), Global.Nome_Programa, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
 					}
-					che.afsy()[rowIndexB] = string.Concat(new string[] { che.afsy()[rowIndexB], ehc.ajss(), cd.zgr(265440), umn.Text, cd.zgr(265295) });
+					Global.SB[rowIndexB] = string.Concat(new string[] { Global.SB[rowIndexB], ehc.ajss(), cd.zgr(265440), umn.Text, cd.zgr(265295) });
 				}
 				if (umq.Checked)
 				{
-					che.afsy()[rowIndexB] = string.Concat(che.afsy()[rowIndexB], ehc.ajss(), o.fvq);
+					Global.SB[rowIndexB] = string.Concat(Global.SB[rowIndexB], ehc.ajss(), o.fvq);
 				}
 				if (ump.Checked)
 				{
 					if (string.IsNullOrEmpty(umm.Text))
 					{
-						MessageBox.Show(cd.zgr(287003), akt.acae(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+						MessageBox.Show(cd.zgr(287003), Global.Nome_Programa, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
 					}
-					che.afsy()[rowIndexB] = string.Concat(new string[] { che.afsy()[rowIndexB], ehc.ajss(), cd.zgr(265028), umm.Text, cd.zgr(265295) });
+					Global.SB[rowIndexB] = string.Concat(new string[] { Global.SB[rowIndexB], ehc.ajss(), cd.zgr(265028), umm.Text, cd.zgr(265295) });
 				}
 				if (umo.Checked)
 				{
-					che.afsy()[rowIndexB] = string.Concat(che.afsy()[rowIndexB], ehc.ajss(), o.fvp);
+					Global.SB[rowIndexB] = string.Concat(Global.SB[rowIndexB], ehc.ajss(), o.fvp);
 				}
 				if (ucy.Checked)
 				{
-					che.afsy()[rowIndexB] = string.Concat(che.afsy()[rowIndexB], ehc.ajss(), o.fvn);
+					Global.SB[rowIndexB] = string.Concat(Global.SB[rowIndexB], ehc.ajss(), o.fvn);
 				}
 				if (umk.Checked)
 				{
-					che.afsy()[rowIndexB] = string.Concat(che.afsy()[rowIndexB], ehc.ajss(), o.fvk);
+					Global.SB[rowIndexB] = string.Concat(Global.SB[rowIndexB], ehc.ajss(), o.fvk);
 				}
 				// B1 to B6 and B8 all use the same twelve item keys in the same order, so one
 				// reordering here would have to be repeated in every one of these groups to keep
@@ -1023,27 +1023,27 @@ namespace SharedResources
 					{
 						if (countB1 == cg.zgv(2))
 						{
-							che.afsy()[rowIndexB] = string.Concat(new string[] { che.afsy()[rowIndexB], ehc.ajss(), cd.zgr(262149), Global.Lista_Formatada(itemsB1, countB1), cd.zgr(265295) });
+							Global.SB[rowIndexB] = string.Concat(new string[] { Global.SB[rowIndexB], ehc.ajss(), cd.zgr(262149), Global.Lista_Formatada(itemsB1, countB1), cd.zgr(265295) });
 						}
 						else
 						{
-							che.afsy()[rowIndexB] = string.Concat(new string[] { che.afsy()[rowIndexB], ehc.ajss(), cd.zgr(262241), Global.Lista_Formatada(itemsB1, countB1), cd.zgr(265295) });
+							Global.SB[rowIndexB] = string.Concat(new string[] { Global.SB[rowIndexB], ehc.ajss(), cd.zgr(262241), Global.Lista_Formatada(itemsB1, countB1), cd.zgr(265295) });
 						}
 					}
 					if (countB2 > cg.zgv(0))
 					{
 						if (countB2 == cg.zgv(2))
 						{
-							che.afsy()[rowIndexB] = string.Concat(new string[] { che.afsy()[rowIndexB], ehc.ajss(), cd.zgr(262326), Global.Lista_Formatada(itemsB2, countB2), cd.zgr(265295) });
+							Global.SB[rowIndexB] = string.Concat(new string[] { Global.SB[rowIndexB], ehc.ajss(), cd.zgr(262326), Global.Lista_Formatada(itemsB2, countB2), cd.zgr(265295) });
 						}
 						else
 						{
-							che.afsy()[rowIndexB] = string.Concat(new string[] { che.afsy()[rowIndexB], ehc.ajss(), cd.zgr(262338), Global.Lista_Formatada(itemsB2, countB2), cd.zgr(265295) });
+							Global.SB[rowIndexB] = string.Concat(new string[] { Global.SB[rowIndexB], ehc.ajss(), cd.zgr(262338), Global.Lista_Formatada(itemsB2, countB2), cd.zgr(265295) });
 						}
 					}
 					if (countB3 > cg.zgv(0))
 					{
-						che.afsy()[rowIndexB] = string.Concat(new string[] { che.afsy()[rowIndexB], ehc.ajss(), cd.zgr(270201), Global.Lista_Formatada(itemsB3, countB3), cd.zgr(265295) });
+						Global.SB[rowIndexB] = string.Concat(new string[] { Global.SB[rowIndexB], ehc.ajss(), cd.zgr(270201), Global.Lista_Formatada(itemsB3, countB3), cd.zgr(265295) });
 					}
 				}
 				// B4 mirrors A4 but without A4's extra first item. Its suffix options are ufk and
@@ -1114,21 +1114,21 @@ namespace SharedResources
 				{
 					if (countB4 == cg.zgv(2))
 					{
-						che.afsy()[rowIndexB] = string.Concat(che.afsy()[rowIndexB], ehc.ajss(), cd.zgr(270323), Global.Lista_Formatada(itemsB4, countB4));
+						Global.SB[rowIndexB] = string.Concat(Global.SB[rowIndexB], ehc.ajss(), cd.zgr(270323), Global.Lista_Formatada(itemsB4, countB4));
 					}
 					else
 					{
-						che.afsy()[rowIndexB] = string.Concat(che.afsy()[rowIndexB], ehc.ajss(), cd.zgr(269920), Global.Lista_Formatada(itemsB4, countB4));
+						Global.SB[rowIndexB] = string.Concat(Global.SB[rowIndexB], ehc.ajss(), cd.zgr(269920), Global.Lista_Formatada(itemsB4, countB4));
 					}
 					if (ufk.Checked)
 					{
-						che.afsy()[rowIndexB] = string.Concat(che.afsy()[rowIndexB], cd.zgr(269999));
+						Global.SB[rowIndexB] = string.Concat(Global.SB[rowIndexB], cd.zgr(269999));
 					}
 					if (ufj.Checked)
 					{
-						che.afsy()[rowIndexB] = string.Concat(che.afsy()[rowIndexB], cd.zgr(270064));
+						Global.SB[rowIndexB] = string.Concat(Global.SB[rowIndexB], cd.zgr(270064));
 					}
-					che.afsy()[rowIndexB] = string.Concat(che.afsy()[rowIndexB], cd.zgr(265295));
+					Global.SB[rowIndexB] = string.Concat(Global.SB[rowIndexB], cd.zgr(265295));
 				}
 				// The B5/B6 pair uses the same three-case logic and the same lead-in and closer
 				// keys as A5/A6, with the twelve B item keys.
@@ -1262,50 +1262,50 @@ namespace SharedResources
 					{
 						if (countB5 == cg.zgv(2))
 						{
-							che.afsy()[rowIndexB] = string.Concat(new string[] { che.afsy()[rowIndexB], ehc.ajss(), cd.zgr(268936), Global.Lista_Formatada(itemsB5, countB5), cd.zgr(268092) });
+							Global.SB[rowIndexB] = string.Concat(new string[] { Global.SB[rowIndexB], ehc.ajss(), cd.zgr(268936), Global.Lista_Formatada(itemsB5, countB5), cd.zgr(268092) });
 						}
 						else
 						{
-							che.afsy()[rowIndexB] = string.Concat(new string[] { che.afsy()[rowIndexB], ehc.ajss(), cd.zgr(268156), Global.Lista_Formatada(itemsB5, countB5), cd.zgr(268092) });
+							Global.SB[rowIndexB] = string.Concat(new string[] { Global.SB[rowIndexB], ehc.ajss(), cd.zgr(268156), Global.Lista_Formatada(itemsB5, countB5), cd.zgr(268092) });
 						}
 					}
 					if (countB6 > cg.zgv(0) && countB5 == 0)
 					{
 						if (countB6 == cg.zgv(2))
 						{
-							che.afsy()[rowIndexB] = string.Concat(new string[] { che.afsy()[rowIndexB], ehc.ajss(), cd.zgr(268936), Global.Lista_Formatada(itemsB6, countB6), cd.zgr(268179) });
+							Global.SB[rowIndexB] = string.Concat(new string[] { Global.SB[rowIndexB], ehc.ajss(), cd.zgr(268936), Global.Lista_Formatada(itemsB6, countB6), cd.zgr(268179) });
 						}
 						else
 						{
-							che.afsy()[rowIndexB] = string.Concat(new string[] { che.afsy()[rowIndexB], ehc.ajss(), cd.zgr(268156), Global.Lista_Formatada(itemsB6, countB6), cd.zgr(268179) });
+							Global.SB[rowIndexB] = string.Concat(new string[] { Global.SB[rowIndexB], ehc.ajss(), cd.zgr(268156), Global.Lista_Formatada(itemsB6, countB6), cd.zgr(268179) });
 						}
 					}
 					if (countB5 > cg.zgv(0) && countB6 > cg.zgv(0))
 					{
 						if (countB5 == cg.zgv(2))
 						{
-							che.afsy()[rowIndexB] = string.Concat(new string[] { che.afsy()[rowIndexB], ehc.ajss(), cd.zgr(268936), Global.Lista_Formatada(itemsB5, countB5), cd.zgr(267816) });
+							Global.SB[rowIndexB] = string.Concat(new string[] { Global.SB[rowIndexB], ehc.ajss(), cd.zgr(268936), Global.Lista_Formatada(itemsB5, countB5), cd.zgr(267816) });
 						}
 						else
 						{
-							che.afsy()[rowIndexB] = string.Concat(new string[] { che.afsy()[rowIndexB], ehc.ajss(), cd.zgr(267866), Global.Lista_Formatada(itemsB5, countB5), cd.zgr(267816) });
+							Global.SB[rowIndexB] = string.Concat(new string[] { Global.SB[rowIndexB], ehc.ajss(), cd.zgr(267866), Global.Lista_Formatada(itemsB5, countB5), cd.zgr(267816) });
 						}
 						if (countB6 == cg.zgv(2))
 						{
-							che.afsy()[rowIndexB] = string.Concat(che.afsy()[rowIndexB], cd.zgr(268018), Global.Lista_Formatada(itemsB6, countB6), cd.zgr(268179));
+							Global.SB[rowIndexB] = string.Concat(Global.SB[rowIndexB], cd.zgr(268018), Global.Lista_Formatada(itemsB6, countB6), cd.zgr(268179));
 						}
 						else
 						{
-							che.afsy()[rowIndexB] = string.Concat(che.afsy()[rowIndexB], cd.zgr(266970), Global.Lista_Formatada(itemsB6, countB6), cd.zgr(268179));
+							Global.SB[rowIndexB] = string.Concat(Global.SB[rowIndexB], cd.zgr(266970), Global.Lista_Formatada(itemsB6, countB6), cd.zgr(268179));
 						}
 					}
-					che.afsy()[rowIndexB] = string.Concat(che.afsy()[rowIndexB], cd.zgr(265295));
+					Global.SB[rowIndexB] = string.Concat(Global.SB[rowIndexB], cd.zgr(265295));
 				}
 				// A single phrase placed before the B7 list; it appears in the row whatever the
 				// group counts are.
 				if (ucx.Checked)
 				{
-					che.afsy()[rowIndexB] = string.Concat(che.afsy()[rowIndexB], ehc.ajss(), o.fvs);
+					Global.SB[rowIndexB] = string.Concat(Global.SB[rowIndexB], ehc.ajss(), o.fvs);
 				}
 				// B7 has twelve options with keys of its own. The last key, cd.zgr(279954),
 				// reappears as the first item of C10.
@@ -1377,19 +1377,19 @@ namespace SharedResources
 				{
 					if (countB7 == cg.zgv(2))
 					{
-						che.afsy()[rowIndexB] = string.Concat(che.afsy()[rowIndexB], ehc.ajss(), cd.zgr(290277), Global.Lista_Formatada(itemsB7, countB7));
+						Global.SB[rowIndexB] = string.Concat(Global.SB[rowIndexB], ehc.ajss(), cd.zgr(290277), Global.Lista_Formatada(itemsB7, countB7));
 					}
 					else
 					{
-						che.afsy()[rowIndexB] = string.Concat(che.afsy()[rowIndexB], ehc.ajss(), cd.zgr(280028), Global.Lista_Formatada(itemsB7, countB7));
+						Global.SB[rowIndexB] = string.Concat(Global.SB[rowIndexB], ehc.ajss(), cd.zgr(280028), Global.Lista_Formatada(itemsB7, countB7));
 					}
-					che.afsy()[rowIndexB] = string.Concat(che.afsy()[rowIndexB], cd.zgr(265295));
+					Global.SB[rowIndexB] = string.Concat(Global.SB[rowIndexB], cd.zgr(265295));
 				}
 				// A single phrase, followed by the B8 group. B8 has its own lead-ins,
 				// cd.zgr(279297) and cd.zgr(279444), and no suffix options.
 				if (ugr.Checked)
 				{
-					che.afsy()[rowIndexB] = string.Concat(che.afsy()[rowIndexB], ehc.ajss(), o.fvg);
+					Global.SB[rowIndexB] = string.Concat(Global.SB[rowIndexB], ehc.ajss(), o.fvg);
 				}
 				int countB8 = cg.zgv(0);
 				string itemsB8 = string.Empty;
@@ -1457,13 +1457,13 @@ namespace SharedResources
 				{
 					if (countB8 == cg.zgv(2))
 					{
-						che.afsy()[rowIndexB] = string.Concat(che.afsy()[rowIndexB], ehc.ajss(), cd.zgr(279297), Global.Lista_Formatada(itemsB8, countB8));
+						Global.SB[rowIndexB] = string.Concat(Global.SB[rowIndexB], ehc.ajss(), cd.zgr(279297), Global.Lista_Formatada(itemsB8, countB8));
 					}
 					else
 					{
-						che.afsy()[rowIndexB] = string.Concat(che.afsy()[rowIndexB], ehc.ajss(), cd.zgr(279444), Global.Lista_Formatada(itemsB8, countB8));
+						Global.SB[rowIndexB] = string.Concat(Global.SB[rowIndexB], ehc.ajss(), cd.zgr(279444), Global.Lista_Formatada(itemsB8, countB8));
 					}
-					che.afsy()[rowIndexB] = string.Concat(che.afsy()[rowIndexB], cd.zgr(265295));
+					Global.SB[rowIndexB] = string.Concat(Global.SB[rowIndexB], cd.zgr(265295));
 				}
 			}
 			// Section C's opening phrase responds to either of two uap values, one of which is
@@ -1473,19 +1473,19 @@ namespace SharedResources
 			{
 				if ((uap.Text == cd.zgr(275187)) || (uap.Text == cd.zgr(276381)))
 				{
-					che.afsy()[rowIndexC] = string.Concat(che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(279088));
+					Global.SB[rowIndexC] = string.Concat(Global.SB[rowIndexC], ehc.ajss(), cd.zgr(279088));
 				}
 				if (umi.Checked)
 				{
-					che.afsy()[rowIndexC] = string.Concat(che.afsy()[rowIndexC], ehc.ajss(), o.fvz);
+					Global.SB[rowIndexC] = string.Concat(Global.SB[rowIndexC], ehc.ajss(), o.fvz);
 				}
 				if (umh.Checked)
 				{
-					che.afsy()[rowIndexC] = string.Concat(che.afsy()[rowIndexC], ehc.ajss(), o.fvy);
+					Global.SB[rowIndexC] = string.Concat(Global.SB[rowIndexC], ehc.ajss(), o.fvy);
 				}
 				if (umg.Checked)
 				{
-					che.afsy()[rowIndexC] = string.Concat(che.afsy()[rowIndexC], ehc.ajss(), o.fvw);
+					Global.SB[rowIndexC] = string.Concat(Global.SB[rowIndexC], ehc.ajss(), o.fvw);
 				}
 				// ume must have a value before anything is appended. The append uses the same keys
 				// as section A's two-value phrase and places the values of ume and umc.
@@ -1493,10 +1493,10 @@ namespace SharedResources
 				{
 					if (string.IsNullOrEmpty(ume.Text))
 					{
-						MessageBox.Show(cd.zgr(284790), akt.acae(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+						MessageBox.Show(cd.zgr(284790), Global.Nome_Programa, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
 					}
-					che.afsy()[rowIndexC] = string.Concat(new string[] { che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(274582), ume.Text, cd.zgr(274676), umc.Text, cd.zgr(265295) });
+					Global.SB[rowIndexC] = string.Concat(new string[] { Global.SB[rowIndexC], ehc.ajss(), cd.zgr(274582), ume.Text, cd.zgr(274676), umc.Text, cd.zgr(265295) });
 				}
 				// ulz is required; the phrase keys match section B's una phrase. The next check
 				// reuses the same warning key cd.zgr(284559).
@@ -1504,10 +1504,10 @@ namespace SharedResources
 				{
 					if (string.IsNullOrEmpty(ulz.Text))
 					{
-						MessageBox.Show(cd.zgr(284559), akt.acae(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+						MessageBox.Show(cd.zgr(284559), Global.Nome_Programa, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
 					}
-					che.afsy()[rowIndexC] = string.Concat(new string[] { che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(287934), ulz.Text, cd.zgr(287974), ulx.Text, cd.zgr(287943) });
+					Global.SB[rowIndexC] = string.Concat(new string[] { Global.SB[rowIndexC], ehc.ajss(), cd.zgr(287934), ulz.Text, cd.zgr(287974), ulx.Text, cd.zgr(287943) });
 				}
 				// Same lead-in as section B's umv phrase, but closed with cd.zgr(284293) instead
 				// of cd.zgr(287517).
@@ -1515,48 +1515,48 @@ namespace SharedResources
 				{
 					if (string.IsNullOrEmpty(ulu.Text))
 					{
-						MessageBox.Show(cd.zgr(284559), akt.acae(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+						MessageBox.Show(cd.zgr(284559), Global.Nome_Programa, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
 					}
-					che.afsy()[rowIndexC] = string.Concat(new string[] { che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(287521), ulu.Text, cd.zgr(284293) });
+					Global.SB[rowIndexC] = string.Concat(new string[] { Global.SB[rowIndexC], ehc.ajss(), cd.zgr(287521), ulu.Text, cd.zgr(284293) });
 				}
 				if (umb.Checked)
 				{
-					che.afsy()[rowIndexC] = string.Concat(che.afsy()[rowIndexC], ehc.ajss(), o.fvv);
+					Global.SB[rowIndexC] = string.Concat(Global.SB[rowIndexC], ehc.ajss(), o.fvv);
 				}
 				if (ulm.Checked)
 				{
-					che.afsy()[rowIndexC] = string.Concat(che.afsy()[rowIndexC], ehc.ajss(), o.fvx);
+					Global.SB[rowIndexC] = string.Concat(Global.SB[rowIndexC], ehc.ajss(), o.fvx);
 				}
 				if (uls.Checked)
 				{
 					if (string.IsNullOrEmpty(ulo.Text))
 					{
-						MessageBox.Show(cd.zgr(284380), akt.acae(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+						MessageBox.Show(cd.zgr(284380), Global.Nome_Programa, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
 					}
-					che.afsy()[rowIndexC] = string.Concat(new string[] { che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(265440), ulo.Text, cd.zgr(265295) });
+					Global.SB[rowIndexC] = string.Concat(new string[] { Global.SB[rowIndexC], ehc.ajss(), cd.zgr(265440), ulo.Text, cd.zgr(265295) });
 				}
 				if (ulr.Checked)
 				{
-					che.afsy()[rowIndexC] = string.Concat(che.afsy()[rowIndexC], ehc.ajss(), o.fvq);
+					Global.SB[rowIndexC] = string.Concat(Global.SB[rowIndexC], ehc.ajss(), o.fvq);
 				}
 				if (ulq.Checked)
 				{
 					if (string.IsNullOrEmpty(uln.Text))
 					{
-						MessageBox.Show(cd.zgr(284088), akt.acae(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+						MessageBox.Show(cd.zgr(284088), Global.Nome_Programa, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
 					}
-					che.afsy()[rowIndexC] = string.Concat(new string[] { che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(265028), uln.Text, cd.zgr(265295) });
+					Global.SB[rowIndexC] = string.Concat(new string[] { Global.SB[rowIndexC], ehc.ajss(), cd.zgr(265028), uln.Text, cd.zgr(265295) });
 				}
 				if (ulp.Checked)
 				{
-					che.afsy()[rowIndexC] = string.Concat(che.afsy()[rowIndexC], ehc.ajss(), o.fvp);
+					Global.SB[rowIndexC] = string.Concat(Global.SB[rowIndexC], ehc.ajss(), o.fvp);
 				}
 				if (ufl.Checked)
 				{
-					che.afsy()[rowIndexC] = string.Concat(che.afsy()[rowIndexC], ehc.ajss(), o.fvm);
+					Global.SB[rowIndexC] = string.Concat(Global.SB[rowIndexC], ehc.ajss(), o.fvm);
 				}
 				// This required-value phrase is found only in section C. uih must have a value,
 				// and it is placed after cd.zgr(283863).
@@ -1564,14 +1564,14 @@ namespace SharedResources
 				{
 					if (string.IsNullOrEmpty(uih.Text))
 					{
-						MessageBox.Show(cd.zgr(283749), akt.acae(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+						MessageBox.Show(cd.zgr(283749), Global.Nome_Programa, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
 					}
-					che.afsy()[rowIndexC] = string.Concat(new string[] { che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(283863), uih.Text, cd.zgr(265295) });
+					Global.SB[rowIndexC] = string.Concat(new string[] { Global.SB[rowIndexC], ehc.ajss(), cd.zgr(283863), uih.Text, cd.zgr(265295) });
 				}
 				if (unj.Checked)
 				{
-					che.afsy()[rowIndexC] = string.Concat(che.afsy()[rowIndexC], ehc.ajss(), o.fvj);
+					Global.SB[rowIndexC] = string.Concat(Global.SB[rowIndexC], ehc.ajss(), o.fvj);
 				}
 				// C1 to C8 share five item keys in the same order, so these lists can never hold
 				// more than five items each.
@@ -1662,27 +1662,27 @@ namespace SharedResources
 					{
 						if (countC1 == cg.zgv(2))
 						{
-							che.afsy()[rowIndexC] = string.Concat(new string[] { che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(262149), Global.Lista_Formatada(itemsC1, countC1), cd.zgr(265295) });
+							Global.SB[rowIndexC] = string.Concat(new string[] { Global.SB[rowIndexC], ehc.ajss(), cd.zgr(262149), Global.Lista_Formatada(itemsC1, countC1), cd.zgr(265295) });
 						}
 						else
 						{
-							che.afsy()[rowIndexC] = string.Concat(new string[] { che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(262241), Global.Lista_Formatada(itemsC1, countC1), cd.zgr(265295) });
+							Global.SB[rowIndexC] = string.Concat(new string[] { Global.SB[rowIndexC], ehc.ajss(), cd.zgr(262241), Global.Lista_Formatada(itemsC1, countC1), cd.zgr(265295) });
 						}
 					}
 					if (countC2 > cg.zgv(0))
 					{
 						if (countC2 == cg.zgv(2))
 						{
-							che.afsy()[rowIndexC] = string.Concat(new string[] { che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(262326), Global.Lista_Formatada(itemsC2, countC2), cd.zgr(265295) });
+							Global.SB[rowIndexC] = string.Concat(new string[] { Global.SB[rowIndexC], ehc.ajss(), cd.zgr(262326), Global.Lista_Formatada(itemsC2, countC2), cd.zgr(265295) });
 						}
 						else
 						{
-							che.afsy()[rowIndexC] = string.Concat(new string[] { che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(262338), Global.Lista_Formatada(itemsC2, countC2), cd.zgr(265295) });
+							Global.SB[rowIndexC] = string.Concat(new string[] { Global.SB[rowIndexC], ehc.ajss(), cd.zgr(262338), Global.Lista_Formatada(itemsC2, countC2), cd.zgr(265295) });
 						}
 					}
 					if (countC3 > cg.zgv(0))
 					{
-						che.afsy()[rowIndexC] = string.Concat(new string[] { che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(270201), Global.Lista_Formatada(itemsC3, countC3), cd.zgr(265295) });
+						Global.SB[rowIndexC] = string.Concat(new string[] { Global.SB[rowIndexC], ehc.ajss(), cd.zgr(270201), Global.Lista_Formatada(itemsC3, countC3), cd.zgr(265295) });
 					}
 				}
 				int countC4 = cg.zgv(0);
@@ -1718,21 +1718,21 @@ namespace SharedResources
 				{
 					if (countC4 == cg.zgv(2))
 					{
-						che.afsy()[rowIndexC] = string.Concat(che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(270323), Global.Lista_Formatada(itemsC4, countC4));
+						Global.SB[rowIndexC] = string.Concat(Global.SB[rowIndexC], ehc.ajss(), cd.zgr(270323), Global.Lista_Formatada(itemsC4, countC4));
 					}
 					else
 					{
-						che.afsy()[rowIndexC] = string.Concat(che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(306496), Global.Lista_Formatada(itemsC4, countC4));
+						Global.SB[rowIndexC] = string.Concat(Global.SB[rowIndexC], ehc.ajss(), cd.zgr(306496), Global.Lista_Formatada(itemsC4, countC4));
 					}
 					if (ugd.Checked)
 					{
-						che.afsy()[rowIndexC] = string.Concat(che.afsy()[rowIndexC], cd.zgr(269999));
+						Global.SB[rowIndexC] = string.Concat(Global.SB[rowIndexC], cd.zgr(269999));
 					}
 					if (ugc.Checked)
 					{
-						che.afsy()[rowIndexC] = string.Concat(che.afsy()[rowIndexC], cd.zgr(270064));
+						Global.SB[rowIndexC] = string.Concat(Global.SB[rowIndexC], cd.zgr(270064));
 					}
-					che.afsy()[rowIndexC] = string.Concat(che.afsy()[rowIndexC], cd.zgr(265295));
+					Global.SB[rowIndexC] = string.Concat(Global.SB[rowIndexC], cd.zgr(265295));
 				}
 				int countC5 = cg.zgv(0);
 				string itemsC5 = string.Empty;
@@ -1794,44 +1794,44 @@ namespace SharedResources
 					{
 						if (countC5 == cg.zgv(2))
 						{
-							che.afsy()[rowIndexC] = string.Concat(new string[] { che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(268936), Global.Lista_Formatada(itemsC5, countC5), cd.zgr(268092) });
+							Global.SB[rowIndexC] = string.Concat(new string[] { Global.SB[rowIndexC], ehc.ajss(), cd.zgr(268936), Global.Lista_Formatada(itemsC5, countC5), cd.zgr(268092) });
 						}
 						else
 						{
-							che.afsy()[rowIndexC] = string.Concat(new string[] { che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(268156), Global.Lista_Formatada(itemsC5, countC5), cd.zgr(268092) });
+							Global.SB[rowIndexC] = string.Concat(new string[] { Global.SB[rowIndexC], ehc.ajss(), cd.zgr(268156), Global.Lista_Formatada(itemsC5, countC5), cd.zgr(268092) });
 						}
 					}
 					if (countC6 > cg.zgv(0) && countC5 == 0)
 					{
 						if (countC6 == cg.zgv(2))
 						{
-							che.afsy()[rowIndexC] = string.Concat(new string[] { che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(268936), Global.Lista_Formatada(itemsC6, countC6), cd.zgr(268179) });
+							Global.SB[rowIndexC] = string.Concat(new string[] { Global.SB[rowIndexC], ehc.ajss(), cd.zgr(268936), Global.Lista_Formatada(itemsC6, countC6), cd.zgr(268179) });
 						}
 						else
 						{
-							che.afsy()[rowIndexC] = string.Concat(new string[] { che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(268156), Global.Lista_Formatada(itemsC6, countC6), cd.zgr(268179) });
+							Global.SB[rowIndexC] = string.Concat(new string[] { Global.SB[rowIndexC], ehc.ajss(), cd.zgr(268156), Global.Lista_Formatada(itemsC6, countC6), cd.zgr(268179) });
 						}
 					}
 					if (countC5 > cg.zgv(0) && countC6 > cg.zgv(0))
 					{
 						if (countC5 == cg.zgv(2))
 						{
-							che.afsy()[rowIndexC] = string.Concat(new string[] { che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(268936), Global.Lista_Formatada(itemsC5, countC5), cd.zgr(267816) });
+							Global.SB[rowIndexC] = string.Concat(new string[] { Global.SB[rowIndexC], ehc.ajss(), cd.zgr(268936), Global.Lista_Formatada(itemsC5, countC5), cd.zgr(267816) });
 						}
 						else
 						{
-							che.afsy()[rowIndexC] = string.Concat(new string[] { che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(267866), Global.Lista_Formatada(itemsC5, countC5), cd.zgr(267816) });
+							Global.SB[rowIndexC] = string.Concat(new string[] { Global.SB[rowIndexC], ehc.ajss(), cd.zgr(267866), Global.Lista_Formatada(itemsC5, countC5), cd.zgr(267816) });
 						}
 						if (countC6 == cg.zgv(2))
 						{
-							che.afsy()[rowIndexC] = string.Concat(che.afsy()[rowIndexC], cd.zgr(268018), Global.Lista_Formatada(itemsC6, countC6), cd.zgr(268179));
+							Global.SB[rowIndexC] = string.Concat(Global.SB[rowIndexC], cd.zgr(268018), Global.Lista_Formatada(itemsC6, countC6), cd.zgr(268179));
 						}
 						else
 						{
-							che.afsy()[rowIndexC] = string.Concat(che.afsy()[rowIndexC], cd.zgr(266970), Global.Lista_Formatada(itemsC6, countC6), cd.zgr(268179));
+							Global.SB[rowIndexC] = string.Concat(Global.SB[rowIndexC], cd.zgr(266970), Global.Lista_Formatada(itemsC6, countC6), cd.zgr(268179));
 						}
 					}
-					che.afsy()[rowIndexC] = string.Concat(che.afsy()[rowIndexC], cd.zgr(265295));
+					Global.SB[rowIndexC] = string.Concat(Global.SB[rowIndexC], cd.zgr(265295));
 				}
 				// C7 and C8 form a pair with the usual three cases and closers. Their lead-ins are
 				// cd.zgr(310664) for one item and cd.zgr(310294) for more. In the both-picked
@@ -1897,49 +1897,49 @@ namespace SharedResources
 					{
 						if (countC7 == cg.zgv(2))
 						{
-							che.afsy()[rowIndexC] = string.Concat(new string[] { che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(310664), Global.Lista_Formatada(itemsC7, countC7), cd.zgr(268092) });
+							Global.SB[rowIndexC] = string.Concat(new string[] { Global.SB[rowIndexC], ehc.ajss(), cd.zgr(310664), Global.Lista_Formatada(itemsC7, countC7), cd.zgr(268092) });
 						}
 						else
 						{
-							che.afsy()[rowIndexC] = string.Concat(new string[] { che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(310294), Global.Lista_Formatada(itemsC7, countC7), cd.zgr(268092) });
+							Global.SB[rowIndexC] = string.Concat(new string[] { Global.SB[rowIndexC], ehc.ajss(), cd.zgr(310294), Global.Lista_Formatada(itemsC7, countC7), cd.zgr(268092) });
 						}
 					}
 					if (countC8 > cg.zgv(0) && countC7 == 0)
 					{
 						if (countC8 == cg.zgv(2))
 						{
-							che.afsy()[rowIndexC] = string.Concat(new string[] { che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(310664), Global.Lista_Formatada(itemsC8, countC8), cd.zgr(268179) });
+							Global.SB[rowIndexC] = string.Concat(new string[] { Global.SB[rowIndexC], ehc.ajss(), cd.zgr(310664), Global.Lista_Formatada(itemsC8, countC8), cd.zgr(268179) });
 						}
 						else
 						{
-							che.afsy()[rowIndexC] = string.Concat(new string[] { che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(310294), Global.Lista_Formatada(itemsC8, countC8), cd.zgr(268179) });
+							Global.SB[rowIndexC] = string.Concat(new string[] { Global.SB[rowIndexC], ehc.ajss(), cd.zgr(310294), Global.Lista_Formatada(itemsC8, countC8), cd.zgr(268179) });
 						}
 					}
 					if (countC7 > cg.zgv(0) && countC8 > cg.zgv(0))
 					{
 						if (countC7 == cg.zgv(2))
 						{
-							che.afsy()[rowIndexC] = string.Concat(new string[] { che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(310664), Global.Lista_Formatada(itemsC7, countC7), cd.zgr(267816) });
+							Global.SB[rowIndexC] = string.Concat(new string[] { Global.SB[rowIndexC], ehc.ajss(), cd.zgr(310664), Global.Lista_Formatada(itemsC7, countC7), cd.zgr(267816) });
 						}
 						else
 						{
-							che.afsy()[rowIndexC] = string.Concat(new string[] { che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(310467), Global.Lista_Formatada(itemsC7, countC7), cd.zgr(267816) });
+							Global.SB[rowIndexC] = string.Concat(new string[] { Global.SB[rowIndexC], ehc.ajss(), cd.zgr(310467), Global.Lista_Formatada(itemsC7, countC7), cd.zgr(267816) });
 						}
 						if (countC8 == cg.zgv(2))
 						{
-							che.afsy()[rowIndexC] = string.Concat(che.afsy()[rowIndexC], cd.zgr(310170), Global.Lista_Formatada(itemsC8, countC8), cd.zgr(268179));
+							Global.SB[rowIndexC] = string.Concat(Global.SB[rowIndexC], cd.zgr(310170), Global.Lista_Formatada(itemsC8, countC8), cd.zgr(268179));
 						}
 						else
 						{
-							che.afsy()[rowIndexC] = string.Concat(che.afsy()[rowIndexC], cd.zgr(309778), Global.Lista_Formatada(itemsC8, countC8), cd.zgr(268179));
+							Global.SB[rowIndexC] = string.Concat(Global.SB[rowIndexC], cd.zgr(309778), Global.Lista_Formatada(itemsC8, countC8), cd.zgr(268179));
 						}
 					}
-					che.afsy()[rowIndexC] = string.Concat(che.afsy()[rowIndexC], cd.zgr(265295));
+					Global.SB[rowIndexC] = string.Concat(Global.SB[rowIndexC], cd.zgr(265295));
 				}
 				// A single phrase placed between the C7/C8 pair and the C9 list.
 				if (uip.Checked)
 				{
-					che.afsy()[rowIndexC] = string.Concat(che.afsy()[rowIndexC], ehc.ajss(), o.fvu);
+					Global.SB[rowIndexC] = string.Concat(Global.SB[rowIndexC], ehc.ajss(), o.fvu);
 				}
 				// C9 has five options. C10 below starts with cd.zgr(279954) and then uses C9's
 				// five keys in the same order, so the two lists can share items.
@@ -1974,13 +1974,13 @@ namespace SharedResources
 				{
 					if (countC9 == cg.zgv(2))
 					{
-						che.afsy()[rowIndexC] = string.Concat(che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(309064), Global.Lista_Formatada(itemsC9, countC9));
+						Global.SB[rowIndexC] = string.Concat(Global.SB[rowIndexC], ehc.ajss(), cd.zgr(309064), Global.Lista_Formatada(itemsC9, countC9));
 					}
 					else
 					{
-						che.afsy()[rowIndexC] = string.Concat(che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(309245), Global.Lista_Formatada(itemsC9, countC9));
+						Global.SB[rowIndexC] = string.Concat(Global.SB[rowIndexC], ehc.ajss(), cd.zgr(309245), Global.Lista_Formatada(itemsC9, countC9));
 					}
-					che.afsy()[rowIndexC] = string.Concat(che.afsy()[rowIndexC], cd.zgr(265295));
+					Global.SB[rowIndexC] = string.Concat(Global.SB[rowIndexC], cd.zgr(265295));
 				}
 				int countC10 = cg.zgv(0);
 				string itemsC10 = string.Empty;
@@ -2020,13 +2020,13 @@ namespace SharedResources
 				{
 					if (countC10 == cg.zgv(2))
 					{
-						che.afsy()[rowIndexC] = string.Concat(che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(298468), Global.Lista_Formatada(itemsC10, countC10));
+						Global.SB[rowIndexC] = string.Concat(Global.SB[rowIndexC], ehc.ajss(), cd.zgr(298468), Global.Lista_Formatada(itemsC10, countC10));
 					}
 					else
 					{
-						che.afsy()[rowIndexC] = string.Concat(che.afsy()[rowIndexC], ehc.ajss(), cd.zgr(297109), Global.Lista_Formatada(itemsC10, countC10));
+						Global.SB[rowIndexC] = string.Concat(Global.SB[rowIndexC], ehc.ajss(), cd.zgr(297109), Global.Lista_Formatada(itemsC10, countC10));
 					}
-					che.afsy()[rowIndexC] = string.Concat(che.afsy()[rowIndexC], cd.zgr(265295));
+					Global.SB[rowIndexC] = string.Concat(Global.SB[rowIndexC], cd.zgr(265295));
 				}
 			}
 			// Section D is the shortest: fixed phrases, two required-value checks, one option
@@ -2036,27 +2036,27 @@ namespace SharedResources
 			{
 				if ((uap.Text == cd.zgr(275187)) || (uap.Text == cd.zgr(276381)))
 				{
-					che.afsy()[rowIndexD] = string.Concat(che.afsy()[rowIndexD], ehc.ajss(), cd.zgr(296768));
+					Global.SB[rowIndexD] = string.Concat(Global.SB[rowIndexD], ehc.ajss(), cd.zgr(296768));
 				}
 				if (ulk.Checked)
 				{
-					che.afsy()[rowIndexD] = string.Concat(che.afsy()[rowIndexD], ehc.ajss(), o.fvz);
+					Global.SB[rowIndexD] = string.Concat(Global.SB[rowIndexD], ehc.ajss(), o.fvz);
 				}
 				if (ulj.Checked)
 				{
-					che.afsy()[rowIndexD] = string.Concat(che.afsy()[rowIndexD], ehc.ajss(), o.fvy);
+					Global.SB[rowIndexD] = string.Concat(Global.SB[rowIndexD], ehc.ajss(), o.fvy);
 				}
 				if (uli.Checked)
 				{
-					che.afsy()[rowIndexD] = string.Concat(che.afsy()[rowIndexD], ehc.ajss(), o.fvw);
+					Global.SB[rowIndexD] = string.Concat(Global.SB[rowIndexD], ehc.ajss(), o.fvw);
 				}
 				if (ulh.Checked)
 				{
-					che.afsy()[rowIndexD] = string.Concat(che.afsy()[rowIndexD], ehc.ajss(), o.fvv);
+					Global.SB[rowIndexD] = string.Concat(Global.SB[rowIndexD], ehc.ajss(), o.fvv);
 				}
 				if (ukz.Checked)
 				{
-					che.afsy()[rowIndexD] = string.Concat(che.afsy()[rowIndexD], ehc.ajss(), o.fvx);
+					Global.SB[rowIndexD] = string.Concat(Global.SB[rowIndexD], ehc.ajss(), o.fvx);
 				}
 				// ulb must have a value, and uld needs ula below. Each failure shows its own
 				// warning and returns, so section D is only partly built when the handler stops
@@ -2065,36 +2065,36 @@ namespace SharedResources
 				{
 					if (string.IsNullOrEmpty(ulb.Text))
 					{
-						MessageBox.Show(cd.zgr(296931), akt.acae(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+						MessageBox.Show(cd.zgr(296931), Global.Nome_Programa, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
 					}
-					che.afsy()[rowIndexD] = string.Concat(new string[] { che.afsy()[rowIndexD], ehc.ajss(), cd.zgr(265440), ulb.Text, cd.zgr(265295) });
+					Global.SB[rowIndexD] = string.Concat(new string[] { Global.SB[rowIndexD], ehc.ajss(), cd.zgr(265440), ulb.Text, cd.zgr(265295) });
 				}
 				if (ule.Checked)
 				{
-					che.afsy()[rowIndexD] = string.Concat(che.afsy()[rowIndexD], ehc.ajss(), o.fvq);
+					Global.SB[rowIndexD] = string.Concat(Global.SB[rowIndexD], ehc.ajss(), o.fvq);
 				}
 				if (uld.Checked)
 				{
 					if (string.IsNullOrEmpty(ula.Text))
 					{
-						MessageBox.Show(cd.zgr(296673), akt.acae(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+						MessageBox.Show(cd.zgr(296673), Global.Nome_Programa, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
 					}
-					che.afsy()[rowIndexD] = string.Concat(new string[] { che.afsy()[rowIndexD], ehc.ajss(), cd.zgr(265028), ula.Text, cd.zgr(265295) });
+					Global.SB[rowIndexD] = string.Concat(new string[] { Global.SB[rowIndexD], ehc.ajss(), cd.zgr(265028), ula.Text, cd.zgr(265295) });
 				}
 				if (ulc.Checked)
 				{
-					che.afsy()[rowIndexD] = string.Concat(che.afsy()[rowIndexD], ehc.ajss(), o.fvp);
+					Global.SB[rowIndexD] = string.Concat(Global.SB[rowIndexD], ehc.ajss(), o.fvp);
 				}
 				// This option appends a fixed key, not a member of o, as its phrase.
 				if (uiz.Checked)
 				{
-					che.afsy()[rowIndexD] = string.Concat(che.afsy()[rowIndexD], ehc.ajss(), cd.zgr(296397));
+					Global.SB[rowIndexD] = string.Concat(Global.SB[rowIndexD], ehc.ajss(), cd.zgr(296397));
 				}
 				if (uiq.Checked)
 				{
-					che.afsy()[rowIndexD] = string.Concat(che.afsy()[rowIndexD], ehc.ajss(), o.fvt);
+					Global.SB[rowIndexD] = string.Concat(Global.SB[rowIndexD], ehc.ajss(), o.fvt);
 				}
 				// D1 has five options. It uses the A4/B4 lead-ins and puts the closer inside the
 				// same string.Concat call, and it has no suffix options.
@@ -2129,48 +2129,48 @@ namespace SharedResources
 				{
 					if (countD1 == cg.zgv(2))
 					{
-						che.afsy()[rowIndexD] = string.Concat(new string[] { che.afsy()[rowIndexD], ehc.ajss(), cd.zgr(270323), Global.Lista_Formatada(itemsD1, countD1), cd.zgr(265295) });
+						Global.SB[rowIndexD] = string.Concat(new string[] { Global.SB[rowIndexD], ehc.ajss(), cd.zgr(270323), Global.Lista_Formatada(itemsD1, countD1), cd.zgr(265295) });
 					}
 					else
 					{
-						che.afsy()[rowIndexD] = string.Concat(new string[] { che.afsy()[rowIndexD], ehc.ajss(), cd.zgr(269920), Global.Lista_Formatada(itemsD1, countD1), cd.zgr(265295) });
+						Global.SB[rowIndexD] = string.Concat(new string[] { Global.SB[rowIndexD], ehc.ajss(), cd.zgr(269920), Global.Lista_Formatada(itemsD1, countD1), cd.zgr(265295) });
 					}
 				}
 				// This phrase is appended after the D1 list whether or not any D1 item was picked.
 				if (uiv.Checked)
 				{
-					che.afsy()[rowIndexD] = string.Concat(che.afsy()[rowIndexD], ehc.ajss(), cd.zgr(295609));
+					Global.SB[rowIndexD] = string.Concat(Global.SB[rowIndexD], ehc.ajss(), cd.zgr(295609));
 				}
 			}
-			// These steps are reached only when no section returned early. chg.aftc runs first and
-			// is followed by the second chd.afsw call, before any footer line is written.
-			chg.aftc();
-			chd.afsw();
+			// These steps are reached only when no section returned early. Global.Juntar_Seccoes runs first and
+			// is followed by the second Global.Limpar_SB call, before any footer line is written.
+			Global.Juntar_Seccoes();
+			Global.Limpar_SB();
 			// Four RadioButton.Checked tests decide the footer lines, which are written in the order uah,
-			// uaf, uai, uag. Each line uses cgv.afsg() and ehc.ajss() in the same way as the
+			// uaf, uai, uag. Each line uses Global.Texto and ehc.ajss() in the same way as the
 			// opening lines.
 			if (uah.Checked)
 			{
-				cgx.afsk(string.Concat(cgv.afsg(), ehc.ajss(), o.gfz));
+				Global.Texto = string.Concat(Global.Texto, ehc.ajss(), o.gfz);
 			}
 			// When the uad guard passes, a date is taken from ual's Value and its
 			// ToShortDateString is taken. The result goes, joined after cd.zgr(274676), as the second of the
-			// eight chf.afta arguments. Without it, that slot is string.Empty.
+			// eight Global.Preencher arguments. Without it, that slot is string.Empty.
 			if (uaf.Checked)
 			{
 				if (uad.Checked)
 				{
 					examDate = ual.Value;
-					cgx.afsk(string.Concat(cgv.afsg(), ehc.ajss(), chf.afta(o.gga, string.Concat(cd.zgr(274676), examDate.ToShortDateString()), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty)));
+					Global.Texto = string.Concat(Global.Texto, ehc.ajss(), Global.Preencher(o.gga, string.Concat(cd.zgr(274676), examDate.ToShortDateString()), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
 				}
 				else
 				{
-					cgx.afsk(string.Concat(cgv.afsg(), ehc.ajss(), chf.afta(o.gga, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty)));
+					Global.Texto = string.Concat(Global.Texto, ehc.ajss(), Global.Preencher(o.gga, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
 				}
 			}
 			if (uai.Checked)
 			{
-				cgx.afsk(string.Concat(cgv.afsg(), ehc.ajss(), o.ggc));
+				Global.Texto = string.Concat(Global.Texto, ehc.ajss(), o.ggc);
 			}
 			// This is the same as the uaf line except that it uses o.ggb and places uaj.Text
 			// in the third slot, in both the dated and undated forms.
@@ -2179,58 +2179,58 @@ namespace SharedResources
 				if (uad.Checked)
 				{
 					examDate = ual.Value;
-					cgx.afsk(string.Concat(cgv.afsg(), ehc.ajss(), chf.afta(o.ggb, string.Concat(cd.zgr(274676), examDate.ToShortDateString()), uaj.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty)));
+					Global.Texto = string.Concat(Global.Texto, ehc.ajss(), Global.Preencher(o.ggb, string.Concat(cd.zgr(274676), examDate.ToShortDateString()), uaj.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
 				}
 				else
 				{
-					cgx.afsk(string.Concat(cgv.afsg(), ehc.ajss(), chf.afta(o.ggb, string.Empty, uaj.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty)));
+					Global.Texto = string.Concat(Global.Texto, ehc.ajss(), Global.Preencher(o.ggb, string.Empty, uaj.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
 				}
 			}
 			// This optional line comes after the footer block and uses the same toggle key as the
 			// header switches.
-			if (bft.adqc() == cd.zgr(276450))
+			if (Global.Incluir_Assinatura == cd.zgr(276450))
 			{
-				cgx.afsk(string.Concat(cgv.afsg(), cd.zgr(295300)));
+				Global.Texto = string.Concat(Global.Texto, cd.zgr(295300));
 			}
-			// This is the second line controlled by ako.abzu; the first was written near the top,
+			// This is the second line controlled by Global.Modo_RTF; the first was written near the top,
 			// so the two change together.
-			if (ako.abzu() == cd.zgr(276450))
+			if (Global.Modo_RTF == cd.zgr(276450))
 			{
-				cgx.afsk(string.Concat(cgv.afsg(), cd.zgr(303025)));
+				Global.Texto = string.Concat(Global.Texto, cd.zgr(303025));
 			}
-			// Two lines written on every completed call, the second from chh.afte.
-			cgx.afsk(string.Concat(cgv.afsg(), cd.zgr(275379)));
-			cgx.afsk(string.Concat(cgv.afsg(), chh.afte()));
-			// chi.aftg is called with extraText only when the bfv toggle passes; it is not given
+			// Two lines written on every completed call, the second from Global.Rodape.
+			Global.Texto = string.Concat(Global.Texto, cd.zgr(275379));
+			Global.Texto = string.Concat(Global.Texto, Global.Rodape);
+			// Global.Gravar_Historico is called with extraText only when the Global.Registar_Historico toggle passes; it is not given
 			// any of the text built above.
-			if (bfv.adqg() == cd.zgr(276450))
+			if (Global.Registar_Historico == cd.zgr(276450))
 			{
-				chi.aftg(extraText);
+				Global.Gravar_Historico(extraText);
 			}
 			// A fixed closing line is written, followed by three calls that always run in this
 			// order. Moving the line after them would change its position relative to whatever
 			// they do.
-			cgx.afsk(string.Concat(cgv.afsg(), cd.zgr(302456)));
-			chj.afti();
-			chk.aftk();
-			chl.aftm();
-			// chm.afto receives cgv.afsg(), and its result is written as one more line, only when
-			// the bfu toggle passes.
-			if (bfu.adqe() == cd.zgr(276450))
+			Global.Texto = string.Concat(Global.Texto, cd.zgr(302456));
+			Global.Atualizar_Texto();
+			Global.Formatar_Texto();
+			Global.Copiar_Texto();
+			// Global.Corrigir_Texto receives Global.Texto, and its result is written as one more line, only when
+			// the Global.Verificar_Ortografia toggle passes.
+			if (Global.Verificar_Ortografia == cd.zgr(276450))
 			{
-				cgx.afsk(chm.afto(cgv.afsg()));
+				Global.Texto = Global.Corrigir_Texto(Global.Texto);
 			}
-			// Because of the as cast, chn.aftq receives null whenever the object returned by
+			// Because of the as cast, Global.Enviar_Texto receives null whenever the object returned by
 			// Application.OpenForms is not a FormPrincipal. Its second argument is a fixed key.
-			chn.aftq(Application.OpenForms[cd.zgr(302121)] as FormPrincipal, cd.zgr(302269));
-			// ehd.ajsu receives this form and two nulls. The two tests compare bfk.adpk() with
-			// different keys, and the second also needs chp.aftu(). Because && short-circuits,
-			// chp.aftu is called only when that key matches.
-			if (bfk.adpk() == cd.zgr(302314))
+			Global.Enviar_Texto(Application.OpenForms[cd.zgr(302121)] as FormPrincipal, cd.zgr(302269));
+			// ehd.ajsu receives this form and two nulls. The two tests compare Global.Modo_Fecho with
+			// different keys, and the second also needs Global.Confirmar_Fecho(). Because && short-circuits,
+			// Global.Confirmar_Fecho is called only when that key matches.
+			if (Global.Modo_Fecho == cd.zgr(302314))
 			{
 				ehd.ajsu(this, null, null);
 			}
-			if ((bfk.adpk() == cd.zgr(301939)) && chp.aftu())
+			if ((Global.Modo_Fecho == cd.zgr(301939)) && Global.Confirmar_Fecho())
 			{
 				ehd.ajsu(this, null, null);
 			}
