@@ -82,7 +82,7 @@ namespace SharedResources
             string titleText ;
             string extraText = string . Empty ;
             Global.Iniciar_Texto() ;
-            titleText = string.Concat(cd . zgr ( 239068 ), bhg . adtc ( )) ;
+            titleText = string.Concat(cd . zgr ( 239068 ), FormHisterossalpingografia.Titulo) ;
             if(Global.Titulo_Maiusculas == cd . zgr ( 238654 ))
             {
                 titleText = titleText.ToUpper() ;
@@ -100,7 +100,7 @@ namespace SharedResources
                 titleText = string.Concat(cd . zgr ( 245652 ), titleText.Trim(), cd . zgr ( 245749 )) ;
             }
             titleText = string.Concat(cd . zgr ( 245287 ), titleText, cd . zgr ( 245367 )) ;
-            if(bhh . adte ( ) == cd . zgr ( 238654 ))
+            if(FormHisterossalpingografia.IncluirTitulo == cd . zgr ( 238654 ))
             {
                 Global.Texto = string.Concat(Global.Texto, Global.Salto_Linha) ;
                 string[] titleLines = new string[cg . zgv ( 1 )];
@@ -122,10 +122,10 @@ namespace SharedResources
             {
                 Global.Texto = string.Concat(Global.Texto, Global.Nova_Linha, o . ggs) ;
             }
-            paragraph1Index = Global.Get_PosIndex(cd . zgr ( 243901 ), bhf . adta ( )) ;
-            paragraph2Index = Global.Get_PosIndex(cd . zgr ( 243880 ), bhf . adta ( )) ;
-            paragraph3Index = Global.Get_PosIndex(cd . zgr ( 243858 ), bhf . adta ( )) ;
-            paragraph4Index = Global.Get_PosIndex(cd . zgr ( 242480 ), bhf . adta ( )) ;
+            paragraph1Index = Global.Get_PosIndex(cd . zgr ( 243901 ), FormHisterossalpingografia.Ordem_dos_Paragrafos_Histerossalpingografia) ;
+            paragraph2Index = Global.Get_PosIndex(cd . zgr ( 243880 ), FormHisterossalpingografia.Ordem_dos_Paragrafos_Histerossalpingografia) ;
+            paragraph3Index = Global.Get_PosIndex(cd . zgr ( 243858 ), FormHisterossalpingografia.Ordem_dos_Paragrafos_Histerossalpingografia) ;
+            paragraph4Index = Global.Get_PosIndex(cd . zgr ( 242480 ), FormHisterossalpingografia.Ordem_dos_Paragrafos_Histerossalpingografia) ;
             Global.Limpar_SB() ;
             if(checkBox6.Checked)
             {

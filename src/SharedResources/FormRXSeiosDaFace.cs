@@ -208,7 +208,7 @@ namespace SharedResources
                     // The paragraph is taken by ref local, so assigning to it writes straight back
                     // into the array element returned by Global.SB.
                     ref string paragraph = ref Global.SB[paragraphIndex];
-                    paragraph = JoinParts(paragraph, eih.ajvc(), opening, Global.Lista_Formatada(leftList, leftCount), cd.zgr(411102));
+                    paragraph = JoinParts(paragraph, Global.Nova_Linha, opening, Global.Lista_Formatada(leftList, leftCount), cd.zgr(411102));
                 }
 
                 if (rightCount > cg.zgv(0) && leftCount == 0)
@@ -217,7 +217,7 @@ namespace SharedResources
                     ref string paragraph = ref Global.SB[paragraphIndex];
                     // The right-only case ends with a different suffix than the left-only case.
                     // The both-sides case below ends its right part with this same suffix.
-                    paragraph = JoinParts(paragraph, eih.ajvc(), opening, Global.Lista_Formatada(rightList, rightCount), cd.zgr(410661));
+                    paragraph = JoinParts(paragraph, Global.Nova_Linha, opening, Global.Lista_Formatada(rightList, rightCount), cd.zgr(410661));
                 }
 
                 // Both sides are written in two steps. The opening is chosen by the left count and
@@ -227,7 +227,7 @@ namespace SharedResources
                 {
                     string opening = leftCount == cg.zgv(2) ? singularOpeningBoth : pluralOpeningBoth;
                     ref string paragraph = ref Global.SB[paragraphIndex];
-                    paragraph = JoinParts(paragraph, eih.ajvc(), opening, Global.Lista_Formatada(leftList, leftCount), cd.zgr(410646));
+                    paragraph = JoinParts(paragraph, Global.Nova_Linha, opening, Global.Lista_Formatada(leftList, leftCount), cd.zgr(410646));
 
                     string join = rightCount == cg.zgv(2) ? singularJoin : pluralJoin;
                     // The slot is fetched again by ref, so the second write builds on the text the
@@ -265,11 +265,11 @@ namespace SharedResources
             {
                 // Both branches start from the same text and differ only in the technique wording.
                 // radioTechniqueDefault starts out checked.
-                techniqueText = string.Concat(cd.zgr(411278), bsu.aeqe());
+                techniqueText = string.Concat(cd.zgr(411278), FormRXSeiosDaFace.TituloSeiosDaFace);
             }
             else
             {
-                techniqueText = string.Concat(cd.zgr(411278), bsv.aeqg());
+                techniqueText = string.Concat(cd.zgr(411278), FormRXSeiosDaFace.TituloOssosDaFace);
             }
 
             // Every setting below is compared with the same value. The transforms apply in
@@ -299,7 +299,7 @@ namespace SharedResources
 
             // The technique line itself is written only under this setting. The two lines after
             // the block are always written.
-            if (bsw.aeqi() == cd.zgr(411276))
+            if (FormRXSeiosDaFace.IncluirTitulo == cd.zgr(411276))
             {
                 Global.Texto = string.Concat(Global.Texto, Global.Salto_Linha);
                 Global.Texto = JoinParts(Global.Texto, Global.Alinhamento_Titulo, cd.zgr(411345), techniqueText, cd.zgr(411354));
@@ -318,16 +318,16 @@ namespace SharedResources
             // An extra line is written only when o.ggg passes the string.IsNullOrEmpty check.
             if (!string.IsNullOrEmpty(o.ggg))
             {
-                Global.Texto = string.Concat(Global.Texto, eih.ajvc(), o.ggg);
+                Global.Texto = string.Concat(Global.Texto, Global.Nova_Linha, o.ggg);
             }
 
             // All five slot indices are looked up by key before any paragraph is written. Every
             // later Global.SB[...] write depends on them.
-            paragraphSinuses = Global.Get_PosIndex(cd.zgr(411337), bst.aeqc());
-            paragraphNasal = Global.Get_PosIndex(cd.zgr(410918), bst.aeqc());
-            paragraphThird = Global.Get_PosIndex(cd.zgr(410886), bst.aeqc());
-            paragraphFourth = Global.Get_PosIndex(cd.zgr(410890), bst.aeqc());
-            paragraphFifth = Global.Get_PosIndex(cd.zgr(411002), bst.aeqc());
+            paragraphSinuses = Global.Get_PosIndex(cd.zgr(411337), FormRXSeiosDaFace.Ordem_dos_Paragrafos_RXSeiosDaFace);
+            paragraphNasal = Global.Get_PosIndex(cd.zgr(410918), FormRXSeiosDaFace.Ordem_dos_Paragrafos_RXSeiosDaFace);
+            paragraphThird = Global.Get_PosIndex(cd.zgr(410886), FormRXSeiosDaFace.Ordem_dos_Paragrafos_RXSeiosDaFace);
+            paragraphFourth = Global.Get_PosIndex(cd.zgr(410890), FormRXSeiosDaFace.Ordem_dos_Paragrafos_RXSeiosDaFace);
+            paragraphFifth = Global.Get_PosIndex(cd.zgr(411002), FormRXSeiosDaFace.Ordem_dos_Paragrafos_RXSeiosDaFace);
             Global.Limpar_SB();
 
             //Transparência dos seios da face
@@ -349,7 +349,7 @@ namespace SharedResources
                 // o.fyf is used. Two or more ticked boxes select o.fye.
                 string phrase = transparencyCount == cg.zgv(2) ? o.fyf : o.fye;
                 ref string paragraph = ref Global.SB[paragraphSinuses];
-                paragraph = string.Concat(paragraph, eih.ajvc(), Global.Preencher(phrase, Global.Lista_Formatada(transparencyList, transparencyCount), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty), eih.ajvc());
+                paragraph = string.Concat(paragraph, Global.Nova_Linha, Global.Preencher(phrase, Global.Lista_Formatada(transparencyList, transparencyCount), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty), Global.Nova_Linha);
             }
 
             // The main box only adds a fixed sentence to the nasal slot. The three finding groups
@@ -357,7 +357,7 @@ namespace SharedResources
             if (checkNasalMain.Checked)
             {
                 ref string paragraph = ref Global.SB[paragraphNasal];
-                paragraph = string.Concat(paragraph, eih.ajvc(), o.fyd);
+                paragraph = string.Concat(paragraph, Global.Nova_Linha, o.fyd);
             }
 
             // Each of groups A, B and C starts from fresh totals and uses the same four item texts
@@ -414,7 +414,7 @@ namespace SharedResources
             if (checkParagraph3Main.Checked)
             {
                 ref string paragraph = ref Global.SB[paragraphThird];
-                paragraph = string.Concat(paragraph, eih.ajvc(), o.fyc);
+                paragraph = string.Concat(paragraph, Global.Nova_Linha, o.fyc);
             }
 
             // When the option box is ticked, a non-empty combo text is required.
@@ -430,7 +430,7 @@ namespace SharedResources
                 }
 
                 ref string paragraph = ref Global.SB[paragraphThird];
-                paragraph = string.Concat(paragraph, eih.ajvc(), Global.Preencher(o.fyb, comboParagraph3Option.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
+                paragraph = string.Concat(paragraph, Global.Nova_Linha, Global.Preencher(o.fyb, comboParagraph3Option.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
             }
 
             // The fourth section follows the same main-sentence and required-combo pattern as the
@@ -438,7 +438,7 @@ namespace SharedResources
             if (checkParagraph4Main.Checked)
             {
                 ref string paragraph = ref Global.SB[paragraphFourth];
-                paragraph = string.Concat(paragraph, eih.ajvc(), o.fya);
+                paragraph = string.Concat(paragraph, Global.Nova_Linha, o.fya);
             }
 
             if (checkParagraph4Option.Checked)
@@ -450,13 +450,13 @@ namespace SharedResources
                 }
 
                 ref string paragraph = ref Global.SB[paragraphFourth];
-                paragraph = string.Concat(paragraph, eih.ajvc(), Global.Preencher(o.fxz, comboParagraph4Option.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
+                paragraph = string.Concat(paragraph, Global.Nova_Linha, Global.Preencher(o.fxz, comboParagraph4Option.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
             }
 
             if (checkParagraph5Main.Checked)
             {
                 ref string paragraph = ref Global.SB[paragraphFifth];
-                paragraph = string.Concat(paragraph, eih.ajvc(), o.fxy);
+                paragraph = string.Concat(paragraph, Global.Nova_Linha, o.fxy);
             }
 
             // All seven boxes of the fifth section go into one count and one list. Left and right
@@ -475,7 +475,7 @@ namespace SharedResources
             {
                 string phrase = fifthCount == cg.zgv(2) ? o.fxx : o.fxw;
                 ref string paragraph = ref Global.SB[paragraphFifth];
-                paragraph = string.Concat(paragraph, eih.ajvc(), Global.Preencher(phrase, Global.Lista_Formatada(fifthList, fifthCount), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
+                paragraph = string.Concat(paragraph, Global.Nova_Linha, Global.Preencher(phrase, Global.Lista_Formatada(fifthList, fifthCount), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
             }
 
             // These two calls run after all slot writes and before any conclusion line.
@@ -487,7 +487,7 @@ namespace SharedResources
             // line.
             if (radioConclusion4.Checked)
             {
-                Global.Texto = string.Concat(Global.Texto, eih.ajvc(), o.gfz);
+                Global.Texto = string.Concat(Global.Texto, Global.Nova_Linha, o.gfz);
             }
 
             if (radioConclusion2.Checked)
@@ -498,17 +498,17 @@ namespace SharedResources
                     // value's ToShortDateString text is prefixed and placed in the phrase's first
                     // fill slot.
                     DateTime selectedTime = timePicker.Value;
-                    Global.Texto = string.Concat(Global.Texto, eih.ajvc(), Global.Preencher(o.gga, string.Concat(cd.zgr(410571), selectedTime.ToShortDateString()), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
+                    Global.Texto = string.Concat(Global.Texto, Global.Nova_Linha, Global.Preencher(o.gga, string.Concat(cd.zgr(410571), selectedTime.ToShortDateString()), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
                 }
                 else
                 {
-                    Global.Texto = string.Concat(Global.Texto, eih.ajvc(), Global.Preencher(o.gga, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
+                    Global.Texto = string.Concat(Global.Texto, Global.Nova_Linha, Global.Preencher(o.gga, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
                 }
             }
 
             if (radioConclusion5.Checked)
             {
-                Global.Texto = string.Concat(Global.Texto, eih.ajvc(), o.ggc);
+                Global.Texto = string.Concat(Global.Texto, Global.Nova_Linha, o.ggc);
             }
 
             // This conclusion also puts the details text box content into the second fill slot.
@@ -518,11 +518,11 @@ namespace SharedResources
                 if (checkIncludeTime.Checked)
                 {
                     DateTime selectedTime = timePicker.Value;
-                    Global.Texto = string.Concat(Global.Texto, eih.ajvc(), Global.Preencher(o.ggb, string.Concat(cd.zgr(410571), selectedTime.ToShortDateString()), textConclusionDetails.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
+                    Global.Texto = string.Concat(Global.Texto, Global.Nova_Linha, Global.Preencher(o.ggb, string.Concat(cd.zgr(410571), selectedTime.ToShortDateString()), textConclusionDetails.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
                 }
                 else
                 {
-                    Global.Texto = string.Concat(Global.Texto, eih.ajvc(), Global.Preencher(o.ggb, string.Empty, textConclusionDetails.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
+                    Global.Texto = string.Concat(Global.Texto, Global.Nova_Linha, Global.Preencher(o.ggb, string.Empty, textConclusionDetails.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
                 }
             }
 
@@ -566,16 +566,16 @@ namespace SharedResources
             // is not a FormPrincipal.
             Global.Enviar_Texto(Application.OpenForms[cd.zgr(410128)] as FormPrincipal, cd.zgr(410114));
 
-            // Two setting values both lead to eii.ajve for this form. The second value also
+            // Two setting values both lead to Close for this form. The second value also
             // requires Global.Confirmar_Fecho() to return true.
             if (Global.Modo_Fecho == cd.zgr(410124))
             {
-                eii.ajve(this, null, null);
+                this.Close();
             }
 
             if ((Global.Modo_Fecho == cd.zgr(410121)) && Global.Confirmar_Fecho())
             {
-                eii.ajve(this, null, null);
+                this.Close();
             }
         }
 
