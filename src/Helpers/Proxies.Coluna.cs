@@ -28,12 +28,3 @@ internal static class Numeric { public static int Value(int chave) { return chav
 internal static class ResourceStore { public static Image Get(string nome) { return new Bitmap(16, 16); } }
 
 internal static class bpc { public static string aeiu() { return string.IsNullOrEmpty(SharedResources.FormRXColuna.Ordem_dos_Paragrafos_RXColuna) ? SharedResources.FormRXColuna.Ordem_Default_dos_Paragrafos_RXColuna : SharedResources.FormRXColuna.Ordem_dos_Paragrafos_RXColuna; } }
-internal static class bpd { public static string aeiw() { return SharedResources.FormRXColuna.TituloColunaTotal; } }
-internal static class bpe { public static string aeiy() { return SharedResources.FormRXColuna.TituloColunaCervical; } }
-internal static class bpf { public static string aeja() { return SharedResources.FormRXColuna.TituloColunaDorsal; } }
-internal static class bpg { public static string aejc() { return SharedResources.FormRXColuna.TituloColunaLombar; } }
-internal static class bph { public static string aeje() { return SharedResources.FormRXColuna.TituloColunaLombossacra; } }
-internal static class bpi { public static string aejg() { return SharedResources.FormRXColuna.TituloSacro; } }
-internal static class bpj { public static string aeji() { return SharedResources.FormRXColuna.IncluirTitulo; } }
-internal static class chq { public static bool aftw(Control seccao) { return seccao.Visible; } }
-internal static class ehc { public static string ajss() { return SharedResources.Global.Nova_Linha; } }

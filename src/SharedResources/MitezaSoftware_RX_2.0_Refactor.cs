@@ -1,7 +1,7 @@
 /*
  * Turns the options selected on this form into report text when uvh runs. It first builds a
  * wrapped header string and writes opening lines to Global.Texto. It then fills four rows of
- * Global.SB, one per section, each gated by its own chq.aftw test. Finally it writes closing
+ * Global.SB, one per section, each gated by its own Visible test of a control. Finally it writes closing
  * lines and passes the result on through Global.Enviar_Texto. Single options append fixed phrases. Option
  * groups append a lead-in chosen by how many items were picked, then the item list and a closer.
  * Required values are checked as their options are reached, so a missing one stops the handler
@@ -38,31 +38,31 @@ namespace SharedResources
 			Global.Iniciar_Texto();
 			// The value of uap is compared with five keys in turn and the first match picks the
 			// provider whose result is joined to cd.zgr(276309). If the value matches none of the
-			// five, the final else uses bpd.aeiw. Adding a new header variant means adding a
+			// five, the final else uses FormRXColuna.TituloColunaTotal. Adding a new header variant means adding a
 			// branch before that else, because a later duplicate key would never be reached.
 			if (uap.Text == cd.zgr(276273))
 			{
-				headerText = string.Concat(cd.zgr(276309), bpe.aeiy());
+				headerText = string.Concat(cd.zgr(276309), FormRXColuna.TituloColunaCervical);
 			}
 			else if (uap.Text == cd.zgr(276315))
 			{
-				headerText = string.Concat(cd.zgr(276309), bpf.aeja());
+				headerText = string.Concat(cd.zgr(276309), FormRXColuna.TituloColunaDorsal);
 			}
 			else if (uap.Text == cd.zgr(276405))
 			{
-				headerText = string.Concat(cd.zgr(276309), bpg.aejc());
+				headerText = string.Concat(cd.zgr(276309), FormRXColuna.TituloColunaLombar);
 			}
 			else if (uap.Text == cd.zgr(276381))
 			{
-				headerText = string.Concat(cd.zgr(276309), bph.aeje());
+				headerText = string.Concat(cd.zgr(276309), FormRXColuna.TituloColunaLombossacra);
 			}
 			else if (uap.Text == cd.zgr(276472))
 			{
-				headerText = string.Concat(cd.zgr(276309), bpi.aejg());
+				headerText = string.Concat(cd.zgr(276309), FormRXColuna.TituloSacro);
 			}
 			else
 			{
-				headerText = string.Concat(cd.zgr(276309), bpd.aeiw());
+				headerText = string.Concat(cd.zgr(276309), FormRXColuna.TituloColunaTotal);
 			}
 			// Four independent toggles are compared with the same key cd.zgr(276450). Each test
 			// that passes rebuilds headerText from its previous value, so a later wrapper encloses
@@ -93,7 +93,7 @@ namespace SharedResources
 			// The header built above reaches the output only through the second call in this
 			// block. Both calls start from Global.Texto, and they are written in this order ahead of
 			// every other line.
-			if (bpj.aeji() == cd.zgr(276450))
+			if (FormRXColuna.IncluirTitulo == cd.zgr(276450))
 			{
 				Global.Texto = string.Concat(Global.Texto, Global.Salto_Linha);
 				Global.Texto = string.Concat(new string[] { Global.Texto, Global.Alinhamento_Titulo, cd.zgr(275329), headerText, cd.zgr(275455) });
@@ -110,10 +110,10 @@ namespace SharedResources
 			}
 			Global.Texto = string.Concat(Global.Texto, cd.zgr(274971));
 			// o.ggu is written only when the string.IsNullOrEmpty test on it fails. When written, it is passed
-			// as the third argument, after Global.Texto and ehc.ajss().
+			// as the third argument, after Global.Texto and Global.Nova_Linha.
 			if (!string.IsNullOrEmpty(o.ggu))
 			{
-				Global.Texto = string.Concat(Global.Texto, ehc.ajss(), o.ggu);
+				Global.Texto = string.Concat(Global.Texto, Global.Nova_Linha, o.ggu);
 			}
 			// The four row indices come from Global.Get_PosIndex with different keys but the same bpc.aeiu()
 			// argument. They are fetched once, before Global.Limpar_SB runs, and reused to the end.
@@ -130,33 +130,33 @@ namespace SharedResources
 			// examDate is declared without a value; each date line near the end assigns it from
 			// its picker's Value immediately before its ToShortDateString is taken.
 			DateTime examDate;
-			// The four section blocks are independent, and each is gated by chq.aftw on its own
+			// The four section blocks are independent, and each is gated by Visible on its own
 			// control, so any subset can contribute. They always run in the order A, B, C, D. A
 			// missing required value in a later section is therefore found only after the earlier
 			// sections have already been processed.
-			if (chq.aftw(uau))
+			if (uau.Visible)
 			{
 				// The same uap value that chose the header can also put a fixed phrase at the
 				// start of this row. Section A reacts to one key only, while sections C and D also
 				// react to cd.zgr(276381).
 				if (uap.Text == cd.zgr(275187))
 				{
-					Global.SB[rowIndexA] = string.Concat(Global.SB[rowIndexA], ehc.ajss(), cd.zgr(275172));
+					Global.SB[rowIndexA] = string.Concat(Global.SB[rowIndexA], Global.Nova_Linha, cd.zgr(275172));
 				}
-				// Single-option appends all use the same form: the current row, ehc.ajss(), and
+				// Single-option appends all use the same form: the current row, Global.Nova_Linha, and
 				// one phrase. o.fvz, o.fvy and o.fvw open all four sections in this same order, so
 				// the phrases line up across rows.
 				if (ukp.Checked)
 				{
-					Global.SB[rowIndexA] = string.Concat(Global.SB[rowIndexA], ehc.ajss(), o.fvz);
+					Global.SB[rowIndexA] = string.Concat(Global.SB[rowIndexA], Global.Nova_Linha, o.fvz);
 				}
 				if (uko.Checked)
 				{
-					Global.SB[rowIndexA] = string.Concat(Global.SB[rowIndexA], ehc.ajss(), o.fvy);
+					Global.SB[rowIndexA] = string.Concat(Global.SB[rowIndexA], Global.Nova_Linha, o.fvy);
 				}
 				if (ukn.Checked)
 				{
-					Global.SB[rowIndexA] = string.Concat(Global.SB[rowIndexA], ehc.ajss(), o.fvw);
+					Global.SB[rowIndexA] = string.Concat(Global.SB[rowIndexA], Global.Nova_Linha, o.fvw);
 				}
 				// This option needs two values, ukl and ukj. They are checked in that order, each
 				// with its own warning, and the handler returns right after the first failure. For
@@ -178,15 +178,15 @@ namespace SharedResources
 					// middle key, the second value, and the closer cd.zgr(265295). The same three
 					// keys appear in the matching append in section B, so those phrases differ
 					// only by their values.
-					Global.SB[rowIndexA] = string.Concat(new string[] { Global.SB[rowIndexA], ehc.ajss(), cd.zgr(274582), ukl.Text, cd.zgr(274676), ukj.Text, cd.zgr(265295) });
+					Global.SB[rowIndexA] = string.Concat(new string[] { Global.SB[rowIndexA], Global.Nova_Linha, cd.zgr(274582), ukl.Text, cd.zgr(274676), ukj.Text, cd.zgr(265295) });
 				}
 				if (uki.Checked)
 				{
-					Global.SB[rowIndexA] = string.Concat(Global.SB[rowIndexA], ehc.ajss(), o.fvh);
+					Global.SB[rowIndexA] = string.Concat(Global.SB[rowIndexA], Global.Nova_Linha, o.fvh);
 				}
 				if (ukr.Checked)
 				{
-					Global.SB[rowIndexA] = string.Concat(Global.SB[rowIndexA], ehc.ajss(), o.fvx);
+					Global.SB[rowIndexA] = string.Concat(Global.SB[rowIndexA], Global.Nova_Linha, o.fvx);
 				}
 				// This option has one required value, ukt. A failed check returns before anything
 				// of this option is appended.
@@ -197,11 +197,11 @@ namespace SharedResources
 						MessageBox.Show(cd.zgr(265293), Global.Nome_Programa, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
 					}
-					Global.SB[rowIndexA] = string.Concat(new string[] { Global.SB[rowIndexA], ehc.ajss(), cd.zgr(265440), ukt.Text, cd.zgr(265295) });
+					Global.SB[rowIndexA] = string.Concat(new string[] { Global.SB[rowIndexA], Global.Nova_Linha, cd.zgr(265440), ukt.Text, cd.zgr(265295) });
 				}
 				if (ukw.Checked)
 				{
-					Global.SB[rowIndexA] = string.Concat(Global.SB[rowIndexA], ehc.ajss(), o.fvq);
+					Global.SB[rowIndexA] = string.Concat(Global.SB[rowIndexA], Global.Nova_Linha, o.fvq);
 				}
 				// Same one-value rule as above, for uks, with its own warning key and its own
 				// lead-in cd.zgr(265028). Section B uses that lead-in too.
@@ -212,21 +212,21 @@ namespace SharedResources
 						MessageBox.Show(cd.zgr(265411), Global.Nome_Programa, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
 					}
-					Global.SB[rowIndexA] = string.Concat(new string[] { Global.SB[rowIndexA], ehc.ajss(), cd.zgr(265028), uks.Text, cd.zgr(265295) });
+					Global.SB[rowIndexA] = string.Concat(new string[] { Global.SB[rowIndexA], Global.Nova_Linha, cd.zgr(265028), uks.Text, cd.zgr(265295) });
 				}
 				// The order of these single-option blocks fixes the order of their phrases in the
 				// row; reordering the blocks reorders the report text.
 				if (uku.Checked)
 				{
-					Global.SB[rowIndexA] = string.Concat(Global.SB[rowIndexA], ehc.ajss(), o.fvp);
+					Global.SB[rowIndexA] = string.Concat(Global.SB[rowIndexA], Global.Nova_Linha, o.fvp);
 				}
 				if (uhl.Checked)
 				{
-					Global.SB[rowIndexA] = string.Concat(Global.SB[rowIndexA], ehc.ajss(), o.fvo);
+					Global.SB[rowIndexA] = string.Concat(Global.SB[rowIndexA], Global.Nova_Linha, o.fvo);
 				}
 				if (uni.Checked)
 				{
-					Global.SB[rowIndexA] = string.Concat(Global.SB[rowIndexA], ehc.ajss(), o.fvl);
+					Global.SB[rowIndexA] = string.Concat(Global.SB[rowIndexA], Global.Nova_Linha, o.fvl);
 				}
 				// Each group keeps a count and an item string. Every passing guard adds the same
 				// step cg.zgv(2) to the count and joins its item key onto the items. With a
@@ -344,27 +344,27 @@ namespace SharedResources
 						// the count is two steps and cd.zgr(262241) leads instead.
 						if (countA1 == cg.zgv(2))
 						{
-							Global.SB[rowIndexA] = string.Concat(new string[] { Global.SB[rowIndexA], ehc.ajss(), cd.zgr(262149), Global.Lista_Formatada(itemsA1, countA1), cd.zgr(265295) });
+							Global.SB[rowIndexA] = string.Concat(new string[] { Global.SB[rowIndexA], Global.Nova_Linha, cd.zgr(262149), Global.Lista_Formatada(itemsA1, countA1), cd.zgr(265295) });
 						}
 						else
 						{
-							Global.SB[rowIndexA] = string.Concat(new string[] { Global.SB[rowIndexA], ehc.ajss(), cd.zgr(262241), Global.Lista_Formatada(itemsA1, countA1), cd.zgr(265295) });
+							Global.SB[rowIndexA] = string.Concat(new string[] { Global.SB[rowIndexA], Global.Nova_Linha, cd.zgr(262241), Global.Lista_Formatada(itemsA1, countA1), cd.zgr(265295) });
 						}
 					}
 					if (countA2 > cg.zgv(0))
 					{
 						if (countA2 == cg.zgv(2))
 						{
-							Global.SB[rowIndexA] = string.Concat(new string[] { Global.SB[rowIndexA], ehc.ajss(), cd.zgr(262326), Global.Lista_Formatada(itemsA2, countA2), cd.zgr(265295) });
+							Global.SB[rowIndexA] = string.Concat(new string[] { Global.SB[rowIndexA], Global.Nova_Linha, cd.zgr(262326), Global.Lista_Formatada(itemsA2, countA2), cd.zgr(265295) });
 						}
 						else
 						{
-							Global.SB[rowIndexA] = string.Concat(new string[] { Global.SB[rowIndexA], ehc.ajss(), cd.zgr(262338), Global.Lista_Formatada(itemsA2, countA2), cd.zgr(265295) });
+							Global.SB[rowIndexA] = string.Concat(new string[] { Global.SB[rowIndexA], Global.Nova_Linha, cd.zgr(262338), Global.Lista_Formatada(itemsA2, countA2), cd.zgr(265295) });
 						}
 					}
 					if (countA3 > cg.zgv(0))
 					{
-						Global.SB[rowIndexA] = string.Concat(new string[] { Global.SB[rowIndexA], ehc.ajss(), cd.zgr(270201), Global.Lista_Formatada(itemsA3, countA3), cd.zgr(265295) });
+						Global.SB[rowIndexA] = string.Concat(new string[] { Global.SB[rowIndexA], Global.Nova_Linha, cd.zgr(270201), Global.Lista_Formatada(itemsA3, countA3), cd.zgr(265295) });
 					}
 				}
 				// A4 has seven options. The first item key, cd.zgr(270151), appears only here; the
@@ -414,11 +414,11 @@ namespace SharedResources
 				{
 					if (countA4 == cg.zgv(2))
 					{
-						Global.SB[rowIndexA] = string.Concat(Global.SB[rowIndexA], ehc.ajss(), cd.zgr(270323), Global.Lista_Formatada(itemsA4, countA4));
+						Global.SB[rowIndexA] = string.Concat(Global.SB[rowIndexA], Global.Nova_Linha, cd.zgr(270323), Global.Lista_Formatada(itemsA4, countA4));
 					}
 					else
 					{
-						Global.SB[rowIndexA] = string.Concat(Global.SB[rowIndexA], ehc.ajss(), cd.zgr(269920), Global.Lista_Formatada(itemsA4, countA4));
+						Global.SB[rowIndexA] = string.Concat(Global.SB[rowIndexA], Global.Nova_Linha, cd.zgr(269920), Global.Lista_Formatada(itemsA4, countA4));
 					}
 					if (ujo.Checked)
 					{
@@ -505,22 +505,22 @@ namespace SharedResources
 					{
 						if (countA5 == cg.zgv(2))
 						{
-							Global.SB[rowIndexA] = string.Concat(new string[] { Global.SB[rowIndexA], ehc.ajss(), cd.zgr(268936), Global.Lista_Formatada(itemsA5, countA5), cd.zgr(268092) });
+							Global.SB[rowIndexA] = string.Concat(new string[] { Global.SB[rowIndexA], Global.Nova_Linha, cd.zgr(268936), Global.Lista_Formatada(itemsA5, countA5), cd.zgr(268092) });
 						}
 						else
 						{
-							Global.SB[rowIndexA] = string.Concat(new string[] { Global.SB[rowIndexA], ehc.ajss(), cd.zgr(268156), Global.Lista_Formatada(itemsA5, countA5), cd.zgr(268092) });
+							Global.SB[rowIndexA] = string.Concat(new string[] { Global.SB[rowIndexA], Global.Nova_Linha, cd.zgr(268156), Global.Lista_Formatada(itemsA5, countA5), cd.zgr(268092) });
 						}
 					}
 					if (countA6 > cg.zgv(0) && countA5 == 0)
 					{
 						if (countA6 == cg.zgv(2))
 						{
-							Global.SB[rowIndexA] = string.Concat(new string[] { Global.SB[rowIndexA], ehc.ajss(), cd.zgr(268936), Global.Lista_Formatada(itemsA6, countA6), cd.zgr(268179) });
+							Global.SB[rowIndexA] = string.Concat(new string[] { Global.SB[rowIndexA], Global.Nova_Linha, cd.zgr(268936), Global.Lista_Formatada(itemsA6, countA6), cd.zgr(268179) });
 						}
 						else
 						{
-							Global.SB[rowIndexA] = string.Concat(new string[] { Global.SB[rowIndexA], ehc.ajss(), cd.zgr(268156), Global.Lista_Formatada(itemsA6, countA6), cd.zgr(268179) });
+							Global.SB[rowIndexA] = string.Concat(new string[] { Global.SB[rowIndexA], Global.Nova_Linha, cd.zgr(268156), Global.Lista_Formatada(itemsA6, countA6), cd.zgr(268179) });
 						}
 					}
 					// Worked case: A5 has two picks and A6 has one. countA5 is two steps, so
@@ -530,11 +530,11 @@ namespace SharedResources
 					{
 						if (countA5 == cg.zgv(2))
 						{
-							Global.SB[rowIndexA] = string.Concat(new string[] { Global.SB[rowIndexA], ehc.ajss(), cd.zgr(268936), Global.Lista_Formatada(itemsA5, countA5), cd.zgr(267816) });
+							Global.SB[rowIndexA] = string.Concat(new string[] { Global.SB[rowIndexA], Global.Nova_Linha, cd.zgr(268936), Global.Lista_Formatada(itemsA5, countA5), cd.zgr(267816) });
 						}
 						else
 						{
-							Global.SB[rowIndexA] = string.Concat(new string[] { Global.SB[rowIndexA], ehc.ajss(), cd.zgr(267866), Global.Lista_Formatada(itemsA5, countA5), cd.zgr(267816) });
+							Global.SB[rowIndexA] = string.Concat(new string[] { Global.SB[rowIndexA], Global.Nova_Linha, cd.zgr(267866), Global.Lista_Formatada(itemsA5, countA5), cd.zgr(267816) });
 						}
 						if (countA6 == cg.zgv(2))
 						{
@@ -553,7 +553,7 @@ namespace SharedResources
 				// where it falls in the row.
 				if (uht.Checked)
 				{
-					Global.SB[rowIndexA] = string.Concat(Global.SB[rowIndexA], ehc.ajss(), o.fvr);
+					Global.SB[rowIndexA] = string.Concat(Global.SB[rowIndexA], Global.Nova_Linha, o.fvr);
 				}
 				// A7 has seven options whose item keys occur nowhere else in section A. Its
 				// singular lead-in, cd.zgr(290277), is shared with B7; the plural one is its own.
@@ -600,11 +600,11 @@ namespace SharedResources
 				{
 					if (countA7 == cg.zgv(2))
 					{
-						Global.SB[rowIndexA] = string.Concat(Global.SB[rowIndexA], ehc.ajss(), cd.zgr(290277), Global.Lista_Formatada(itemsA7, countA7));
+						Global.SB[rowIndexA] = string.Concat(Global.SB[rowIndexA], Global.Nova_Linha, cd.zgr(290277), Global.Lista_Formatada(itemsA7, countA7));
 					}
 					else
 					{
-						Global.SB[rowIndexA] = string.Concat(Global.SB[rowIndexA], ehc.ajss(), cd.zgr(289830), Global.Lista_Formatada(itemsA7, countA7));
+						Global.SB[rowIndexA] = string.Concat(Global.SB[rowIndexA], Global.Nova_Linha, cd.zgr(289830), Global.Lista_Formatada(itemsA7, countA7));
 					}
 					Global.SB[rowIndexA] = string.Concat(Global.SB[rowIndexA], cd.zgr(265295));
 				}
@@ -681,22 +681,22 @@ namespace SharedResources
 					{
 						if (countA8 == cg.zgv(2))
 						{
-							Global.SB[rowIndexA] = string.Concat(new string[] { Global.SB[rowIndexA], ehc.ajss(), cd.zgr(290007), Global.Lista_Formatada(itemsA8, countA8), cd.zgr(268092) });
+							Global.SB[rowIndexA] = string.Concat(new string[] { Global.SB[rowIndexA], Global.Nova_Linha, cd.zgr(290007), Global.Lista_Formatada(itemsA8, countA8), cd.zgr(268092) });
 						}
 						else
 						{
-							Global.SB[rowIndexA] = string.Concat(new string[] { Global.SB[rowIndexA], ehc.ajss(), cd.zgr(289559), Global.Lista_Formatada(itemsA8, countA8), cd.zgr(268092) });
+							Global.SB[rowIndexA] = string.Concat(new string[] { Global.SB[rowIndexA], Global.Nova_Linha, cd.zgr(289559), Global.Lista_Formatada(itemsA8, countA8), cd.zgr(268092) });
 						}
 					}
 					if (countA9 > cg.zgv(0) && countA8 == 0)
 					{
 						if (countA9 == cg.zgv(2))
 						{
-							Global.SB[rowIndexA] = string.Concat(new string[] { Global.SB[rowIndexA], ehc.ajss(), cd.zgr(290007), Global.Lista_Formatada(itemsA9, countA9), cd.zgr(268179) });
+							Global.SB[rowIndexA] = string.Concat(new string[] { Global.SB[rowIndexA], Global.Nova_Linha, cd.zgr(290007), Global.Lista_Formatada(itemsA9, countA9), cd.zgr(268179) });
 						}
 						else
 						{
-							Global.SB[rowIndexA] = string.Concat(new string[] { Global.SB[rowIndexA], ehc.ajss(), cd.zgr(289559), Global.Lista_Formatada(itemsA9, countA9), cd.zgr(268179) });
+							Global.SB[rowIndexA] = string.Concat(new string[] { Global.SB[rowIndexA], Global.Nova_Linha, cd.zgr(289559), Global.Lista_Formatada(itemsA9, countA9), cd.zgr(268179) });
 						}
 					}
 					if (countA8 > cg.zgv(0) && countA9 > cg.zgv(0))
@@ -705,11 +705,11 @@ namespace SharedResources
 						// The A9 part below also picks its lead-in by count.
 						if (countA8 == cg.zgv(2))
 						{
-							Global.SB[rowIndexA] = string.Concat(new string[] { Global.SB[rowIndexA], ehc.ajss(), cd.zgr(290007), Global.Lista_Formatada(itemsA8, countA8), cd.zgr(289668) });
+							Global.SB[rowIndexA] = string.Concat(new string[] { Global.SB[rowIndexA], Global.Nova_Linha, cd.zgr(290007), Global.Lista_Formatada(itemsA8, countA8), cd.zgr(289668) });
 						}
 						else
 						{
-							Global.SB[rowIndexA] = string.Concat(new string[] { Global.SB[rowIndexA], ehc.ajss(), cd.zgr(289559), Global.Lista_Formatada(itemsA8, countA8), cd.zgr(289668) });
+							Global.SB[rowIndexA] = string.Concat(new string[] { Global.SB[rowIndexA], Global.Nova_Linha, cd.zgr(289559), Global.Lista_Formatada(itemsA8, countA8), cd.zgr(289668) });
 						}
 						if (countA9 == cg.zgv(2))
 						{
@@ -725,25 +725,25 @@ namespace SharedResources
 			}
 			// Section B has the same overall layout as section A. It uses different control
 			// fields, a twelve-item key set, and a few phrases found only in this section.
-			if (chq.aftw(uaq))
+			if (uaq.Visible)
 			{
 				// The opening phrase for this row uses its own key, cd.zgr(289078), in response to
 				// the same uap value that adds the opening phrase in section A.
 				if (uap.Text == cd.zgr(275187))
 				{
-					Global.SB[rowIndexB] = string.Concat(Global.SB[rowIndexB], ehc.ajss(), cd.zgr(289078));
+					Global.SB[rowIndexB] = string.Concat(Global.SB[rowIndexB], Global.Nova_Linha, cd.zgr(289078));
 				}
 				if (unh.Checked)
 				{
-					Global.SB[rowIndexB] = string.Concat(Global.SB[rowIndexB], ehc.ajss(), o.fvz);
+					Global.SB[rowIndexB] = string.Concat(Global.SB[rowIndexB], Global.Nova_Linha, o.fvz);
 				}
 				if (ung.Checked)
 				{
-					Global.SB[rowIndexB] = string.Concat(Global.SB[rowIndexB], ehc.ajss(), o.fvy);
+					Global.SB[rowIndexB] = string.Concat(Global.SB[rowIndexB], Global.Nova_Linha, o.fvy);
 				}
 				if (unf.Checked)
 				{
-					Global.SB[rowIndexB] = string.Concat(Global.SB[rowIndexB], ehc.ajss(), o.fvw);
+					Global.SB[rowIndexB] = string.Concat(Global.SB[rowIndexB], Global.Nova_Linha, o.fvw);
 				}
 				// Two required values, und then unb, are checked in that order, as in section A's
 				// matching rule. The append uses the same lead-in, middle and closer keys.
@@ -759,7 +759,7 @@ namespace SharedResources
 						MessageBox.Show(cd.zgr(288527), Global.Nome_Programa, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
 					}
-					Global.SB[rowIndexB] = string.Concat(new string[] { Global.SB[rowIndexB], ehc.ajss(), cd.zgr(274582), und.Text, cd.zgr(274676), unb.Text, cd.zgr(265295) });
+					Global.SB[rowIndexB] = string.Concat(new string[] { Global.SB[rowIndexB], Global.Nova_Linha, cd.zgr(274582), und.Text, cd.zgr(274676), unb.Text, cd.zgr(265295) });
 				}
 				// umz must have a value before anything is appended. The append then places the
 				// values of umz and umx between the keys cd.zgr(287934), cd.zgr(287974) and
@@ -771,7 +771,7 @@ namespace SharedResources
 						MessageBox.Show(cd.zgr(288730), Global.Nome_Programa, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
 					}
-					Global.SB[rowIndexB] = string.Concat(new string[] { Global.SB[rowIndexB], ehc.ajss(), cd.zgr(287934), umz.Text, cd.zgr(287974), umx.Text, cd.zgr(287943) });
+					Global.SB[rowIndexB] = string.Concat(new string[] { Global.SB[rowIndexB], Global.Nova_Linha, cd.zgr(287934), umz.Text, cd.zgr(287974), umx.Text, cd.zgr(287943) });
 				}
 				// umu is required; it is wrapped by cd.zgr(287521) and cd.zgr(287517). Section C
 				// uses the same lead-in with a different closer.
@@ -782,15 +782,15 @@ namespace SharedResources
 						MessageBox.Show(cd.zgr(288730), Global.Nome_Programa, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
 					}
-					Global.SB[rowIndexB] = string.Concat(new string[] { Global.SB[rowIndexB], ehc.ajss(), cd.zgr(287521), umu.Text, cd.zgr(287517) });
+					Global.SB[rowIndexB] = string.Concat(new string[] { Global.SB[rowIndexB], Global.Nova_Linha, cd.zgr(287521), umu.Text, cd.zgr(287517) });
 				}
 				if (umt.Checked)
 				{
-					Global.SB[rowIndexB] = string.Concat(Global.SB[rowIndexB], ehc.ajss(), o.fvi);
+					Global.SB[rowIndexB] = string.Concat(Global.SB[rowIndexB], Global.Nova_Linha, o.fvi);
 				}
 				if (uml.Checked)
 				{
-					Global.SB[rowIndexB] = string.Concat(Global.SB[rowIndexB], ehc.ajss(), o.fvx);
+					Global.SB[rowIndexB] = string.Concat(Global.SB[rowIndexB], Global.Nova_Linha, o.fvx);
 				}
 				if (umr.Checked)
 				{
@@ -799,11 +799,11 @@ namespace SharedResources
 						MessageBox.Show(cd.zgr(287647), Global.Nome_Programa, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
 					}
-					Global.SB[rowIndexB] = string.Concat(new string[] { Global.SB[rowIndexB], ehc.ajss(), cd.zgr(265440), umn.Text, cd.zgr(265295) });
+					Global.SB[rowIndexB] = string.Concat(new string[] { Global.SB[rowIndexB], Global.Nova_Linha, cd.zgr(265440), umn.Text, cd.zgr(265295) });
 				}
 				if (umq.Checked)
 				{
-					Global.SB[rowIndexB] = string.Concat(Global.SB[rowIndexB], ehc.ajss(), o.fvq);
+					Global.SB[rowIndexB] = string.Concat(Global.SB[rowIndexB], Global.Nova_Linha, o.fvq);
 				}
 				if (ump.Checked)
 				{
@@ -812,19 +812,19 @@ namespace SharedResources
 						MessageBox.Show(cd.zgr(287003), Global.Nome_Programa, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
 					}
-					Global.SB[rowIndexB] = string.Concat(new string[] { Global.SB[rowIndexB], ehc.ajss(), cd.zgr(265028), umm.Text, cd.zgr(265295) });
+					Global.SB[rowIndexB] = string.Concat(new string[] { Global.SB[rowIndexB], Global.Nova_Linha, cd.zgr(265028), umm.Text, cd.zgr(265295) });
 				}
 				if (umo.Checked)
 				{
-					Global.SB[rowIndexB] = string.Concat(Global.SB[rowIndexB], ehc.ajss(), o.fvp);
+					Global.SB[rowIndexB] = string.Concat(Global.SB[rowIndexB], Global.Nova_Linha, o.fvp);
 				}
 				if (ucy.Checked)
 				{
-					Global.SB[rowIndexB] = string.Concat(Global.SB[rowIndexB], ehc.ajss(), o.fvn);
+					Global.SB[rowIndexB] = string.Concat(Global.SB[rowIndexB], Global.Nova_Linha, o.fvn);
 				}
 				if (umk.Checked)
 				{
-					Global.SB[rowIndexB] = string.Concat(Global.SB[rowIndexB], ehc.ajss(), o.fvk);
+					Global.SB[rowIndexB] = string.Concat(Global.SB[rowIndexB], Global.Nova_Linha, o.fvk);
 				}
 				// B1 to B6 and B8 all use the same twelve item keys in the same order, so one
 				// reordering here would have to be repeated in every one of these groups to keep
@@ -1023,27 +1023,27 @@ namespace SharedResources
 					{
 						if (countB1 == cg.zgv(2))
 						{
-							Global.SB[rowIndexB] = string.Concat(new string[] { Global.SB[rowIndexB], ehc.ajss(), cd.zgr(262149), Global.Lista_Formatada(itemsB1, countB1), cd.zgr(265295) });
+							Global.SB[rowIndexB] = string.Concat(new string[] { Global.SB[rowIndexB], Global.Nova_Linha, cd.zgr(262149), Global.Lista_Formatada(itemsB1, countB1), cd.zgr(265295) });
 						}
 						else
 						{
-							Global.SB[rowIndexB] = string.Concat(new string[] { Global.SB[rowIndexB], ehc.ajss(), cd.zgr(262241), Global.Lista_Formatada(itemsB1, countB1), cd.zgr(265295) });
+							Global.SB[rowIndexB] = string.Concat(new string[] { Global.SB[rowIndexB], Global.Nova_Linha, cd.zgr(262241), Global.Lista_Formatada(itemsB1, countB1), cd.zgr(265295) });
 						}
 					}
 					if (countB2 > cg.zgv(0))
 					{
 						if (countB2 == cg.zgv(2))
 						{
-							Global.SB[rowIndexB] = string.Concat(new string[] { Global.SB[rowIndexB], ehc.ajss(), cd.zgr(262326), Global.Lista_Formatada(itemsB2, countB2), cd.zgr(265295) });
+							Global.SB[rowIndexB] = string.Concat(new string[] { Global.SB[rowIndexB], Global.Nova_Linha, cd.zgr(262326), Global.Lista_Formatada(itemsB2, countB2), cd.zgr(265295) });
 						}
 						else
 						{
-							Global.SB[rowIndexB] = string.Concat(new string[] { Global.SB[rowIndexB], ehc.ajss(), cd.zgr(262338), Global.Lista_Formatada(itemsB2, countB2), cd.zgr(265295) });
+							Global.SB[rowIndexB] = string.Concat(new string[] { Global.SB[rowIndexB], Global.Nova_Linha, cd.zgr(262338), Global.Lista_Formatada(itemsB2, countB2), cd.zgr(265295) });
 						}
 					}
 					if (countB3 > cg.zgv(0))
 					{
-						Global.SB[rowIndexB] = string.Concat(new string[] { Global.SB[rowIndexB], ehc.ajss(), cd.zgr(270201), Global.Lista_Formatada(itemsB3, countB3), cd.zgr(265295) });
+						Global.SB[rowIndexB] = string.Concat(new string[] { Global.SB[rowIndexB], Global.Nova_Linha, cd.zgr(270201), Global.Lista_Formatada(itemsB3, countB3), cd.zgr(265295) });
 					}
 				}
 				// B4 mirrors A4 but without A4's extra first item. Its suffix options are ufk and
@@ -1114,11 +1114,11 @@ namespace SharedResources
 				{
 					if (countB4 == cg.zgv(2))
 					{
-						Global.SB[rowIndexB] = string.Concat(Global.SB[rowIndexB], ehc.ajss(), cd.zgr(270323), Global.Lista_Formatada(itemsB4, countB4));
+						Global.SB[rowIndexB] = string.Concat(Global.SB[rowIndexB], Global.Nova_Linha, cd.zgr(270323), Global.Lista_Formatada(itemsB4, countB4));
 					}
 					else
 					{
-						Global.SB[rowIndexB] = string.Concat(Global.SB[rowIndexB], ehc.ajss(), cd.zgr(269920), Global.Lista_Formatada(itemsB4, countB4));
+						Global.SB[rowIndexB] = string.Concat(Global.SB[rowIndexB], Global.Nova_Linha, cd.zgr(269920), Global.Lista_Formatada(itemsB4, countB4));
 					}
 					if (ufk.Checked)
 					{
@@ -1262,33 +1262,33 @@ namespace SharedResources
 					{
 						if (countB5 == cg.zgv(2))
 						{
-							Global.SB[rowIndexB] = string.Concat(new string[] { Global.SB[rowIndexB], ehc.ajss(), cd.zgr(268936), Global.Lista_Formatada(itemsB5, countB5), cd.zgr(268092) });
+							Global.SB[rowIndexB] = string.Concat(new string[] { Global.SB[rowIndexB], Global.Nova_Linha, cd.zgr(268936), Global.Lista_Formatada(itemsB5, countB5), cd.zgr(268092) });
 						}
 						else
 						{
-							Global.SB[rowIndexB] = string.Concat(new string[] { Global.SB[rowIndexB], ehc.ajss(), cd.zgr(268156), Global.Lista_Formatada(itemsB5, countB5), cd.zgr(268092) });
+							Global.SB[rowIndexB] = string.Concat(new string[] { Global.SB[rowIndexB], Global.Nova_Linha, cd.zgr(268156), Global.Lista_Formatada(itemsB5, countB5), cd.zgr(268092) });
 						}
 					}
 					if (countB6 > cg.zgv(0) && countB5 == 0)
 					{
 						if (countB6 == cg.zgv(2))
 						{
-							Global.SB[rowIndexB] = string.Concat(new string[] { Global.SB[rowIndexB], ehc.ajss(), cd.zgr(268936), Global.Lista_Formatada(itemsB6, countB6), cd.zgr(268179) });
+							Global.SB[rowIndexB] = string.Concat(new string[] { Global.SB[rowIndexB], Global.Nova_Linha, cd.zgr(268936), Global.Lista_Formatada(itemsB6, countB6), cd.zgr(268179) });
 						}
 						else
 						{
-							Global.SB[rowIndexB] = string.Concat(new string[] { Global.SB[rowIndexB], ehc.ajss(), cd.zgr(268156), Global.Lista_Formatada(itemsB6, countB6), cd.zgr(268179) });
+							Global.SB[rowIndexB] = string.Concat(new string[] { Global.SB[rowIndexB], Global.Nova_Linha, cd.zgr(268156), Global.Lista_Formatada(itemsB6, countB6), cd.zgr(268179) });
 						}
 					}
 					if (countB5 > cg.zgv(0) && countB6 > cg.zgv(0))
 					{
 						if (countB5 == cg.zgv(2))
 						{
-							Global.SB[rowIndexB] = string.Concat(new string[] { Global.SB[rowIndexB], ehc.ajss(), cd.zgr(268936), Global.Lista_Formatada(itemsB5, countB5), cd.zgr(267816) });
+							Global.SB[rowIndexB] = string.Concat(new string[] { Global.SB[rowIndexB], Global.Nova_Linha, cd.zgr(268936), Global.Lista_Formatada(itemsB5, countB5), cd.zgr(267816) });
 						}
 						else
 						{
-							Global.SB[rowIndexB] = string.Concat(new string[] { Global.SB[rowIndexB], ehc.ajss(), cd.zgr(267866), Global.Lista_Formatada(itemsB5, countB5), cd.zgr(267816) });
+							Global.SB[rowIndexB] = string.Concat(new string[] { Global.SB[rowIndexB], Global.Nova_Linha, cd.zgr(267866), Global.Lista_Formatada(itemsB5, countB5), cd.zgr(267816) });
 						}
 						if (countB6 == cg.zgv(2))
 						{
@@ -1305,7 +1305,7 @@ namespace SharedResources
 				// group counts are.
 				if (ucx.Checked)
 				{
-					Global.SB[rowIndexB] = string.Concat(Global.SB[rowIndexB], ehc.ajss(), o.fvs);
+					Global.SB[rowIndexB] = string.Concat(Global.SB[rowIndexB], Global.Nova_Linha, o.fvs);
 				}
 				// B7 has twelve options with keys of its own. The last key, cd.zgr(279954),
 				// reappears as the first item of C10.
@@ -1377,11 +1377,11 @@ namespace SharedResources
 				{
 					if (countB7 == cg.zgv(2))
 					{
-						Global.SB[rowIndexB] = string.Concat(Global.SB[rowIndexB], ehc.ajss(), cd.zgr(290277), Global.Lista_Formatada(itemsB7, countB7));
+						Global.SB[rowIndexB] = string.Concat(Global.SB[rowIndexB], Global.Nova_Linha, cd.zgr(290277), Global.Lista_Formatada(itemsB7, countB7));
 					}
 					else
 					{
-						Global.SB[rowIndexB] = string.Concat(Global.SB[rowIndexB], ehc.ajss(), cd.zgr(280028), Global.Lista_Formatada(itemsB7, countB7));
+						Global.SB[rowIndexB] = string.Concat(Global.SB[rowIndexB], Global.Nova_Linha, cd.zgr(280028), Global.Lista_Formatada(itemsB7, countB7));
 					}
 					Global.SB[rowIndexB] = string.Concat(Global.SB[rowIndexB], cd.zgr(265295));
 				}
@@ -1389,7 +1389,7 @@ namespace SharedResources
 				// cd.zgr(279297) and cd.zgr(279444), and no suffix options.
 				if (ugr.Checked)
 				{
-					Global.SB[rowIndexB] = string.Concat(Global.SB[rowIndexB], ehc.ajss(), o.fvg);
+					Global.SB[rowIndexB] = string.Concat(Global.SB[rowIndexB], Global.Nova_Linha, o.fvg);
 				}
 				int countB8 = cg.zgv(0);
 				string itemsB8 = string.Empty;
@@ -1457,11 +1457,11 @@ namespace SharedResources
 				{
 					if (countB8 == cg.zgv(2))
 					{
-						Global.SB[rowIndexB] = string.Concat(Global.SB[rowIndexB], ehc.ajss(), cd.zgr(279297), Global.Lista_Formatada(itemsB8, countB8));
+						Global.SB[rowIndexB] = string.Concat(Global.SB[rowIndexB], Global.Nova_Linha, cd.zgr(279297), Global.Lista_Formatada(itemsB8, countB8));
 					}
 					else
 					{
-						Global.SB[rowIndexB] = string.Concat(Global.SB[rowIndexB], ehc.ajss(), cd.zgr(279444), Global.Lista_Formatada(itemsB8, countB8));
+						Global.SB[rowIndexB] = string.Concat(Global.SB[rowIndexB], Global.Nova_Linha, cd.zgr(279444), Global.Lista_Formatada(itemsB8, countB8));
 					}
 					Global.SB[rowIndexB] = string.Concat(Global.SB[rowIndexB], cd.zgr(265295));
 				}
@@ -1469,23 +1469,23 @@ namespace SharedResources
 			// Section C's opening phrase responds to either of two uap values, one of which is
 			// also a header key. So a single choice can set both the header and this opening
 			// phrase.
-			if (chq.aftw(uas))
+			if (uas.Visible)
 			{
 				if ((uap.Text == cd.zgr(275187)) || (uap.Text == cd.zgr(276381)))
 				{
-					Global.SB[rowIndexC] = string.Concat(Global.SB[rowIndexC], ehc.ajss(), cd.zgr(279088));
+					Global.SB[rowIndexC] = string.Concat(Global.SB[rowIndexC], Global.Nova_Linha, cd.zgr(279088));
 				}
 				if (umi.Checked)
 				{
-					Global.SB[rowIndexC] = string.Concat(Global.SB[rowIndexC], ehc.ajss(), o.fvz);
+					Global.SB[rowIndexC] = string.Concat(Global.SB[rowIndexC], Global.Nova_Linha, o.fvz);
 				}
 				if (umh.Checked)
 				{
-					Global.SB[rowIndexC] = string.Concat(Global.SB[rowIndexC], ehc.ajss(), o.fvy);
+					Global.SB[rowIndexC] = string.Concat(Global.SB[rowIndexC], Global.Nova_Linha, o.fvy);
 				}
 				if (umg.Checked)
 				{
-					Global.SB[rowIndexC] = string.Concat(Global.SB[rowIndexC], ehc.ajss(), o.fvw);
+					Global.SB[rowIndexC] = string.Concat(Global.SB[rowIndexC], Global.Nova_Linha, o.fvw);
 				}
 				// ume must have a value before anything is appended. The append uses the same keys
 				// as section A's two-value phrase and places the values of ume and umc.
@@ -1496,7 +1496,7 @@ namespace SharedResources
 						MessageBox.Show(cd.zgr(284790), Global.Nome_Programa, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
 					}
-					Global.SB[rowIndexC] = string.Concat(new string[] { Global.SB[rowIndexC], ehc.ajss(), cd.zgr(274582), ume.Text, cd.zgr(274676), umc.Text, cd.zgr(265295) });
+					Global.SB[rowIndexC] = string.Concat(new string[] { Global.SB[rowIndexC], Global.Nova_Linha, cd.zgr(274582), ume.Text, cd.zgr(274676), umc.Text, cd.zgr(265295) });
 				}
 				// ulz is required; the phrase keys match section B's una phrase. The next check
 				// reuses the same warning key cd.zgr(284559).
@@ -1507,7 +1507,7 @@ namespace SharedResources
 						MessageBox.Show(cd.zgr(284559), Global.Nome_Programa, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
 					}
-					Global.SB[rowIndexC] = string.Concat(new string[] { Global.SB[rowIndexC], ehc.ajss(), cd.zgr(287934), ulz.Text, cd.zgr(287974), ulx.Text, cd.zgr(287943) });
+					Global.SB[rowIndexC] = string.Concat(new string[] { Global.SB[rowIndexC], Global.Nova_Linha, cd.zgr(287934), ulz.Text, cd.zgr(287974), ulx.Text, cd.zgr(287943) });
 				}
 				// Same lead-in as section B's umv phrase, but closed with cd.zgr(284293) instead
 				// of cd.zgr(287517).
@@ -1518,15 +1518,15 @@ namespace SharedResources
 						MessageBox.Show(cd.zgr(284559), Global.Nome_Programa, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
 					}
-					Global.SB[rowIndexC] = string.Concat(new string[] { Global.SB[rowIndexC], ehc.ajss(), cd.zgr(287521), ulu.Text, cd.zgr(284293) });
+					Global.SB[rowIndexC] = string.Concat(new string[] { Global.SB[rowIndexC], Global.Nova_Linha, cd.zgr(287521), ulu.Text, cd.zgr(284293) });
 				}
 				if (umb.Checked)
 				{
-					Global.SB[rowIndexC] = string.Concat(Global.SB[rowIndexC], ehc.ajss(), o.fvv);
+					Global.SB[rowIndexC] = string.Concat(Global.SB[rowIndexC], Global.Nova_Linha, o.fvv);
 				}
 				if (ulm.Checked)
 				{
-					Global.SB[rowIndexC] = string.Concat(Global.SB[rowIndexC], ehc.ajss(), o.fvx);
+					Global.SB[rowIndexC] = string.Concat(Global.SB[rowIndexC], Global.Nova_Linha, o.fvx);
 				}
 				if (uls.Checked)
 				{
@@ -1535,11 +1535,11 @@ namespace SharedResources
 						MessageBox.Show(cd.zgr(284380), Global.Nome_Programa, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
 					}
-					Global.SB[rowIndexC] = string.Concat(new string[] { Global.SB[rowIndexC], ehc.ajss(), cd.zgr(265440), ulo.Text, cd.zgr(265295) });
+					Global.SB[rowIndexC] = string.Concat(new string[] { Global.SB[rowIndexC], Global.Nova_Linha, cd.zgr(265440), ulo.Text, cd.zgr(265295) });
 				}
 				if (ulr.Checked)
 				{
-					Global.SB[rowIndexC] = string.Concat(Global.SB[rowIndexC], ehc.ajss(), o.fvq);
+					Global.SB[rowIndexC] = string.Concat(Global.SB[rowIndexC], Global.Nova_Linha, o.fvq);
 				}
 				if (ulq.Checked)
 				{
@@ -1548,15 +1548,15 @@ namespace SharedResources
 						MessageBox.Show(cd.zgr(284088), Global.Nome_Programa, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
 					}
-					Global.SB[rowIndexC] = string.Concat(new string[] { Global.SB[rowIndexC], ehc.ajss(), cd.zgr(265028), uln.Text, cd.zgr(265295) });
+					Global.SB[rowIndexC] = string.Concat(new string[] { Global.SB[rowIndexC], Global.Nova_Linha, cd.zgr(265028), uln.Text, cd.zgr(265295) });
 				}
 				if (ulp.Checked)
 				{
-					Global.SB[rowIndexC] = string.Concat(Global.SB[rowIndexC], ehc.ajss(), o.fvp);
+					Global.SB[rowIndexC] = string.Concat(Global.SB[rowIndexC], Global.Nova_Linha, o.fvp);
 				}
 				if (ufl.Checked)
 				{
-					Global.SB[rowIndexC] = string.Concat(Global.SB[rowIndexC], ehc.ajss(), o.fvm);
+					Global.SB[rowIndexC] = string.Concat(Global.SB[rowIndexC], Global.Nova_Linha, o.fvm);
 				}
 				// This required-value phrase is found only in section C. uih must have a value,
 				// and it is placed after cd.zgr(283863).
@@ -1567,11 +1567,11 @@ namespace SharedResources
 						MessageBox.Show(cd.zgr(283749), Global.Nome_Programa, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
 					}
-					Global.SB[rowIndexC] = string.Concat(new string[] { Global.SB[rowIndexC], ehc.ajss(), cd.zgr(283863), uih.Text, cd.zgr(265295) });
+					Global.SB[rowIndexC] = string.Concat(new string[] { Global.SB[rowIndexC], Global.Nova_Linha, cd.zgr(283863), uih.Text, cd.zgr(265295) });
 				}
 				if (unj.Checked)
 				{
-					Global.SB[rowIndexC] = string.Concat(Global.SB[rowIndexC], ehc.ajss(), o.fvj);
+					Global.SB[rowIndexC] = string.Concat(Global.SB[rowIndexC], Global.Nova_Linha, o.fvj);
 				}
 				// C1 to C8 share five item keys in the same order, so these lists can never hold
 				// more than five items each.
@@ -1662,27 +1662,27 @@ namespace SharedResources
 					{
 						if (countC1 == cg.zgv(2))
 						{
-							Global.SB[rowIndexC] = string.Concat(new string[] { Global.SB[rowIndexC], ehc.ajss(), cd.zgr(262149), Global.Lista_Formatada(itemsC1, countC1), cd.zgr(265295) });
+							Global.SB[rowIndexC] = string.Concat(new string[] { Global.SB[rowIndexC], Global.Nova_Linha, cd.zgr(262149), Global.Lista_Formatada(itemsC1, countC1), cd.zgr(265295) });
 						}
 						else
 						{
-							Global.SB[rowIndexC] = string.Concat(new string[] { Global.SB[rowIndexC], ehc.ajss(), cd.zgr(262241), Global.Lista_Formatada(itemsC1, countC1), cd.zgr(265295) });
+							Global.SB[rowIndexC] = string.Concat(new string[] { Global.SB[rowIndexC], Global.Nova_Linha, cd.zgr(262241), Global.Lista_Formatada(itemsC1, countC1), cd.zgr(265295) });
 						}
 					}
 					if (countC2 > cg.zgv(0))
 					{
 						if (countC2 == cg.zgv(2))
 						{
-							Global.SB[rowIndexC] = string.Concat(new string[] { Global.SB[rowIndexC], ehc.ajss(), cd.zgr(262326), Global.Lista_Formatada(itemsC2, countC2), cd.zgr(265295) });
+							Global.SB[rowIndexC] = string.Concat(new string[] { Global.SB[rowIndexC], Global.Nova_Linha, cd.zgr(262326), Global.Lista_Formatada(itemsC2, countC2), cd.zgr(265295) });
 						}
 						else
 						{
-							Global.SB[rowIndexC] = string.Concat(new string[] { Global.SB[rowIndexC], ehc.ajss(), cd.zgr(262338), Global.Lista_Formatada(itemsC2, countC2), cd.zgr(265295) });
+							Global.SB[rowIndexC] = string.Concat(new string[] { Global.SB[rowIndexC], Global.Nova_Linha, cd.zgr(262338), Global.Lista_Formatada(itemsC2, countC2), cd.zgr(265295) });
 						}
 					}
 					if (countC3 > cg.zgv(0))
 					{
-						Global.SB[rowIndexC] = string.Concat(new string[] { Global.SB[rowIndexC], ehc.ajss(), cd.zgr(270201), Global.Lista_Formatada(itemsC3, countC3), cd.zgr(265295) });
+						Global.SB[rowIndexC] = string.Concat(new string[] { Global.SB[rowIndexC], Global.Nova_Linha, cd.zgr(270201), Global.Lista_Formatada(itemsC3, countC3), cd.zgr(265295) });
 					}
 				}
 				int countC4 = cg.zgv(0);
@@ -1718,11 +1718,11 @@ namespace SharedResources
 				{
 					if (countC4 == cg.zgv(2))
 					{
-						Global.SB[rowIndexC] = string.Concat(Global.SB[rowIndexC], ehc.ajss(), cd.zgr(270323), Global.Lista_Formatada(itemsC4, countC4));
+						Global.SB[rowIndexC] = string.Concat(Global.SB[rowIndexC], Global.Nova_Linha, cd.zgr(270323), Global.Lista_Formatada(itemsC4, countC4));
 					}
 					else
 					{
-						Global.SB[rowIndexC] = string.Concat(Global.SB[rowIndexC], ehc.ajss(), cd.zgr(306496), Global.Lista_Formatada(itemsC4, countC4));
+						Global.SB[rowIndexC] = string.Concat(Global.SB[rowIndexC], Global.Nova_Linha, cd.zgr(306496), Global.Lista_Formatada(itemsC4, countC4));
 					}
 					if (ugd.Checked)
 					{
@@ -1794,33 +1794,33 @@ namespace SharedResources
 					{
 						if (countC5 == cg.zgv(2))
 						{
-							Global.SB[rowIndexC] = string.Concat(new string[] { Global.SB[rowIndexC], ehc.ajss(), cd.zgr(268936), Global.Lista_Formatada(itemsC5, countC5), cd.zgr(268092) });
+							Global.SB[rowIndexC] = string.Concat(new string[] { Global.SB[rowIndexC], Global.Nova_Linha, cd.zgr(268936), Global.Lista_Formatada(itemsC5, countC5), cd.zgr(268092) });
 						}
 						else
 						{
-							Global.SB[rowIndexC] = string.Concat(new string[] { Global.SB[rowIndexC], ehc.ajss(), cd.zgr(268156), Global.Lista_Formatada(itemsC5, countC5), cd.zgr(268092) });
+							Global.SB[rowIndexC] = string.Concat(new string[] { Global.SB[rowIndexC], Global.Nova_Linha, cd.zgr(268156), Global.Lista_Formatada(itemsC5, countC5), cd.zgr(268092) });
 						}
 					}
 					if (countC6 > cg.zgv(0) && countC5 == 0)
 					{
 						if (countC6 == cg.zgv(2))
 						{
-							Global.SB[rowIndexC] = string.Concat(new string[] { Global.SB[rowIndexC], ehc.ajss(), cd.zgr(268936), Global.Lista_Formatada(itemsC6, countC6), cd.zgr(268179) });
+							Global.SB[rowIndexC] = string.Concat(new string[] { Global.SB[rowIndexC], Global.Nova_Linha, cd.zgr(268936), Global.Lista_Formatada(itemsC6, countC6), cd.zgr(268179) });
 						}
 						else
 						{
-							Global.SB[rowIndexC] = string.Concat(new string[] { Global.SB[rowIndexC], ehc.ajss(), cd.zgr(268156), Global.Lista_Formatada(itemsC6, countC6), cd.zgr(268179) });
+							Global.SB[rowIndexC] = string.Concat(new string[] { Global.SB[rowIndexC], Global.Nova_Linha, cd.zgr(268156), Global.Lista_Formatada(itemsC6, countC6), cd.zgr(268179) });
 						}
 					}
 					if (countC5 > cg.zgv(0) && countC6 > cg.zgv(0))
 					{
 						if (countC5 == cg.zgv(2))
 						{
-							Global.SB[rowIndexC] = string.Concat(new string[] { Global.SB[rowIndexC], ehc.ajss(), cd.zgr(268936), Global.Lista_Formatada(itemsC5, countC5), cd.zgr(267816) });
+							Global.SB[rowIndexC] = string.Concat(new string[] { Global.SB[rowIndexC], Global.Nova_Linha, cd.zgr(268936), Global.Lista_Formatada(itemsC5, countC5), cd.zgr(267816) });
 						}
 						else
 						{
-							Global.SB[rowIndexC] = string.Concat(new string[] { Global.SB[rowIndexC], ehc.ajss(), cd.zgr(267866), Global.Lista_Formatada(itemsC5, countC5), cd.zgr(267816) });
+							Global.SB[rowIndexC] = string.Concat(new string[] { Global.SB[rowIndexC], Global.Nova_Linha, cd.zgr(267866), Global.Lista_Formatada(itemsC5, countC5), cd.zgr(267816) });
 						}
 						if (countC6 == cg.zgv(2))
 						{
@@ -1897,33 +1897,33 @@ namespace SharedResources
 					{
 						if (countC7 == cg.zgv(2))
 						{
-							Global.SB[rowIndexC] = string.Concat(new string[] { Global.SB[rowIndexC], ehc.ajss(), cd.zgr(310664), Global.Lista_Formatada(itemsC7, countC7), cd.zgr(268092) });
+							Global.SB[rowIndexC] = string.Concat(new string[] { Global.SB[rowIndexC], Global.Nova_Linha, cd.zgr(310664), Global.Lista_Formatada(itemsC7, countC7), cd.zgr(268092) });
 						}
 						else
 						{
-							Global.SB[rowIndexC] = string.Concat(new string[] { Global.SB[rowIndexC], ehc.ajss(), cd.zgr(310294), Global.Lista_Formatada(itemsC7, countC7), cd.zgr(268092) });
+							Global.SB[rowIndexC] = string.Concat(new string[] { Global.SB[rowIndexC], Global.Nova_Linha, cd.zgr(310294), Global.Lista_Formatada(itemsC7, countC7), cd.zgr(268092) });
 						}
 					}
 					if (countC8 > cg.zgv(0) && countC7 == 0)
 					{
 						if (countC8 == cg.zgv(2))
 						{
-							Global.SB[rowIndexC] = string.Concat(new string[] { Global.SB[rowIndexC], ehc.ajss(), cd.zgr(310664), Global.Lista_Formatada(itemsC8, countC8), cd.zgr(268179) });
+							Global.SB[rowIndexC] = string.Concat(new string[] { Global.SB[rowIndexC], Global.Nova_Linha, cd.zgr(310664), Global.Lista_Formatada(itemsC8, countC8), cd.zgr(268179) });
 						}
 						else
 						{
-							Global.SB[rowIndexC] = string.Concat(new string[] { Global.SB[rowIndexC], ehc.ajss(), cd.zgr(310294), Global.Lista_Formatada(itemsC8, countC8), cd.zgr(268179) });
+							Global.SB[rowIndexC] = string.Concat(new string[] { Global.SB[rowIndexC], Global.Nova_Linha, cd.zgr(310294), Global.Lista_Formatada(itemsC8, countC8), cd.zgr(268179) });
 						}
 					}
 					if (countC7 > cg.zgv(0) && countC8 > cg.zgv(0))
 					{
 						if (countC7 == cg.zgv(2))
 						{
-							Global.SB[rowIndexC] = string.Concat(new string[] { Global.SB[rowIndexC], ehc.ajss(), cd.zgr(310664), Global.Lista_Formatada(itemsC7, countC7), cd.zgr(267816) });
+							Global.SB[rowIndexC] = string.Concat(new string[] { Global.SB[rowIndexC], Global.Nova_Linha, cd.zgr(310664), Global.Lista_Formatada(itemsC7, countC7), cd.zgr(267816) });
 						}
 						else
 						{
-							Global.SB[rowIndexC] = string.Concat(new string[] { Global.SB[rowIndexC], ehc.ajss(), cd.zgr(310467), Global.Lista_Formatada(itemsC7, countC7), cd.zgr(267816) });
+							Global.SB[rowIndexC] = string.Concat(new string[] { Global.SB[rowIndexC], Global.Nova_Linha, cd.zgr(310467), Global.Lista_Formatada(itemsC7, countC7), cd.zgr(267816) });
 						}
 						if (countC8 == cg.zgv(2))
 						{
@@ -1939,7 +1939,7 @@ namespace SharedResources
 				// A single phrase placed between the C7/C8 pair and the C9 list.
 				if (uip.Checked)
 				{
-					Global.SB[rowIndexC] = string.Concat(Global.SB[rowIndexC], ehc.ajss(), o.fvu);
+					Global.SB[rowIndexC] = string.Concat(Global.SB[rowIndexC], Global.Nova_Linha, o.fvu);
 				}
 				// C9 has five options. C10 below starts with cd.zgr(279954) and then uses C9's
 				// five keys in the same order, so the two lists can share items.
@@ -1974,11 +1974,11 @@ namespace SharedResources
 				{
 					if (countC9 == cg.zgv(2))
 					{
-						Global.SB[rowIndexC] = string.Concat(Global.SB[rowIndexC], ehc.ajss(), cd.zgr(309064), Global.Lista_Formatada(itemsC9, countC9));
+						Global.SB[rowIndexC] = string.Concat(Global.SB[rowIndexC], Global.Nova_Linha, cd.zgr(309064), Global.Lista_Formatada(itemsC9, countC9));
 					}
 					else
 					{
-						Global.SB[rowIndexC] = string.Concat(Global.SB[rowIndexC], ehc.ajss(), cd.zgr(309245), Global.Lista_Formatada(itemsC9, countC9));
+						Global.SB[rowIndexC] = string.Concat(Global.SB[rowIndexC], Global.Nova_Linha, cd.zgr(309245), Global.Lista_Formatada(itemsC9, countC9));
 					}
 					Global.SB[rowIndexC] = string.Concat(Global.SB[rowIndexC], cd.zgr(265295));
 				}
@@ -2020,11 +2020,11 @@ namespace SharedResources
 				{
 					if (countC10 == cg.zgv(2))
 					{
-						Global.SB[rowIndexC] = string.Concat(Global.SB[rowIndexC], ehc.ajss(), cd.zgr(298468), Global.Lista_Formatada(itemsC10, countC10));
+						Global.SB[rowIndexC] = string.Concat(Global.SB[rowIndexC], Global.Nova_Linha, cd.zgr(298468), Global.Lista_Formatada(itemsC10, countC10));
 					}
 					else
 					{
-						Global.SB[rowIndexC] = string.Concat(Global.SB[rowIndexC], ehc.ajss(), cd.zgr(297109), Global.Lista_Formatada(itemsC10, countC10));
+						Global.SB[rowIndexC] = string.Concat(Global.SB[rowIndexC], Global.Nova_Linha, cd.zgr(297109), Global.Lista_Formatada(itemsC10, countC10));
 					}
 					Global.SB[rowIndexC] = string.Concat(Global.SB[rowIndexC], cd.zgr(265295));
 				}
@@ -2032,31 +2032,31 @@ namespace SharedResources
 			// Section D is the shortest: fixed phrases, two required-value checks, one option
 			// group and a trailing phrase. Its opening phrase reacts to the same two uap values as
 			// section C.
-			if (chq.aftw(uaw))
+			if (uaw.Visible)
 			{
 				if ((uap.Text == cd.zgr(275187)) || (uap.Text == cd.zgr(276381)))
 				{
-					Global.SB[rowIndexD] = string.Concat(Global.SB[rowIndexD], ehc.ajss(), cd.zgr(296768));
+					Global.SB[rowIndexD] = string.Concat(Global.SB[rowIndexD], Global.Nova_Linha, cd.zgr(296768));
 				}
 				if (ulk.Checked)
 				{
-					Global.SB[rowIndexD] = string.Concat(Global.SB[rowIndexD], ehc.ajss(), o.fvz);
+					Global.SB[rowIndexD] = string.Concat(Global.SB[rowIndexD], Global.Nova_Linha, o.fvz);
 				}
 				if (ulj.Checked)
 				{
-					Global.SB[rowIndexD] = string.Concat(Global.SB[rowIndexD], ehc.ajss(), o.fvy);
+					Global.SB[rowIndexD] = string.Concat(Global.SB[rowIndexD], Global.Nova_Linha, o.fvy);
 				}
 				if (uli.Checked)
 				{
-					Global.SB[rowIndexD] = string.Concat(Global.SB[rowIndexD], ehc.ajss(), o.fvw);
+					Global.SB[rowIndexD] = string.Concat(Global.SB[rowIndexD], Global.Nova_Linha, o.fvw);
 				}
 				if (ulh.Checked)
 				{
-					Global.SB[rowIndexD] = string.Concat(Global.SB[rowIndexD], ehc.ajss(), o.fvv);
+					Global.SB[rowIndexD] = string.Concat(Global.SB[rowIndexD], Global.Nova_Linha, o.fvv);
 				}
 				if (ukz.Checked)
 				{
-					Global.SB[rowIndexD] = string.Concat(Global.SB[rowIndexD], ehc.ajss(), o.fvx);
+					Global.SB[rowIndexD] = string.Concat(Global.SB[rowIndexD], Global.Nova_Linha, o.fvx);
 				}
 				// ulb must have a value, and uld needs ula below. Each failure shows its own
 				// warning and returns, so section D is only partly built when the handler stops
@@ -2068,11 +2068,11 @@ namespace SharedResources
 						MessageBox.Show(cd.zgr(296931), Global.Nome_Programa, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
 					}
-					Global.SB[rowIndexD] = string.Concat(new string[] { Global.SB[rowIndexD], ehc.ajss(), cd.zgr(265440), ulb.Text, cd.zgr(265295) });
+					Global.SB[rowIndexD] = string.Concat(new string[] { Global.SB[rowIndexD], Global.Nova_Linha, cd.zgr(265440), ulb.Text, cd.zgr(265295) });
 				}
 				if (ule.Checked)
 				{
-					Global.SB[rowIndexD] = string.Concat(Global.SB[rowIndexD], ehc.ajss(), o.fvq);
+					Global.SB[rowIndexD] = string.Concat(Global.SB[rowIndexD], Global.Nova_Linha, o.fvq);
 				}
 				if (uld.Checked)
 				{
@@ -2081,20 +2081,20 @@ namespace SharedResources
 						MessageBox.Show(cd.zgr(296673), Global.Nome_Programa, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
 					}
-					Global.SB[rowIndexD] = string.Concat(new string[] { Global.SB[rowIndexD], ehc.ajss(), cd.zgr(265028), ula.Text, cd.zgr(265295) });
+					Global.SB[rowIndexD] = string.Concat(new string[] { Global.SB[rowIndexD], Global.Nova_Linha, cd.zgr(265028), ula.Text, cd.zgr(265295) });
 				}
 				if (ulc.Checked)
 				{
-					Global.SB[rowIndexD] = string.Concat(Global.SB[rowIndexD], ehc.ajss(), o.fvp);
+					Global.SB[rowIndexD] = string.Concat(Global.SB[rowIndexD], Global.Nova_Linha, o.fvp);
 				}
 				// This option appends a fixed key, not a member of o, as its phrase.
 				if (uiz.Checked)
 				{
-					Global.SB[rowIndexD] = string.Concat(Global.SB[rowIndexD], ehc.ajss(), cd.zgr(296397));
+					Global.SB[rowIndexD] = string.Concat(Global.SB[rowIndexD], Global.Nova_Linha, cd.zgr(296397));
 				}
 				if (uiq.Checked)
 				{
-					Global.SB[rowIndexD] = string.Concat(Global.SB[rowIndexD], ehc.ajss(), o.fvt);
+					Global.SB[rowIndexD] = string.Concat(Global.SB[rowIndexD], Global.Nova_Linha, o.fvt);
 				}
 				// D1 has five options. It uses the A4/B4 lead-ins and puts the closer inside the
 				// same string.Concat call, and it has no suffix options.
@@ -2129,17 +2129,17 @@ namespace SharedResources
 				{
 					if (countD1 == cg.zgv(2))
 					{
-						Global.SB[rowIndexD] = string.Concat(new string[] { Global.SB[rowIndexD], ehc.ajss(), cd.zgr(270323), Global.Lista_Formatada(itemsD1, countD1), cd.zgr(265295) });
+						Global.SB[rowIndexD] = string.Concat(new string[] { Global.SB[rowIndexD], Global.Nova_Linha, cd.zgr(270323), Global.Lista_Formatada(itemsD1, countD1), cd.zgr(265295) });
 					}
 					else
 					{
-						Global.SB[rowIndexD] = string.Concat(new string[] { Global.SB[rowIndexD], ehc.ajss(), cd.zgr(269920), Global.Lista_Formatada(itemsD1, countD1), cd.zgr(265295) });
+						Global.SB[rowIndexD] = string.Concat(new string[] { Global.SB[rowIndexD], Global.Nova_Linha, cd.zgr(269920), Global.Lista_Formatada(itemsD1, countD1), cd.zgr(265295) });
 					}
 				}
 				// This phrase is appended after the D1 list whether or not any D1 item was picked.
 				if (uiv.Checked)
 				{
-					Global.SB[rowIndexD] = string.Concat(Global.SB[rowIndexD], ehc.ajss(), cd.zgr(295609));
+					Global.SB[rowIndexD] = string.Concat(Global.SB[rowIndexD], Global.Nova_Linha, cd.zgr(295609));
 				}
 			}
 			// These steps are reached only when no section returned early. Global.Juntar_Seccoes runs first and
@@ -2147,11 +2147,11 @@ namespace SharedResources
 			Global.Juntar_Seccoes();
 			Global.Limpar_SB();
 			// Four RadioButton.Checked tests decide the footer lines, which are written in the order uah,
-			// uaf, uai, uag. Each line uses Global.Texto and ehc.ajss() in the same way as the
+			// uaf, uai, uag. Each line uses Global.Texto and Global.Nova_Linha in the same way as the
 			// opening lines.
 			if (uah.Checked)
 			{
-				Global.Texto = string.Concat(Global.Texto, ehc.ajss(), o.gfz);
+				Global.Texto = string.Concat(Global.Texto, Global.Nova_Linha, o.gfz);
 			}
 			// When the uad guard passes, a date is taken from ual's Value and its
 			// ToShortDateString is taken. The result goes, joined after cd.zgr(274676), as the second of the
@@ -2161,16 +2161,16 @@ namespace SharedResources
 				if (uad.Checked)
 				{
 					examDate = ual.Value;
-					Global.Texto = string.Concat(Global.Texto, ehc.ajss(), Global.Preencher(o.gga, string.Concat(cd.zgr(274676), examDate.ToShortDateString()), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
+					Global.Texto = string.Concat(Global.Texto, Global.Nova_Linha, Global.Preencher(o.gga, string.Concat(cd.zgr(274676), examDate.ToShortDateString()), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
 				}
 				else
 				{
-					Global.Texto = string.Concat(Global.Texto, ehc.ajss(), Global.Preencher(o.gga, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
+					Global.Texto = string.Concat(Global.Texto, Global.Nova_Linha, Global.Preencher(o.gga, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
 				}
 			}
 			if (uai.Checked)
 			{
-				Global.Texto = string.Concat(Global.Texto, ehc.ajss(), o.ggc);
+				Global.Texto = string.Concat(Global.Texto, Global.Nova_Linha, o.ggc);
 			}
 			// This is the same as the uaf line except that it uses o.ggb and places uaj.Text
 			// in the third slot, in both the dated and undated forms.
@@ -2179,11 +2179,11 @@ namespace SharedResources
 				if (uad.Checked)
 				{
 					examDate = ual.Value;
-					Global.Texto = string.Concat(Global.Texto, ehc.ajss(), Global.Preencher(o.ggb, string.Concat(cd.zgr(274676), examDate.ToShortDateString()), uaj.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
+					Global.Texto = string.Concat(Global.Texto, Global.Nova_Linha, Global.Preencher(o.ggb, string.Concat(cd.zgr(274676), examDate.ToShortDateString()), uaj.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
 				}
 				else
 				{
-					Global.Texto = string.Concat(Global.Texto, ehc.ajss(), Global.Preencher(o.ggb, string.Empty, uaj.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
+					Global.Texto = string.Concat(Global.Texto, Global.Nova_Linha, Global.Preencher(o.ggb, string.Empty, uaj.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
 				}
 			}
 			// This optional line comes after the footer block and uses the same toggle key as the
