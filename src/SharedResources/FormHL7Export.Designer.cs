@@ -3,8 +3,10 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Drawing2D;
+using System.IO;
 using System.Net.Sockets;
 using System.Windows.Forms;
+using NHapi.Base.Parser;
 
 namespace SharedResources
 {
@@ -261,7 +263,7 @@ namespace SharedResources
 		{
 			string result = string.Empty;
 			string headerValue = Global.Nome_Programa;
-			if (es.zoq(VersaoHL7, cd.zgr(229925)) && es.zoq(VersaoHL7, cd.zgr(229903)) && es.zoq(VersaoHL7, cd.zgr(229984)) && es.zoq(VersaoHL7, cd.zgr(229996)) && es.zoq(VersaoHL7, cd.zgr(229977)))
+			if ((VersaoHL7 != cd.zgr(229925)) && (VersaoHL7 != cd.zgr(229903)) && (VersaoHL7 != cd.zgr(229984)) && (VersaoHL7 != cd.zgr(229996)) && (VersaoHL7 != cd.zgr(229977)))
 			{
 				MessageBox.Show(string.Concat(clw.agci(), VersaoHL7, clx.agck()), bus.aeua(), MessageBoxButtons.OK, MessageBoxIcon.Hand);
 				return result;
@@ -273,320 +275,320 @@ namespace SharedResources
 			}
 			try
 			{
-				NHapi.Base.Parser.PipeParser pipeParser = clz.agco();
+				NHapi.Base.Parser.PipeParser pipeParser = new PipeParser();
 				headerValue = cd.zgr(229957);
 				if (VersaoHL7 == cd.zgr(229925))
 				{
-					NHapi.Model.V231.Message.ORU_R01 message = cma.agcq();
-					cme.agcy(cmd.agcw(cmc.agcu(cmb.agcs(message))), cd.zgr(229963));
-					cme.agcy(cmf.agda(cmc.agcu(cmb.agcs(message))), cd.zgr(230071));
-					cme.agcy(cmg.agdc(cmc.agcu(cmb.agcs(message))), cd.zgr(230067));
-					cme.agcy(cmh.agde(cmb.agcs(message)), "LOP^01");
-					cme.agcy(cmj.agdi(cmi.agdg(cmb.agcs(message))), headerValue);
-					cme.agcy(cmk.agdk(cmb.agcs(message)), cd.zgr(229742));
-					cme.agcy(cmm.agdo(cml.agdm(cmb.agcs(message))), cd.zgr(229925));
-					cmp.agdu(cmo.agds(cmn.agdq(cmb.agcs(message))), DateTime.Now);
-					NHapi.Model.V231.Datatype.ST messageControlId = cmq.agdw(cmb.agcs(message));
+					NHapi.Model.V231.Message.ORU_R01 message = new NHapi.Model.V231.Message.ORU_R01();
+					message.MSH.SendingApplication.NamespaceID.Value = cd.zgr(229963);
+					message.MSH.SendingApplication.UniversalID.Value = cd.zgr(230071);
+					message.MSH.SendingApplication.UniversalIDType.Value = cd.zgr(230067);
+					message.MSH.Security.Value = "LOP^01";
+					message.MSH.SendingFacility.NamespaceID.Value = headerValue;
+					message.MSH.CountryCode.Value = cd.zgr(229742);
+					message.MSH.VersionID.VersionID.Value = cd.zgr(229925);
+					message.MSH.DateTimeOfMessage.TimeOfAnEvent.SetLongDate(DateTime.Now);
+					NHapi.Model.V231.Datatype.ST messageControlId = message.MSH.MessageControlID;
 					DateTime now = DateTime.Now;
-					cme.agcy(messageControlId, now.ToString(cd.zgr(229847)));
-					cme.agcy(cms.agea(cmr.agdy(cmb.agcs(message))), "RN");
-					cme.agcy(cmt.agec(cmb.agcs(message), 0), cd.zgr(236426));
-					NHapi.Model.V231.Segment.PID patient = cmw.agei(cmv.ageg(cmu.agee(message)));
-					cme.agcy(cmx.agek(patient), "1");
-					cme.agcy(cmz.ageo(cmy.agem(patient, 0)), PatientID);
-					NHapi.Model.V231.Datatype.XPN patientNameField = cna.ageq(patient, 0);
-					cme.agcy(cnb.ages(patientNameField), string.Empty);
-					cme.agcy(cnd.agew(cnc.ageu(patientNameField)), tx.aaso(PatientName));
-					cme.agcy(cne.agey(patientNameField), cnf.agfa(PatientName));
-					cme.agcy(cng.agfc(patientNameField), string.Empty);
-					cme.agcy(cnh.agfe(patient), PatientSex);
-					NHapi.Model.V231.Group.ORU_R01_ORDER_OBSERVATION orderObservation = cni.agfg(cmu.agee(message));
-					NHapi.Model.V231.Segment.OBR observationRequest = cnj.agfi(orderObservation);
-					cme.agcy(cnk.agfk(observationRequest), "1");
-					cme.agcy(cnm.agfo(cnl.agfm(observationRequest)), LOINCIdentifier);
-					NHapi.Model.V231.Segment.OBX observation = cno.agfs(cnn.agfq(orderObservation, 0));
-					observation = cno.agfs(cnn.agfq(orderObservation, 0));
-					cme.agcy(cnp.agfu(observation), "1");
-					cme.agcy(cnm.agfo(cnq.agfw(observation)), LOINCIdentifier);
-					cme.agcy(cnr.agfy(observation), "1");
-					cme.agcy(cns.agga(observation), "RN");
+					messageControlId.Value = now.ToString(cd.zgr(229847));
+					message.MSH.ProcessingID.ProcessingID.Value = "RN";
+					message.MSH.GetCharacterSet(0).Value = cd.zgr(236426);
+					NHapi.Model.V231.Segment.PID patient = message.GetPATIENT_RESULT().PATIENT.PID;
+					patient.SetIDPID.Value = "1";
+					patient.GetPatientIdentifierList(0).ID.Value = PatientID;
+					NHapi.Model.V231.Datatype.XPN patientNameField = patient.GetPatientName(0);
+					patientNameField.SecondAndFurtherGivenNamesOrInitialsThereof.Value = string.Empty;
+					patientNameField.FamilyName.Surname.Value = PatientName.Substring(PatientName.LastIndexOf(' ') + 1);
+					patientNameField.GivenName.Value = PatientName.Substring(0, Math.Max(0, PatientName.LastIndexOf(' ')));
+					patientNameField.Suffix.Value = string.Empty;
+					patient.AdministrativeSex.Value = PatientSex;
+					NHapi.Model.V231.Group.ORU_R01_ORDER_OBSERVATION orderObservation = message.GetPATIENT_RESULT().GetORDER_OBSERVATION();
+					NHapi.Model.V231.Segment.OBR observationRequest = orderObservation.OBR;
+					observationRequest.SetIDOBR.Value = "1";
+					observationRequest.UniversalServiceIdentifier.Identifier.Value = LOINCIdentifier;
+					NHapi.Model.V231.Segment.OBX observation = orderObservation.GetOBSERVATION(0).OBX;
+					observation = orderObservation.GetOBSERVATION(0).OBX;
+					observation.SetIDOBX.Value = "1";
+					observation.ObservationIdentifier.Identifier.Value = LOINCIdentifier;
+					observation.ObservationSubID.Value = "1";
+					observation.ObservationResultStatus.Value = "RN";
 					if (!EhLaudoEmRTF)
 					{
-						cme.agcy(cnt.aggc(observation), cd.zgr(236505));
-						NHapi.Model.V23.Datatype.TX reportText = cnu.agge(message);
-						cme.agcy(reportText, TextoDoLaudoOuArquivoDeOrigem);
-						cnw.aggi(cnv.aggg(observation, 0), reportText);
+						observation.ValueType.Value = cd.zgr(236505);
+						NHapi.Model.V23.Datatype.TX reportText = new NHapi.Model.V23.Datatype.TX(message);
+						reportText.Value = TextoDoLaudoOuArquivoDeOrigem;
+						observation.GetObservationValue(0).Data = reportText;
 					}
 					else
 					{
-						cme.agcy(cnt.aggc(observation), cd.zgr(234410));
-						NHapi.Model.V23.Datatype.ED encapsulatedData = cnx.aggk(message);
+						observation.ValueType.Value = cd.zgr(234410);
+						NHapi.Model.V23.Datatype.ED encapsulatedData = new NHapi.Model.V23.Datatype.ED(message);
 						string reportFile = TextoDoLaudoOuArquivoDeOrigem;
-						if (cny.aggm(lf.aabi(reportFile)))
+						if (File.Exists(Path.GetFullPath(reportFile)))
 						{
-							string base64Content = uw.aaum(cnz.aggo(reportFile));
-							cme.agcy(coa.aggq(encapsulatedData), base64Content);
-							cme.agcy(cob.aggs(encapsulatedData), cd.zgr(234477));
-							cme.agcy(coc.aggu(encapsulatedData), "64");
-							cme.agcy(cod.aggw(encapsulatedData), cd.zgr(257266));
+							string base64Content = Convert.ToBase64String(File.ReadAllBytes(reportFile));
+							encapsulatedData.Data.Value = base64Content;
+							encapsulatedData.TypeOfData.Value = cd.zgr(234477);
+							encapsulatedData.Encoding.Value = "64";
+							encapsulatedData.DataSubtype.Value = cd.zgr(257266);
 						}
-						cnw.aggi(cnv.aggg(observation, 0), encapsulatedData);
+						observation.GetObservationValue(0).Data = encapsulatedData;
 					}
-					result = coe.aggy(pipeParser, message);
+					result = pipeParser.Encode(message);
 				}
 				if (VersaoHL7 == cd.zgr(229903))
 				{
-					NHapi.Model.V24.Message.ORU_R01 message = cof.agha();
-					cme.agcy(coi.aghg(coh.aghe(cog.aghc(message))), cd.zgr(229963));
-					cme.agcy(coj.aghi(coh.aghe(cog.aghc(message))), cd.zgr(230071));
-					cme.agcy(cok.aghk(coh.aghe(cog.aghc(message))), cd.zgr(230067));
-					cme.agcy(com.aghm(cog.aghc(message)), "LOP^01");
-					cme.agcy(coo.aghq(con.agho(cog.aghc(message))), headerValue);
-					cme.agcy(cop.aghs(cog.aghc(message)), cd.zgr(229742));
-					cme.agcy(cor.aghw(coq.aghu(cog.aghc(message))), cd.zgr(229903));
-					cmp.agdu(cot.agia(cos.aghy(cog.aghc(message))), DateTime.Now);
-					NHapi.Model.V24.Datatype.ST messageControlId = cou.agic(cog.aghc(message));
+					NHapi.Model.V24.Message.ORU_R01 message = new NHapi.Model.V24.Message.ORU_R01();
+					message.MSH.SendingApplication.NamespaceID.Value = cd.zgr(229963);
+					message.MSH.SendingApplication.UniversalID.Value = cd.zgr(230071);
+					message.MSH.SendingApplication.UniversalIDType.Value = cd.zgr(230067);
+					message.MSH.Security.Value = "LOP^01";
+					message.MSH.SendingFacility.NamespaceID.Value = headerValue;
+					message.MSH.CountryCode.Value = cd.zgr(229742);
+					message.MSH.VersionID.VersionID.Value = cd.zgr(229903);
+					message.MSH.DateTimeOfMessage.TimeOfAnEvent.SetLongDate(DateTime.Now);
+					NHapi.Model.V24.Datatype.ST messageControlId = message.MSH.MessageControlID;
 					DateTime now = DateTime.Now;
-					cme.agcy(messageControlId, now.ToString(cd.zgr(229847)));
-					cme.agcy(cow.agig(cov.agie(cog.aghc(message))), "RN");
-					cme.agcy(cox.agii(cog.aghc(message), 0), cd.zgr(257277));
-					NHapi.Model.V24.Segment.PID patient = cpa.agio(coz.agim(coy.agik(message)));
-					cme.agcy(cpb.agiq(patient), "1");
-					cme.agcy(cpd.agiu(cpc.agis(patient, 0)), PatientID);
-					NHapi.Model.V24.Datatype.XPN patientNameField = cpe.agiw(patient, 0);
-					cme.agcy(cpf.agiy(patientNameField), string.Empty);
-					cme.agcy(cph.agjc(cpg.agja(patientNameField)), tx.aaso(PatientName));
-					cme.agcy(cpi.agje(patientNameField), cnf.agfa(PatientName));
-					cme.agcy(cpj.agjg(patientNameField), string.Empty);
-					cme.agcy(cpk.agji(patient), PatientSex);
-					NHapi.Model.V24.Group.ORU_R01_ORDER_OBSERVATION orderObservation = cpl.agjk(coy.agik(message));
-					NHapi.Model.V24.Segment.OBR observationRequest = cpm.agjm(orderObservation);
-					cme.agcy(cpn.agjo(observationRequest), "1");
-					cme.agcy(cpp.agjs(cpo.agjq(observationRequest)), LOINCIdentifier);
-					NHapi.Model.V24.Segment.OBX observation = cpr.agjw(cpq.agju(orderObservation, 0));
-					observation = cpr.agjw(cpq.agju(orderObservation, 0));
-					cme.agcy(cps.agjy(observation), "1");
-					cme.agcy(cpp.agjs(cpt.agka(observation)), LOINCIdentifier);
-					cme.agcy(cpu.agkc(observation), "1");
-					cme.agcy(cpv.agke(observation), "RN");
+					messageControlId.Value = now.ToString(cd.zgr(229847));
+					message.MSH.ProcessingID.ProcessingID.Value = "RN";
+					message.MSH.GetCharacterSet(0).Value = cd.zgr(257277);
+					NHapi.Model.V24.Segment.PID patient = message.GetPATIENT_RESULT().PATIENT.PID;
+					patient.SetIDPID.Value = "1";
+					patient.GetPatientIdentifierList(0).ID.Value = PatientID;
+					NHapi.Model.V24.Datatype.XPN patientNameField = patient.GetPatientName(0);
+					patientNameField.SecondAndFurtherGivenNamesOrInitialsThereof.Value = string.Empty;
+					patientNameField.FamilyName.Surname.Value = PatientName.Substring(PatientName.LastIndexOf(' ') + 1);
+					patientNameField.GivenName.Value = PatientName.Substring(0, Math.Max(0, PatientName.LastIndexOf(' ')));
+					patientNameField.Suffix.Value = string.Empty;
+					patient.AdministrativeSex.Value = PatientSex;
+					NHapi.Model.V24.Group.ORU_R01_ORDER_OBSERVATION orderObservation = message.GetPATIENT_RESULT().GetORDER_OBSERVATION();
+					NHapi.Model.V24.Segment.OBR observationRequest = orderObservation.OBR;
+					observationRequest.SetIDOBR.Value = "1";
+					observationRequest.UniversalServiceIdentifier.Identifier.Value = LOINCIdentifier;
+					NHapi.Model.V24.Segment.OBX observation = orderObservation.GetOBSERVATION(0).OBX;
+					observation = orderObservation.GetOBSERVATION(0).OBX;
+					observation.SetIDOBX.Value = "1";
+					observation.ObservationIdentifier.Identifier.Value = LOINCIdentifier;
+					observation.ObservationSubID.Value = "1";
+					observation.ObservationResultStatus.Value = "RN";
 					if (!EhLaudoEmRTF)
 					{
-						cme.agcy(cpw.agkg(observation), cd.zgr(236505));
-						NHapi.Model.V23.Datatype.TX reportText = cnu.agge(message);
-						cme.agcy(reportText, TextoDoLaudoOuArquivoDeOrigem);
-						cnw.aggi(cpx.agki(observation, 0), reportText);
+						observation.ValueType.Value = cd.zgr(236505);
+						NHapi.Model.V23.Datatype.TX reportText = new NHapi.Model.V23.Datatype.TX(message);
+						reportText.Value = TextoDoLaudoOuArquivoDeOrigem;
+						observation.GetObservationValue(0).Data = reportText;
 					}
 					else
 					{
-						cme.agcy(cpw.agkg(observation), cd.zgr(234410));
-						NHapi.Model.V23.Datatype.ED encapsulatedData = cnx.aggk(message);
+						observation.ValueType.Value = cd.zgr(234410);
+						NHapi.Model.V23.Datatype.ED encapsulatedData = new NHapi.Model.V23.Datatype.ED(message);
 						string reportFile = TextoDoLaudoOuArquivoDeOrigem;
-						if (cny.aggm(lf.aabi(reportFile)))
+						if (File.Exists(Path.GetFullPath(reportFile)))
 						{
-							string base64Content = uw.aaum(cnz.aggo(reportFile));
-							cme.agcy(coa.aggq(encapsulatedData), base64Content);
-							cme.agcy(cob.aggs(encapsulatedData), cd.zgr(234477));
-							cme.agcy(coc.aggu(encapsulatedData), "64");
-							cme.agcy(cod.aggw(encapsulatedData), cd.zgr(257266));
+							string base64Content = Convert.ToBase64String(File.ReadAllBytes(reportFile));
+							encapsulatedData.Data.Value = base64Content;
+							encapsulatedData.TypeOfData.Value = cd.zgr(234477);
+							encapsulatedData.Encoding.Value = "64";
+							encapsulatedData.DataSubtype.Value = cd.zgr(257266);
 						}
-						cnw.aggi(cpx.agki(observation, 0), encapsulatedData);
+						observation.GetObservationValue(0).Data = encapsulatedData;
 					}
-					result = coe.aggy(pipeParser, message);
+					result = pipeParser.Encode(message);
 				}
 				if (VersaoHL7 == cd.zgr(229984))
 				{
-					NHapi.Model.V25.Message.ORU_R01 message = cpy.agkk();
-					cme.agcy(cqb.agkq(cqa.agko(cpz.agkm(message))), cd.zgr(229963));
-					cme.agcy(cqc.agks(cqa.agko(cpz.agkm(message))), cd.zgr(230071));
-					cme.agcy(cqd.agku(cqa.agko(cpz.agkm(message))), cd.zgr(230067));
-					cme.agcy(cqe.agkw(cpz.agkm(message)), "LOP^01");
-					cme.agcy(cqg.agla(cqf.agky(cpz.agkm(message))), headerValue);
-					cme.agcy(cqh.aglc(cpz.agkm(message)), cd.zgr(229742));
-					cme.agcy(cqj.aglg(cqi.agle(cpz.agkm(message))), cd.zgr(229984));
-					cmp.agdu(cql.aglk(cqk.agli(cpz.agkm(message))), DateTime.Now);
-					NHapi.Model.V25.Datatype.ST messageControlId = cqm.aglm(cpz.agkm(message));
+					NHapi.Model.V25.Message.ORU_R01 message = new NHapi.Model.V25.Message.ORU_R01();
+					message.MSH.SendingApplication.NamespaceID.Value = cd.zgr(229963);
+					message.MSH.SendingApplication.UniversalID.Value = cd.zgr(230071);
+					message.MSH.SendingApplication.UniversalIDType.Value = cd.zgr(230067);
+					message.MSH.Security.Value = "LOP^01";
+					message.MSH.SendingFacility.NamespaceID.Value = headerValue;
+					message.MSH.CountryCode.Value = cd.zgr(229742);
+					message.MSH.VersionID.VersionID.Value = cd.zgr(229984);
+					message.MSH.DateTimeOfMessage.TimeOfAnEvent.SetLongDate(DateTime.Now);
+					NHapi.Model.V25.Datatype.ST messageControlId = message.MSH.MessageControlID;
 					DateTime now = DateTime.Now;
-					cme.agcy(messageControlId, now.ToString(cd.zgr(229847)));
-					cme.agcy(cqo.aglq(cqn.aglo(cpz.agkm(message))), "RN");
-					cme.agcy(cqp.agls(cpz.agkm(message), 0), cd.zgr(257277));
-					NHapi.Model.V25.Segment.PID patient = cqs.agly(cqr.aglw(cqq.aglu(message)));
-					cme.agcy(cqt.agma(patient), "1");
-					cme.agcy(cqv.agme(cqu.agmc(patient, 0)), PatientID);
-					NHapi.Model.V25.Datatype.XPN patientNameField = cqw.agmg(patient, 0);
-					cme.agcy(cqx.agmi(patientNameField), string.Empty);
-					cme.agcy(cqz.agmm(cqy.agmk(patientNameField)), tx.aaso(PatientName));
-					cme.agcy(cra.agmo(patientNameField), cnf.agfa(PatientName));
-					cme.agcy(crb.agmq(patientNameField), string.Empty);
-					cme.agcy(crc.agms(patient), PatientSex);
-					NHapi.Model.V25.Group.ORU_R01_ORDER_OBSERVATION orderObservation = crd.agmu(cqq.aglu(message));
-					NHapi.Model.V25.Segment.OBR observationRequest = cre.agmw(orderObservation);
-					cme.agcy(crf.agmy(observationRequest), "1");
-					cme.agcy(crh.agnc(crg.agna(observationRequest)), LOINCIdentifier);
-					NHapi.Model.V25.Segment.OBX observation = crj.agng(cri.agne(orderObservation, 0));
-					observation = crj.agng(cri.agne(orderObservation, 0));
-					cme.agcy(crk.agni(observation), "1");
-					cme.agcy(crh.agnc(crl.agnk(observation)), LOINCIdentifier);
-					cme.agcy(crm.agnm(observation), "1");
-					cme.agcy(crn.agno(observation), "RN");
+					messageControlId.Value = now.ToString(cd.zgr(229847));
+					message.MSH.ProcessingID.ProcessingID.Value = "RN";
+					message.MSH.GetCharacterSet(0).Value = cd.zgr(257277);
+					NHapi.Model.V25.Segment.PID patient = message.GetPATIENT_RESULT().PATIENT.PID;
+					patient.SetIDPID.Value = "1";
+					patient.GetPatientIdentifierList(0).ID.Value = PatientID;
+					NHapi.Model.V25.Datatype.XPN patientNameField = patient.GetPatientName(0);
+					patientNameField.SecondAndFurtherGivenNamesOrInitialsThereof.Value = string.Empty;
+					patientNameField.FamilyName.Surname.Value = PatientName.Substring(PatientName.LastIndexOf(' ') + 1);
+					patientNameField.GivenName.Value = PatientName.Substring(0, Math.Max(0, PatientName.LastIndexOf(' ')));
+					patientNameField.Suffix.Value = string.Empty;
+					patient.AdministrativeSex.Value = PatientSex;
+					NHapi.Model.V25.Group.ORU_R01_ORDER_OBSERVATION orderObservation = message.GetPATIENT_RESULT().GetORDER_OBSERVATION();
+					NHapi.Model.V25.Segment.OBR observationRequest = orderObservation.OBR;
+					observationRequest.SetIDOBR.Value = "1";
+					observationRequest.UniversalServiceIdentifier.Identifier.Value = LOINCIdentifier;
+					NHapi.Model.V25.Segment.OBX observation = orderObservation.GetOBSERVATION(0).OBX;
+					observation = orderObservation.GetOBSERVATION(0).OBX;
+					observation.SetIDOBX.Value = "1";
+					observation.ObservationIdentifier.Identifier.Value = LOINCIdentifier;
+					observation.ObservationSubID.Value = "1";
+					observation.ObservationResultStatus.Value = "RN";
 					if (!EhLaudoEmRTF)
 					{
-						cme.agcy(cro.agnq(observation), cd.zgr(236505));
-						NHapi.Model.V23.Datatype.TX reportText = cnu.agge(message);
-						cme.agcy(reportText, TextoDoLaudoOuArquivoDeOrigem);
-						cnw.aggi(crp.agns(observation, 0), reportText);
+						observation.ValueType.Value = cd.zgr(236505);
+						NHapi.Model.V23.Datatype.TX reportText = new NHapi.Model.V23.Datatype.TX(message);
+						reportText.Value = TextoDoLaudoOuArquivoDeOrigem;
+						observation.GetObservationValue(0).Data = reportText;
 					}
 					else
 					{
-						cme.agcy(cro.agnq(observation), cd.zgr(234410));
-						NHapi.Model.V23.Datatype.ED encapsulatedData = cnx.aggk(message);
+						observation.ValueType.Value = cd.zgr(234410);
+						NHapi.Model.V23.Datatype.ED encapsulatedData = new NHapi.Model.V23.Datatype.ED(message);
 						string reportFile = TextoDoLaudoOuArquivoDeOrigem;
-						if (cny.aggm(lf.aabi(reportFile)))
+						if (File.Exists(Path.GetFullPath(reportFile)))
 						{
-							string base64Content = uw.aaum(cnz.aggo(reportFile));
-							cme.agcy(coa.aggq(encapsulatedData), base64Content);
-							cme.agcy(cob.aggs(encapsulatedData), cd.zgr(234477));
-							cme.agcy(coc.aggu(encapsulatedData), "64");
-							cme.agcy(cod.aggw(encapsulatedData), cd.zgr(257266));
+							string base64Content = Convert.ToBase64String(File.ReadAllBytes(reportFile));
+							encapsulatedData.Data.Value = base64Content;
+							encapsulatedData.TypeOfData.Value = cd.zgr(234477);
+							encapsulatedData.Encoding.Value = "64";
+							encapsulatedData.DataSubtype.Value = cd.zgr(257266);
 						}
-						cnw.aggi(crp.agns(observation, 0), encapsulatedData);
+						observation.GetObservationValue(0).Data = encapsulatedData;
 					}
-					result = coe.aggy(pipeParser, message);
+					result = pipeParser.Encode(message);
 				}
 				if (VersaoHL7 == cd.zgr(229996))
 				{
-					NHapi.Model.V251.Message.ORU_R01 message = crq.agnu();
-					cme.agcy(crt.agoa(crs.agny(crr.agnw(message))), cd.zgr(229963));
-					cme.agcy(cru.agoc(crs.agny(crr.agnw(message))), cd.zgr(230071));
-					cme.agcy(crv.agoe(crs.agny(crr.agnw(message))), cd.zgr(230067));
-					cme.agcy(crw.agog(crr.agnw(message)), "LOP^01");
-					cme.agcy(cry.agok(crx.agoi(crr.agnw(message))), headerValue);
-					cme.agcy(crz.agom(crr.agnw(message)), cd.zgr(229742));
-					cme.agcy(csb.agoq(csa.agoo(crr.agnw(message))), cd.zgr(229996));
-					cmp.agdu(csd.agou(csc.agos(crr.agnw(message))), DateTime.Now);
-					NHapi.Model.V251.Datatype.ST messageControlId = cse.agow(crr.agnw(message));
+					NHapi.Model.V251.Message.ORU_R01 message = new NHapi.Model.V251.Message.ORU_R01();
+					message.MSH.SendingApplication.NamespaceID.Value = cd.zgr(229963);
+					message.MSH.SendingApplication.UniversalID.Value = cd.zgr(230071);
+					message.MSH.SendingApplication.UniversalIDType.Value = cd.zgr(230067);
+					message.MSH.Security.Value = "LOP^01";
+					message.MSH.SendingFacility.NamespaceID.Value = headerValue;
+					message.MSH.CountryCode.Value = cd.zgr(229742);
+					message.MSH.VersionID.VersionID.Value = cd.zgr(229996);
+					message.MSH.DateTimeOfMessage.TimeOfAnEvent.SetLongDate(DateTime.Now);
+					NHapi.Model.V251.Datatype.ST messageControlId = message.MSH.MessageControlID;
 					DateTime now = DateTime.Now;
-					cme.agcy(messageControlId, now.ToString(cd.zgr(229847)));
-					cme.agcy(csg.agpa(csf.agoy(crr.agnw(message))), "RN");
-					cme.agcy(csh.agpc(crr.agnw(message), 0), cd.zgr(257277));
-					NHapi.Model.V251.Segment.PID patient = csk.agpi(csj.agpg(csi.agpe(message)));
-					cme.agcy(csl.agpk(patient), "1");
-					cme.agcy(csn.agpo(csm.agpm(patient, 0)), PatientID);
-					NHapi.Model.V251.Datatype.XPN patientNameField = cso.agpq(patient, 0);
-					cme.agcy(csp.agps(patientNameField), string.Empty);
-					cme.agcy(csr.agpw(csq.agpu(patientNameField)), tx.aaso(PatientName));
-					cme.agcy(css.agpy(patientNameField), cnf.agfa(PatientName));
-					cme.agcy(cst.agqa(patientNameField), string.Empty);
-					cme.agcy(csu.agqc(patient), PatientSex);
-					NHapi.Model.V251.Group.ORU_R01_ORDER_OBSERVATION orderObservation = csv.agqe(csi.agpe(message));
-					NHapi.Model.V251.Segment.OBR observationRequest = csw.agqg(orderObservation);
-					cme.agcy(csx.agqi(observationRequest), "1");
-					cme.agcy(csz.agqm(csy.agqk(observationRequest)), LOINCIdentifier);
-					NHapi.Model.V251.Segment.OBX observation = ctb.agqq(cta.agqo(orderObservation, 0));
-					observation = ctb.agqq(cta.agqo(orderObservation, 0));
-					cme.agcy(ctc.agqs(observation), "1");
-					cme.agcy(csz.agqm(ctd.agqu(observation)), LOINCIdentifier);
-					cme.agcy(cte.agqw(observation), "1");
-					cme.agcy(ctf.agqy(observation), "RN");
+					messageControlId.Value = now.ToString(cd.zgr(229847));
+					message.MSH.ProcessingID.ProcessingID.Value = "RN";
+					message.MSH.GetCharacterSet(0).Value = cd.zgr(257277);
+					NHapi.Model.V251.Segment.PID patient = message.GetPATIENT_RESULT().PATIENT.PID;
+					patient.SetIDPID.Value = "1";
+					patient.GetPatientIdentifierList(0).ID.Value = PatientID;
+					NHapi.Model.V251.Datatype.XPN patientNameField = patient.GetPatientName(0);
+					patientNameField.SecondAndFurtherGivenNamesOrInitialsThereof.Value = string.Empty;
+					patientNameField.FamilyName.Surname.Value = PatientName.Substring(PatientName.LastIndexOf(' ') + 1);
+					patientNameField.GivenName.Value = PatientName.Substring(0, Math.Max(0, PatientName.LastIndexOf(' ')));
+					patientNameField.Suffix.Value = string.Empty;
+					patient.AdministrativeSex.Value = PatientSex;
+					NHapi.Model.V251.Group.ORU_R01_ORDER_OBSERVATION orderObservation = message.GetPATIENT_RESULT().GetORDER_OBSERVATION();
+					NHapi.Model.V251.Segment.OBR observationRequest = orderObservation.OBR;
+					observationRequest.SetIDOBR.Value = "1";
+					observationRequest.UniversalServiceIdentifier.Identifier.Value = LOINCIdentifier;
+					NHapi.Model.V251.Segment.OBX observation = orderObservation.GetOBSERVATION(0).OBX;
+					observation = orderObservation.GetOBSERVATION(0).OBX;
+					observation.SetIDOBX.Value = "1";
+					observation.ObservationIdentifier.Identifier.Value = LOINCIdentifier;
+					observation.ObservationSubID.Value = "1";
+					observation.ObservationResultStatus.Value = "RN";
 					if (!EhLaudoEmRTF)
 					{
-						cme.agcy(ctg.agra(observation), cd.zgr(236505));
-						NHapi.Model.V23.Datatype.TX reportText = cnu.agge(message);
-						cme.agcy(reportText, TextoDoLaudoOuArquivoDeOrigem);
-						cnw.aggi(cth.agrc(observation, 0), reportText);
+						observation.ValueType.Value = cd.zgr(236505);
+						NHapi.Model.V23.Datatype.TX reportText = new NHapi.Model.V23.Datatype.TX(message);
+						reportText.Value = TextoDoLaudoOuArquivoDeOrigem;
+						observation.GetObservationValue(0).Data = reportText;
 					}
 					else
 					{
-						cme.agcy(ctg.agra(observation), cd.zgr(234410));
-						NHapi.Model.V23.Datatype.ED encapsulatedData = cnx.aggk(message);
+						observation.ValueType.Value = cd.zgr(234410);
+						NHapi.Model.V23.Datatype.ED encapsulatedData = new NHapi.Model.V23.Datatype.ED(message);
 						string reportFile = TextoDoLaudoOuArquivoDeOrigem;
-						if (cny.aggm(lf.aabi(reportFile)))
+						if (File.Exists(Path.GetFullPath(reportFile)))
 						{
-							string base64Content = uw.aaum(cnz.aggo(reportFile));
-							cme.agcy(coa.aggq(encapsulatedData), base64Content);
-							cme.agcy(cob.aggs(encapsulatedData), cd.zgr(234477));
-							cme.agcy(coc.aggu(encapsulatedData), "64");
-							cme.agcy(cod.aggw(encapsulatedData), cd.zgr(257266));
+							string base64Content = Convert.ToBase64String(File.ReadAllBytes(reportFile));
+							encapsulatedData.Data.Value = base64Content;
+							encapsulatedData.TypeOfData.Value = cd.zgr(234477);
+							encapsulatedData.Encoding.Value = "64";
+							encapsulatedData.DataSubtype.Value = cd.zgr(257266);
 						}
-						cnw.aggi(cth.agrc(observation, 0), encapsulatedData);
+						observation.GetObservationValue(0).Data = encapsulatedData;
 					}
-					result = coe.aggy(pipeParser, message);
+					result = pipeParser.Encode(message);
 				}
 				if (VersaoHL7 == cd.zgr(229977))
 				{
-					NHapi.Model.V26.Message.ORU_R01 message = cti.agre();
-					cme.agcy(ctl.agrk(ctk.agri(ctj.agrg(message))), cd.zgr(229963));
-					cme.agcy(ctm.agrm(ctk.agri(ctj.agrg(message))), cd.zgr(230071));
-					cme.agcy(ctn.agro(ctk.agri(ctj.agrg(message))), cd.zgr(230067));
-					cme.agcy(cto.agrq(ctj.agrg(message)), "LOP^01");
-					cme.agcy(ctq.agru(ctp.agrs(ctj.agrg(message))), headerValue);
-					cme.agcy(ctr.agrw(ctj.agrg(message)), cd.zgr(229742));
-					cme.agcy(ctt.agsa(cts.agry(ctj.agrg(message))), cd.zgr(229977));
-					cmp.agdu(ctu.agsc(ctj.agrg(message)), DateTime.Now);
-					NHapi.Model.V26.Datatype.ST messageControlId = ctv.agse(ctj.agrg(message));
+					NHapi.Model.V26.Message.ORU_R01 message = new NHapi.Model.V26.Message.ORU_R01();
+					message.MSH.SendingApplication.NamespaceID.Value = cd.zgr(229963);
+					message.MSH.SendingApplication.UniversalID.Value = cd.zgr(230071);
+					message.MSH.SendingApplication.UniversalIDType.Value = cd.zgr(230067);
+					message.MSH.Security.Value = "LOP^01";
+					message.MSH.SendingFacility.NamespaceID.Value = headerValue;
+					message.MSH.CountryCode.Value = cd.zgr(229742);
+					message.MSH.VersionID.VersionID.Value = cd.zgr(229977);
+					message.MSH.DateTimeOfMessage.SetLongDate(DateTime.Now);
+					NHapi.Model.V26.Datatype.ST messageControlId = message.MSH.MessageControlID;
 					DateTime now = DateTime.Now;
-					cme.agcy(messageControlId, now.ToString(cd.zgr(229847)));
-					cme.agcy(ctx.agsi(ctw.agsg(ctj.agrg(message))), "RN");
-					cme.agcy(cty.agsk(ctj.agrg(message), 0), cd.zgr(257277));
-					NHapi.Model.V26.Segment.PID patient = cub.agsq(cua.agso(ctz.agsm(message)));
-					cme.agcy(cuc.agss(patient), "1");
-					cme.agcy(cue.agsw(cud.agsu(patient, 0)), PatientID);
-					NHapi.Model.V26.Datatype.XPN patientNameField = cuf.agsy(patient, 0);
-					cme.agcy(cug.agta(patientNameField), string.Empty);
-					cme.agcy(cui.agte(cuh.agtc(patientNameField)), tx.aaso(PatientName));
-					cme.agcy(cuj.agtg(patientNameField), cnf.agfa(PatientName));
-					cme.agcy(cuk.agti(patientNameField), string.Empty);
-					cme.agcy(cul.agtk(patient), PatientSex);
-					NHapi.Model.V26.Group.ORU_R01_ORDER_OBSERVATION orderObservation = cum.agtm(ctz.agsm(message));
-					NHapi.Model.V26.Segment.OBR observationRequest = cun.agto(orderObservation);
-					cme.agcy(cuo.agtq(observationRequest), "1");
-					cme.agcy(cuq.agtu(cup.agts(observationRequest)), LOINCIdentifier);
-					NHapi.Model.V26.Segment.OBX observation = cus.agty(cur.agtw(orderObservation, 0));
-					observation = cus.agty(cur.agtw(orderObservation, 0));
-					cme.agcy(cut.agua(observation), "1");
-					cme.agcy(cuq.agtu(cuu.aguc(observation)), LOINCIdentifier);
-					cme.agcy(cuv.ague(observation), "1");
-					cme.agcy(cuw.agug(observation), "RN");
+					messageControlId.Value = now.ToString(cd.zgr(229847));
+					message.MSH.ProcessingID.ProcessingID.Value = "RN";
+					message.MSH.GetCharacterSet(0).Value = cd.zgr(257277);
+					NHapi.Model.V26.Segment.PID patient = message.GetPATIENT_RESULT().PATIENT.PID;
+					patient.SetIDPID.Value = "1";
+					patient.GetPatientIdentifierList(0).ID.Value = PatientID;
+					NHapi.Model.V26.Datatype.XPN patientNameField = patient.GetPatientName(0);
+					patientNameField.SecondAndFurtherGivenNamesOrInitialsThereof.Value = string.Empty;
+					patientNameField.FamilyName.Surname.Value = PatientName.Substring(PatientName.LastIndexOf(' ') + 1);
+					patientNameField.GivenName.Value = PatientName.Substring(0, Math.Max(0, PatientName.LastIndexOf(' ')));
+					patientNameField.Suffix.Value = string.Empty;
+					patient.AdministrativeSex.Value = PatientSex;
+					NHapi.Model.V26.Group.ORU_R01_ORDER_OBSERVATION orderObservation = message.GetPATIENT_RESULT().GetORDER_OBSERVATION();
+					NHapi.Model.V26.Segment.OBR observationRequest = orderObservation.OBR;
+					observationRequest.SetIDOBR.Value = "1";
+					observationRequest.UniversalServiceIdentifier.Identifier.Value = LOINCIdentifier;
+					NHapi.Model.V26.Segment.OBX observation = orderObservation.GetOBSERVATION(0).OBX;
+					observation = orderObservation.GetOBSERVATION(0).OBX;
+					observation.SetIDOBX.Value = "1";
+					observation.ObservationIdentifier.Identifier.Value = LOINCIdentifier;
+					observation.ObservationSubID.Value = "1";
+					observation.ObservationResultStatus.Value = "RN";
 					if (!EhLaudoEmRTF)
 					{
-						cme.agcy(cux.agui(observation), cd.zgr(236505));
-						NHapi.Model.V23.Datatype.TX reportText = cnu.agge(message);
-						cme.agcy(reportText, TextoDoLaudoOuArquivoDeOrigem);
-						cnw.aggi(cuy.aguk(observation, 0), reportText);
+						observation.ValueType.Value = cd.zgr(236505);
+						NHapi.Model.V23.Datatype.TX reportText = new NHapi.Model.V23.Datatype.TX(message);
+						reportText.Value = TextoDoLaudoOuArquivoDeOrigem;
+						observation.GetObservationValue(0).Data = reportText;
 					}
 					else
 					{
-						cme.agcy(cux.agui(observation), cd.zgr(234410));
-						NHapi.Model.V23.Datatype.ED encapsulatedData = cnx.aggk(message);
+						observation.ValueType.Value = cd.zgr(234410);
+						NHapi.Model.V23.Datatype.ED encapsulatedData = new NHapi.Model.V23.Datatype.ED(message);
 						string reportFile = TextoDoLaudoOuArquivoDeOrigem;
-						if (cny.aggm(lf.aabi(reportFile)))
+						if (File.Exists(Path.GetFullPath(reportFile)))
 						{
-							string base64Content = uw.aaum(cnz.aggo(reportFile));
-							cme.agcy(coa.aggq(encapsulatedData), base64Content);
-							cme.agcy(cob.aggs(encapsulatedData), cd.zgr(234477));
-							cme.agcy(coc.aggu(encapsulatedData), "64");
-							cme.agcy(cod.aggw(encapsulatedData), cd.zgr(257266));
+							string base64Content = Convert.ToBase64String(File.ReadAllBytes(reportFile));
+							encapsulatedData.Data.Value = base64Content;
+							encapsulatedData.TypeOfData.Value = cd.zgr(234477);
+							encapsulatedData.Encoding.Value = "64";
+							encapsulatedData.DataSubtype.Value = cd.zgr(257266);
 						}
-						cnw.aggi(cuy.aguk(observation, 0), encapsulatedData);
+						observation.GetObservationValue(0).Data = encapsulatedData;
 					}
-					result = coe.aggy(pipeParser, message);
+					result = pipeParser.Encode(message);
 				}
 			}
 			catch (Exception ex)
 			{
 				result = string.Empty;
-				eu.zou(gn.zsg(ex));
+				MessageBox.Show(ex.Message);
 			}
 			return result;
 		}
 
 		private void buttonEnviar_Click(object sender, EventArgs e)
 		{
-			if (ga.zrg(textEditHost.Text) <= 0 || ga.zrg(textEditPorta.Text) <= 0)
+			if (textEditHost.Text.Length <= 0 || textEditPorta.Text.Length <= 0)
 			{
-				wn.aaxu(cwm.agxm());
+				MessageBox.Show(cwm.agxm());
 				return;
 			}
-			string text = cuz.agum() + Environment.NewLine + bxu.afae() + bxg.aezc() + Environment.NewLine + bxh.aeze() + bxi.aezg() + Environment.NewLine + cva.aguo() + bxj.aezi();
+			string text = cuz.agum() + Environment.NewLine + bxu.afae() + FormPrincipal.NomeDoPaciente + Environment.NewLine + bxh.aeze() + FormPrincipal.IdentificadorDoPaciente + Environment.NewLine + cva.aguo() + FormPrincipal.SexoDoPaciente;
 			if (MessageBox.Show(text, la.aaay(), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
 			{
 				Cursor.Current = Cursors.WaitCursor;
@@ -594,67 +596,67 @@ namespace SharedResources
 				{
 					if (radioButtonTexto.Checked)
 					{
-						string mensagem = CreateHL7Message(comboBoxVersaoHL7.Text, cvb.aguq(), false, cvd.aguu(cvc.agus()), bxi.aezg(), bxg.aezc(), bxj.aezi(), bxn.aezq());
+						string mensagem = CreateHL7Message(comboBoxVersaoHL7.Text, FormPrincipal.Aberta.richEditControl1.Text, false, LoincDoExame(FormPrincipal.Exame), FormPrincipal.IdentificadorDoPaciente, FormPrincipal.NomeDoPaciente, FormPrincipal.SexoDoPaciente, FormPrincipal.NascimentoDoPaciente);
 						if (!string.IsNullOrEmpty(mensagem))
 						{
-							string controleMensagem = new NHapi.Base.Util.Terser(cvp.agvs(clz.agco(), mensagem)).Get("/MSH-10");
-							TcpClient tcpClient = cvr.agvw(textEditHost.Text, lq.aace(textEditPorta.Text));
-							cvs.agvy(tcpClient, 20000);
-							cvt.agwa(tcpClient, 20000);
+							string controleMensagem = new NHapi.Base.Util.Terser((new PipeParser()).Parse(mensagem)).Get("/MSH-10");
+							TcpClient tcpClient = new TcpClient(textEditHost.Text, int.Parse(textEditPorta.Text));
+							tcpClient.SendTimeout = 20000;
+							tcpClient.ReceiveTimeout = 20000;
 							try
 							{
 								textBoxLog.Text = textBoxLog.Text + DateTime.Now.ToString(cd.zgr(251849)) + cd.zgr(251424) + cvu.agwc() + textEditHost.Text + cd.zgr(251188) + textEditPorta.Text + Environment.NewLine;
-								MLLP mllp = cvw.agwg(cvv.agwe(tcpClient), false);
+								MLLP mllp = new MLLP(tcpClient.GetStream(), false);
 								textBoxLog.Text = textBoxLog.Text + DateTime.Now.ToString(cd.zgr(251849)) + cd.zgr(251424) + cvx.agwi() + mensagem + Environment.NewLine;
-								if (cvy.agwk(mllp, mensagem))
+								if (mllp.Send(mensagem))
 								{
 									string resultado = "Resultado: Recebido pelo RIS! Mensagem HL7 de transferência de Laudo recebida pelo RIS" + Environment.NewLine;
 									try
 									{
-										string resposta = cvz.agwm(mllp);
+										string resposta = mllp.Receive();
 										textBoxLog.Text = textBoxLog.Text + DateTime.Now.ToString(cd.zgr(251849)) + cd.zgr(251424) + cwa.agwo() + resposta + Environment.NewLine;
-										NHapi.Model.V231.Message.ACK ack = cvp.agvs(clz.agco(), resposta) as NHapi.Model.V231.Message.ACK;
-										if (cvq.agvu(cwc.agws(cwb.agwq(ack))) == controleMensagem)
+										NHapi.Model.V231.Message.ACK ack = (new PipeParser()).Parse(resposta) as NHapi.Model.V231.Message.ACK;
+										if (ack.MSA.MessageControlID.Value == controleMensagem)
 										{
-											if (cvq.agvu(cwd.agwu(cwb.agwq(ack))) == cd.zgr(251288))
+											if (ack.MSA.AcknowledgementCode.Value == cd.zgr(251288))
 											{
 												resultado = "Resultado: Recebido pelo RIS! Mensagem HL7 de transferência de Laudo aceita pelo RIS" + Environment.NewLine;
 											}
-											if (cvq.agvu(cwd.agwu(cwb.agwq(ack))) == cd.zgr(250894))
+											if (ack.MSA.AcknowledgementCode.Value == cd.zgr(250894))
 											{
 												resultado = "Resultado: Erro!" + Environment.NewLine + "Mensagem HL7 de transferência de Laudo rejeitada pelo RIS!" + Environment.NewLine;
-												if (cwf.agwy(cwe.agww(cwb.agwq(ack))) != null)
+												if (ack.MSA.ErrorCondition.Identifier.Value != null)
 												{
-													resultado = string.Concat(resultado, cd.zgr(251081), cvq.agvu(cwg.agxa(cwb.agwq(ack))));
+													resultado = string.Concat(resultado, cd.zgr(251081), ack.MSA.TextMessage.Value);
 												}
 											}
-											if (cvq.agvu(cwd.agwu(cwb.agwq(ack))) == cd.zgr(250706))
+											if (ack.MSA.AcknowledgementCode.Value == cd.zgr(250706))
 											{
 												resultado = "Resultado: Erro!" + Environment.NewLine + "Não foi possível reconhecer a mensagem automática." + Environment.NewLine;
-												if (cwf.agwy(cwe.agww(cwb.agwq(ack))) != null)
+												if (ack.MSA.ErrorCondition.Identifier.Value != null)
 												{
-													resultado = string.Concat(resultado, cd.zgr(251081), cvq.agvu(cwg.agxa(cwb.agwq(ack))));
+													resultado = string.Concat(resultado, cd.zgr(251081), ack.MSA.TextMessage.Value);
 												}
 											}
 										}
 									}
 									catch (Exception ex)
 									{
-										textBoxLog.Text = textBoxLog.Text + DateTime.Now.ToString(cd.zgr(251849)) + cwh.agxc() + gn.zsg(ex) + Environment.NewLine;
+										textBoxLog.Text = textBoxLog.Text + DateTime.Now.ToString(cd.zgr(251849)) + cwh.agxc() + ex.Message + Environment.NewLine;
 									}
 									textBoxLog.Text = textBoxLog.Text + DateTime.Now.ToString(cd.zgr(251849)) + cwi.agxe() + resultado + Environment.NewLine;
 									Cursor.Current = Cursors.Default;
-									wn.aaxu(resultado);
+									MessageBox.Show(resultado);
 								}
 								else
 								{
 									Cursor.Current = Cursors.Default;
-									wn.aaxu(cwj.agxg());
+									MessageBox.Show(cwj.agxg());
 								}
 							}
 							finally
 							{
-								cwk.agxi(tcpClient);
+								tcpClient.Close();
 							}
 						}
 						else
@@ -664,70 +666,70 @@ namespace SharedResources
 						}
 						return;
 					}
-					string textoBase = en.zog();
+					string textoBase = Path.GetTempPath();
 					string laudo = string.Concat(textoBase, DateTime.Now.ToString(cd.zgr(250452)), cd.zgr(250608));
-					cvj.agvg(Application.OpenForms[cd.zgr(250131)] as FormPrincipal, laudo, DevExpress.XtraRichEdit.DocumentFormat.Rtf, true);
-					string mensagemRtf = CreateHL7Message(comboBoxVersaoHL7.Text, laudo, true, cvd.aguu(cvc.agus()), bxi.aezg(), bxg.aezc(), bxj.aezi(), bxn.aezq());
+					((Application.OpenForms[cd.zgr(250131)] as FormPrincipal) ?? FormPrincipal.Aberta).richEditControl1.SaveDocument(laudo, DevExpress.XtraRichEdit.DocumentFormat.Rtf);
+					string mensagemRtf = CreateHL7Message(comboBoxVersaoHL7.Text, laudo, true, LoincDoExame(FormPrincipal.Exame), FormPrincipal.IdentificadorDoPaciente, FormPrincipal.NomeDoPaciente, FormPrincipal.SexoDoPaciente, FormPrincipal.NascimentoDoPaciente);
 					if (!string.IsNullOrEmpty(mensagemRtf))
 					{
-						string controleMensagemRtf = new NHapi.Base.Util.Terser(cvp.agvs(clz.agco(), mensagemRtf)).Get("/MSH-10");
-						TcpClient tcpClientRtf = cvr.agvw(textEditHost.Text, lq.aace(textEditPorta.Text));
-						cvs.agvy(tcpClientRtf, 20000);
-						cvt.agwa(tcpClientRtf, 20000);
+						string controleMensagemRtf = new NHapi.Base.Util.Terser((new PipeParser()).Parse(mensagemRtf)).Get("/MSH-10");
+						TcpClient tcpClientRtf = new TcpClient(textEditHost.Text, int.Parse(textEditPorta.Text));
+						tcpClientRtf.SendTimeout = 20000;
+						tcpClientRtf.ReceiveTimeout = 20000;
 						try
 						{
 							textBoxLog.Text = textBoxLog.Text + DateTime.Now.ToString(cd.zgr(251849)) + cd.zgr(251424) + cvu.agwc() + textEditHost.Text + cd.zgr(251188) + textEditPorta.Text + Environment.NewLine;
-							MLLP mllpRtf = cvw.agwg(cvv.agwe(tcpClientRtf), false);
+							MLLP mllpRtf = new MLLP(tcpClientRtf.GetStream(), false);
 							textBoxLog.Text = textBoxLog.Text + DateTime.Now.ToString(cd.zgr(251849)) + cd.zgr(251424) + cvx.agwi() + mensagemRtf + Environment.NewLine;
-							if (cvy.agwk(mllpRtf, mensagemRtf))
+							if (mllpRtf.Send(mensagemRtf))
 							{
 								string resultadoRtf = "Resultado: Recebido pelo RIS! Mensagem HL7 de transferência de Laudo recebida pelo RIS" + Environment.NewLine;
 								try
 								{
-									string respostaRtf = cvz.agwm(mllpRtf);
+									string respostaRtf = mllpRtf.Receive();
 									textBoxLog.Text = textBoxLog.Text + DateTime.Now.ToString(cd.zgr(251849)) + cd.zgr(251424) + cwa.agwo() + respostaRtf + Environment.NewLine;
-									NHapi.Model.V231.Message.ACK ackRtf = cvp.agvs(clz.agco(), respostaRtf) as NHapi.Model.V231.Message.ACK;
-									if (cvq.agvu(cwc.agws(cwb.agwq(ackRtf))) == controleMensagemRtf)
+									NHapi.Model.V231.Message.ACK ackRtf = (new PipeParser()).Parse(respostaRtf) as NHapi.Model.V231.Message.ACK;
+									if (ackRtf.MSA.MessageControlID.Value == controleMensagemRtf)
 									{
-										if (cvq.agvu(cwd.agwu(cwb.agwq(ackRtf))) == cd.zgr(251288))
+										if (ackRtf.MSA.AcknowledgementCode.Value == cd.zgr(251288))
 										{
 											resultadoRtf = "Resultado: Recebido pelo RIS! Mensagem HL7 de transferência de Laudo aceita pelo RIS" + Environment.NewLine;
 										}
-										if (cvq.agvu(cwd.agwu(cwb.agwq(ackRtf))) == cd.zgr(250894))
+										if (ackRtf.MSA.AcknowledgementCode.Value == cd.zgr(250894))
 										{
 											resultadoRtf = "Resultado: Erro!" + Environment.NewLine + "Mensagem HL7 de transferência de Laudo rejeitada pelo RIS!" + Environment.NewLine;
-											if (cwf.agwy(cwe.agww(cwb.agwq(ackRtf))) != null)
+											if (ackRtf.MSA.ErrorCondition.Identifier.Value != null)
 											{
-												resultadoRtf = string.Concat(resultadoRtf, cd.zgr(251081), cvq.agvu(cwg.agxa(cwb.agwq(ackRtf))));
+												resultadoRtf = string.Concat(resultadoRtf, cd.zgr(251081), ackRtf.MSA.TextMessage.Value);
 											}
 										}
-										if (cvq.agvu(cwd.agwu(cwb.agwq(ackRtf))) == cd.zgr(250706))
+										if (ackRtf.MSA.AcknowledgementCode.Value == cd.zgr(250706))
 										{
 											resultadoRtf = "Resultado: Erro!" + Environment.NewLine + "Não foi possível reconhecer a mensagem automática." + Environment.NewLine;
-											if (cwf.agwy(cwe.agww(cwb.agwq(ackRtf))) != null)
+											if (ackRtf.MSA.ErrorCondition.Identifier.Value != null)
 											{
-												resultadoRtf = string.Concat(resultadoRtf, cd.zgr(251081), cvq.agvu(cwg.agxa(cwb.agwq(ackRtf))));
+												resultadoRtf = string.Concat(resultadoRtf, cd.zgr(251081), ackRtf.MSA.TextMessage.Value);
 											}
 										}
 									}
 								}
 								catch (Exception ex2)
 								{
-									textBoxLog.Text = textBoxLog.Text + DateTime.Now.ToString(cd.zgr(251849)) + cwh.agxc() + gn.zsg(ex2) + Environment.NewLine;
+									textBoxLog.Text = textBoxLog.Text + DateTime.Now.ToString(cd.zgr(251849)) + cwh.agxc() + ex2.Message + Environment.NewLine;
 								}
 								textBoxLog.Text = textBoxLog.Text + DateTime.Now.ToString(cd.zgr(251849)) + cwi.agxe() + resultadoRtf + Environment.NewLine;
 								Cursor.Current = Cursors.Default;
-								wn.aaxu(resultadoRtf);
+								MessageBox.Show(resultadoRtf);
 							}
 							else
 							{
 								Cursor.Current = Cursors.Default;
-								wn.aaxu(cwj.agxg());
+								MessageBox.Show(cwj.agxg());
 							}
 						}
 						finally
 						{
-							cwk.agxi(tcpClientRtf);
+							tcpClientRtf.Close();
 						}
 					}
 					else
@@ -739,8 +741,8 @@ namespace SharedResources
 				catch (Exception ex3)
 				{
 					Cursor.Current = Cursors.Default;
-					textBoxLog.Text = textBoxLog.Text + DateTime.Now.ToString(cd.zgr(251849)) + cd.zgr(251424) + gn.zsg(ex3) + Environment.NewLine;
-					MessageBox.Show(string.Concat(cwl.agxk(), gn.zsg(ex3)), la.aaay(), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+					textBoxLog.Text = textBoxLog.Text + DateTime.Now.ToString(cd.zgr(251849)) + cd.zgr(251424) + ex3.Message + Environment.NewLine;
+					MessageBox.Show(string.Concat(cwl.agxk(), ex3.Message), la.aaay(), MessageBoxButtons.OK, MessageBoxIcon.Hand);
 				}
 			}
 		}
@@ -795,24 +797,24 @@ namespace SharedResources
 			((System.ComponentModel.ISupportInitialize)dataGridViewLoinc).BeginInit();
 			groupBoxAviso.SuspendLayout();
 			SuspendLayout();
-			acl.abjq(componentResourceManager, textBoxLog, cd.zgr(249956));
+			AplicarRecurso(textBoxLog, cd.zgr(249956));
 			byv.afcg(textBoxLog, Color.White);
-			no.aaga(textBoxLog, byw.afci());
+			no.aaga(textBoxLog, SystemColors.WindowText);
 			aaa.abeu(textBoxLog, cd.zgr(249956));
-			buz.aeuo(textBoxLog, true);
-			acl.abjq(componentResourceManager, labelLog, cd.zgr(250032));
+			textBoxLog.Multiline = true;
+			AplicarRecurso(labelLog, cd.zgr(250032));
 			aaa.abeu(labelLog, cd.zgr(250032));
-			acl.abjq(componentResourceManager, radioButtonModo1, cd.zgr(273629));
+			AplicarRecurso(radioButtonModo1, cd.zgr(273629));
 			aaa.abeu(radioButtonModo1, cd.zgr(273629));
 			ahv.abui(radioButtonModo1, true);
 			awd.acww(radioButtonModo1, new System.EventHandler(qtn));
-			acl.abjq(componentResourceManager, radioButtonModo2, cd.zgr(273182));
+			AplicarRecurso(radioButtonModo2, cd.zgr(273182));
 			agw.absk(radioButtonModo2, true);
 			aaa.abeu(radioButtonModo2, cd.zgr(273182));
 			ahw.abuk(radioButtonModo2, true);
 			ahv.abui(radioButtonModo2, true);
 			awd.acww(radioButtonModo2, new System.EventHandler(qto));
-			acl.abjq(componentResourceManager, groupBoxConexao, cd.zgr(273159));
+			AplicarRecurso(groupBoxConexao, cd.zgr(273159));
 			aan.abfu(nh.aafm(groupBoxConexao), labelHost);
 			aan.abfu(nh.aafm(groupBoxConexao), labelPorta);
 			aan.abfu(nh.aafm(groupBoxConexao), textEditHost);
@@ -823,53 +825,53 @@ namespace SharedResources
 			aan.abfu(nh.aafm(groupBoxConexao), labelLog);
 			aaa.abeu(groupBoxConexao, cd.zgr(273159));
 			ahy.abuo(groupBoxConexao, false);
-			acl.abjq(componentResourceManager, labelHost, cd.zgr(273165));
+			AplicarRecurso(labelHost, cd.zgr(273165));
 			aaa.abeu(labelHost, cd.zgr(273165));
-			acl.abjq(componentResourceManager, labelPorta, cd.zgr(273242));
+			AplicarRecurso(labelPorta, cd.zgr(273242));
 			aaa.abeu(labelPorta, cd.zgr(273242));
-			acl.abjq(componentResourceManager, textEditHost, cd.zgr(273221));
+			AplicarRecurso(textEditHost, cd.zgr(273221));
 			aaa.abeu(textEditHost, cd.zgr(273221));
-			cwn.agxo(bys.afca(textEditHost), awb.acws(componentResourceManager, cd.zgr(273230)));
-			cwo.agxq(bys.afca(textEditHost), awb.acws(componentResourceManager, cd.zgr(273404)));
-			axw.adai(bys.afca(textEditHost), (bool)awf.acxa(componentResourceManager, cd.zgr(273375)));
-			cwq.agxu(cwp.agxs(bys.afca(textEditHost)), (DevExpress.XtraEditors.Mask.AutoCompleteType)awf.acxa(componentResourceManager, cd.zgr(273013)));
-			cwr.agxw(cwp.agxs(bys.afca(textEditHost)), (bool)awf.acxa(componentResourceManager, cd.zgr(272557)));
-			cws.agxy(cwp.agxs(bys.afca(textEditHost)), awb.acws(componentResourceManager, cd.zgr(272522)));
-			cwt.agya(cwp.agxs(bys.afca(textEditHost)), (bool)awf.acxa(componentResourceManager, cd.zgr(272580)));
-			cwu.agyc(cwp.agxs(bys.afca(textEditHost)), (DevExpress.XtraEditors.Mask.MaskType)awf.acxa(componentResourceManager, cd.zgr(272140)));
-			cwv.agye(cwp.agxs(bys.afca(textEditHost)), (char)awf.acxa(componentResourceManager, cd.zgr(272238)));
-			cww.agyg(cwp.agxs(bys.afca(textEditHost)), (bool)awf.acxa(componentResourceManager, cd.zgr(272380)));
-			cwx.agyi(cwp.agxs(bys.afca(textEditHost)), (bool)awf.acxa(componentResourceManager, cd.zgr(271933)));
-			cwy.agyk(cwp.agxs(bys.afca(textEditHost)), (bool)awf.acxa(componentResourceManager, cd.zgr(271879)));
-			cwz.agym(bys.afca(textEditHost), awb.acws(componentResourceManager, cd.zgr(271979)));
-			cxa.agyo(bys.afca(textEditHost), (bool)awf.acxa(componentResourceManager, cd.zgr(271947)));
-			byu.afce(textEditHost, new System.EventHandler(quc));
-			acl.abjq(componentResourceManager, textEditPorta, cd.zgr(272122));
+			textEditHost.Properties.AccessibleDescription = TextoDoRecurso(cd.zgr(273230));
+			textEditHost.Properties.AccessibleName = TextoDoRecurso(cd.zgr(273404));
+			textEditHost.Properties.AutoHeight = (bool)ObjetoDoRecurso(cd.zgr(273375));
+			textEditHost.Properties.Mask.AutoComplete = (DevExpress.XtraEditors.Mask.AutoCompleteType)ObjetoDoRecurso(cd.zgr(273013));
+			textEditHost.Properties.Mask.BeepOnError = (bool)ObjetoDoRecurso(cd.zgr(272557));
+			textEditHost.Properties.Mask.EditMask = TextoDoRecurso(cd.zgr(272522));
+			textEditHost.Properties.Mask.IgnoreMaskBlank = (bool)ObjetoDoRecurso(cd.zgr(272580));
+			textEditHost.Properties.Mask.MaskType = (DevExpress.XtraEditors.Mask.MaskType)ObjetoDoRecurso(cd.zgr(272140));
+			textEditHost.Properties.Mask.PlaceHolder = (char)ObjetoDoRecurso(cd.zgr(272238));
+			textEditHost.Properties.Mask.SaveLiteral = (bool)ObjetoDoRecurso(cd.zgr(272380));
+			textEditHost.Properties.Mask.ShowPlaceHolders = (bool)ObjetoDoRecurso(cd.zgr(271933));
+			textEditHost.Properties.Mask.UseMaskAsDisplayFormat = (bool)ObjetoDoRecurso(cd.zgr(271879));
+			textEditHost.Properties.NullValuePrompt = TextoDoRecurso(cd.zgr(271979));
+			textEditHost.Properties.NullValuePromptShowForEmptyValue = (bool)ObjetoDoRecurso(cd.zgr(271947));
+			textEditHost.TextChanged += new System.EventHandler(quc);
+			AplicarRecurso(textEditPorta, cd.zgr(272122));
 			aaa.abeu(textEditPorta, cd.zgr(272122));
-			cwn.agxo(bys.afca(textEditPorta), awb.acws(componentResourceManager, cd.zgr(272098)));
-			cwo.agxq(bys.afca(textEditPorta), awb.acws(componentResourceManager, cd.zgr(278217)));
-			axw.adai(bys.afca(textEditPorta), (bool)awf.acxa(componentResourceManager, cd.zgr(277783)));
-			cwq.agxu(cwp.agxs(bys.afca(textEditPorta)), (DevExpress.XtraEditors.Mask.AutoCompleteType)awf.acxa(componentResourceManager, cd.zgr(277827)));
-			cwr.agxw(cwp.agxs(bys.afca(textEditPorta)), (bool)awf.acxa(componentResourceManager, cd.zgr(277932)));
-			cws.agxy(cwp.agxs(bys.afca(textEditPorta)), awb.acws(componentResourceManager, cd.zgr(278003)));
-			cwt.agya(cwp.agxs(bys.afca(textEditPorta)), (bool)awf.acxa(componentResourceManager, cd.zgr(277510)));
-			cwu.agyc(cwp.agxs(bys.afca(textEditPorta)), (DevExpress.XtraEditors.Mask.MaskType)awf.acxa(componentResourceManager, cd.zgr(277359)));
-			cwv.agye(cwp.agxs(bys.afca(textEditPorta)), (char)awf.acxa(componentResourceManager, cd.zgr(277424)));
-			cww.agyg(cwp.agxs(bys.afca(textEditPorta)), (bool)awf.acxa(componentResourceManager, cd.zgr(276463)));
-			cwx.agyi(cwp.agxs(bys.afca(textEditPorta)), (bool)awf.acxa(componentResourceManager, cd.zgr(276020)));
-			cwy.agyk(cwp.agxs(bys.afca(textEditPorta)), (bool)awf.acxa(componentResourceManager, cd.zgr(275973)));
-			cwz.agym(bys.afca(textEditPorta), awb.acws(componentResourceManager, cd.zgr(276207)));
-			cxa.agyo(bys.afca(textEditPorta), (bool)awf.acxa(componentResourceManager, cd.zgr(275732)));
-			byu.afce(textEditPorta, new System.EventHandler(qud));
-			acl.abjq(componentResourceManager, linkLabelConexao, cd.zgr(275900));
+			textEditPorta.Properties.AccessibleDescription = TextoDoRecurso(cd.zgr(272098));
+			textEditPorta.Properties.AccessibleName = TextoDoRecurso(cd.zgr(278217));
+			textEditPorta.Properties.AutoHeight = (bool)ObjetoDoRecurso(cd.zgr(277783));
+			textEditPorta.Properties.Mask.AutoComplete = (DevExpress.XtraEditors.Mask.AutoCompleteType)ObjetoDoRecurso(cd.zgr(277827));
+			textEditPorta.Properties.Mask.BeepOnError = (bool)ObjetoDoRecurso(cd.zgr(277932));
+			textEditPorta.Properties.Mask.EditMask = TextoDoRecurso(cd.zgr(278003));
+			textEditPorta.Properties.Mask.IgnoreMaskBlank = (bool)ObjetoDoRecurso(cd.zgr(277510));
+			textEditPorta.Properties.Mask.MaskType = (DevExpress.XtraEditors.Mask.MaskType)ObjetoDoRecurso(cd.zgr(277359));
+			textEditPorta.Properties.Mask.PlaceHolder = (char)ObjetoDoRecurso(cd.zgr(277424));
+			textEditPorta.Properties.Mask.SaveLiteral = (bool)ObjetoDoRecurso(cd.zgr(276463));
+			textEditPorta.Properties.Mask.ShowPlaceHolders = (bool)ObjetoDoRecurso(cd.zgr(276020));
+			textEditPorta.Properties.Mask.UseMaskAsDisplayFormat = (bool)ObjetoDoRecurso(cd.zgr(275973));
+			textEditPorta.Properties.NullValuePrompt = TextoDoRecurso(cd.zgr(276207));
+			textEditPorta.Properties.NullValuePromptShowForEmptyValue = (bool)ObjetoDoRecurso(cd.zgr(275732));
+			textEditPorta.TextChanged += new System.EventHandler(qud);
+			AplicarRecurso(linkLabelConexao, cd.zgr(275900));
 			aaa.abeu(linkLabelConexao, cd.zgr(275900));
-			byx.afck(linkLabelConexao, true);
-			byy.afcm(linkLabelConexao, new System.Windows.Forms.LinkLabelLinkClickedEventHandler(qtz));
-			acl.abjq(componentResourceManager, buttonEnviar, cd.zgr(275880));
+			linkLabelConexao.TabStop = true;
+			linkLabelConexao.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(qtz);
+			AplicarRecurso(buttonEnviar, cd.zgr(275880));
 			aaa.abeu(buttonEnviar, cd.zgr(275880));
 			ahv.abui(buttonEnviar, true);
 			aag.abfg(buttonEnviar, new System.EventHandler(buttonEnviar_Click));
-			acl.abjq(componentResourceManager, groupBoxArquivo, cd.zgr(275564));
+			AplicarRecurso(groupBoxArquivo, cd.zgr(275564));
 			aan.abfu(nh.aafm(groupBoxArquivo), groupBoxOpcaoA);
 			aan.abfu(nh.aafm(groupBoxArquivo), groupBoxOpcaoB);
 			aan.abfu(nh.aafm(groupBoxArquivo), buttonArquivo);
@@ -878,125 +880,125 @@ namespace SharedResources
 			aan.abfu(nh.aafm(groupBoxArquivo), buttonProcurarPasta);
 			aaa.abeu(groupBoxArquivo, cd.zgr(275564));
 			ahy.abuo(groupBoxArquivo, false);
-			acl.abjq(componentResourceManager, groupBoxOpcaoA, cd.zgr(275534));
+			AplicarRecurso(groupBoxOpcaoA, cd.zgr(275534));
 			aan.abfu(nh.aafm(groupBoxOpcaoA), radioButtonOpcaoA1);
 			aan.abfu(nh.aafm(groupBoxOpcaoA), radioButtonOpcaoA2);
 			aaa.abeu(groupBoxOpcaoA, cd.zgr(275534));
 			ahy.abuo(groupBoxOpcaoA, false);
-			acl.abjq(componentResourceManager, radioButtonOpcaoA1, cd.zgr(275679));
+			AplicarRecurso(radioButtonOpcaoA1, cd.zgr(275679));
 			aaa.abeu(radioButtonOpcaoA1, cd.zgr(275679));
 			ahv.abui(radioButtonOpcaoA1, true);
 			awd.acww(radioButtonOpcaoA1, new System.EventHandler(qtv));
-			acl.abjq(componentResourceManager, radioButtonOpcaoA2, cd.zgr(274962));
+			AplicarRecurso(radioButtonOpcaoA2, cd.zgr(274962));
 			agw.absk(radioButtonOpcaoA2, true);
 			aaa.abeu(radioButtonOpcaoA2, cd.zgr(274962));
 			ahw.abuk(radioButtonOpcaoA2, true);
 			ahv.abui(radioButtonOpcaoA2, true);
 			awd.acww(radioButtonOpcaoA2, new System.EventHandler(qtw));
-			acl.abjq(componentResourceManager, groupBoxOpcaoB, cd.zgr(274823));
+			AplicarRecurso(groupBoxOpcaoB, cd.zgr(274823));
 			aan.abfu(nh.aafm(groupBoxOpcaoB), radioButtonOpcaoB1);
 			aan.abfu(nh.aafm(groupBoxOpcaoB), radioButtonOpcaoB2);
 			aaa.abeu(groupBoxOpcaoB, cd.zgr(274823));
 			ahy.abuo(groupBoxOpcaoB, false);
-			acl.abjq(componentResourceManager, radioButtonOpcaoB1, cd.zgr(274934));
+			AplicarRecurso(radioButtonOpcaoB1, cd.zgr(274934));
 			agw.absk(radioButtonOpcaoB1, true);
 			aaa.abeu(radioButtonOpcaoB1, cd.zgr(274934));
 			ahw.abuk(radioButtonOpcaoB1, true);
 			ahv.abui(radioButtonOpcaoB1, true);
 			awd.acww(radioButtonOpcaoB1, new System.EventHandler(qtt));
-			acl.abjq(componentResourceManager, radioButtonOpcaoB2, cd.zgr(265659));
+			AplicarRecurso(radioButtonOpcaoB2, cd.zgr(265659));
 			aaa.abeu(radioButtonOpcaoB2, cd.zgr(265659));
 			ahv.abui(radioButtonOpcaoB2, true);
 			awd.acww(radioButtonOpcaoB2, new System.EventHandler(qtu));
-			acl.abjq(componentResourceManager, buttonArquivo, cd.zgr(264418));
+			AplicarRecurso(buttonArquivo, cd.zgr(264418));
 			aaa.abeu(buttonArquivo, cd.zgr(264418));
 			ahv.abui(buttonArquivo, true);
 			aag.abfg(buttonArquivo, new System.EventHandler(qua));
-			acl.abjq(componentResourceManager, labelPasta, cd.zgr(263950));
+			AplicarRecurso(labelPasta, cd.zgr(263950));
 			aaa.abeu(labelPasta, cd.zgr(263950));
-			acl.abjq(componentResourceManager, textBoxPasta, cd.zgr(264047));
+			AplicarRecurso(textBoxPasta, cd.zgr(264047));
 			aaa.abeu(textBoxPasta, cd.zgr(264047));
-			bae.adey(textBoxPasta, new System.EventHandler(qub));
-			acl.abjq(componentResourceManager, buttonProcurarPasta, cd.zgr(264127));
+			textBoxPasta.TextChanged += new System.EventHandler(qub);
+			AplicarRecurso(buttonProcurarPasta, cd.zgr(264127));
 			aaa.abeu(buttonProcurarPasta, cd.zgr(264127));
 			ahv.abui(buttonProcurarPasta, true);
 			aag.abfg(buttonProcurarPasta, new System.EventHandler(qty));
-			acl.abjq(componentResourceManager, folderBrowserDialog, cd.zgr(264066));
-			acl.abjq(componentResourceManager, labelVersao, cd.zgr(264151));
+			AplicarRecurso(folderBrowserDialog, cd.zgr(264066));
+			AplicarRecurso(labelVersao, cd.zgr(264151));
 			aaa.abeu(labelVersao, cd.zgr(264151));
-			acl.abjq(componentResourceManager, comboBoxVersaoHL7, cd.zgr(263706));
+			AplicarRecurso(comboBoxVersaoHL7, cd.zgr(263706));
 			awj.acxi(comboBoxVersaoHL7, ComboBoxStyle.DropDownList);
-			awk.acxk(comboBoxVersaoHL7, true);
+			comboBoxVersaoHL7.FormattingEnabled = true;
 			comboBoxVersaoHL7.Items.AddRange(new object[]
 			{
-				awb.acws(componentResourceManager, cd.zgr(263802)),
-				awb.acws(componentResourceManager, cd.zgr(262552)),
-				awb.acws(componentResourceManager, cd.zgr(262647)),
-				awb.acws(componentResourceManager, cd.zgr(262621)),
-				awb.acws(componentResourceManager, cd.zgr(262600))
+				TextoDoRecurso(cd.zgr(263802)),
+				TextoDoRecurso(cd.zgr(262552)),
+				TextoDoRecurso(cd.zgr(262647)),
+				TextoDoRecurso(cd.zgr(262621)),
+				TextoDoRecurso(cd.zgr(262600))
 			});
 			aaa.abeu(comboBoxVersaoHL7, cd.zgr(263706));
-			awl.acxm(comboBoxVersaoHL7, new System.EventHandler(que));
-			acl.abjq(componentResourceManager, labelVersaoInfo, cd.zgr(262183));
+			comboBoxVersaoHL7.SelectedIndexChanged += new System.EventHandler(que);
+			AplicarRecurso(labelVersaoInfo, cd.zgr(262183));
 			aaa.abeu(labelVersaoInfo, cd.zgr(262183));
-			acl.abjq(componentResourceManager, groupBoxFormatoLaudo, cd.zgr(262190));
+			AplicarRecurso(groupBoxFormatoLaudo, cd.zgr(262190));
 			aan.abfu(nh.aafm(groupBoxFormatoLaudo), radioButtonRtf);
 			aan.abfu(nh.aafm(groupBoxFormatoLaudo), radioButtonTexto);
 			aaa.abeu(groupBoxFormatoLaudo, cd.zgr(262190));
 			ahy.abuo(groupBoxFormatoLaudo, false);
-			acl.abjq(componentResourceManager, radioButtonRtf, cd.zgr(262164));
+			AplicarRecurso(radioButtonRtf, cd.zgr(262164));
 			aaa.abeu(radioButtonRtf, cd.zgr(262164));
 			ahv.abui(radioButtonRtf, true);
 			awd.acww(radioButtonRtf, new System.EventHandler(quj));
 			aag.abfg(radioButtonRtf, new System.EventHandler(quk));
-			acl.abjq(componentResourceManager, radioButtonTexto, cd.zgr(262269));
+			AplicarRecurso(radioButtonTexto, cd.zgr(262269));
 			agw.absk(radioButtonTexto, true);
 			aaa.abeu(radioButtonTexto, cd.zgr(262269));
 			ahw.abuk(radioButtonTexto, true);
 			ahv.abui(radioButtonTexto, true);
 			awd.acww(radioButtonTexto, new System.EventHandler(qui));
-			acl.abjq(componentResourceManager, dataGridViewLoinc, cd.zgr(262212));
-			cbl.afhm(dataGridViewLoinc, false);
-			cbm.afho(dataGridViewLoinc, false);
-			cbn.afhq(dataGridViewLoinc, false);
-			cbo.afhs(dataGridViewLoinc, DataGridViewColumnHeadersHeightSizeMode.AutoSize);
+			AplicarRecurso(dataGridViewLoinc, cd.zgr(262212));
+			dataGridViewLoinc.AllowUserToAddRows = false;
+			dataGridViewLoinc.AllowUserToDeleteRows = false;
+			dataGridViewLoinc.AllowUserToResizeRows = false;
+			dataGridViewLoinc.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
 			System.Windows.Forms.DataGridViewColumnCollection columns = dataGridViewLoinc.Columns;
 			DataGridViewColumn[] dataGridColumns = new DataGridViewColumn[]
 			{
 				columnRegiao,
 				columnLoinc
 			};
-			cbq.afhw(columns, dataGridColumns);
-			cbs.afia(dataGridViewLoinc, false);
+			columns.AddRange(dataGridColumns);
+			dataGridViewLoinc.MultiSelect = false;
 			aaa.abeu(dataGridViewLoinc, cd.zgr(262212));
-			cxb.agyq(dataGridViewLoinc, false);
-			cbu.afie(dataGridViewLoinc, DataGridViewSelectionMode.CellSelect);
-			cxc.agys(dataGridViewLoinc, new System.Windows.Forms.DataGridViewCellCancelEventHandler(quf));
-			acl.abjq(componentResourceManager, buttonLoinc1, cd.zgr(262319));
+			dataGridViewLoinc.RowHeadersVisible = false;
+			dataGridViewLoinc.SelectionMode = DataGridViewSelectionMode.CellSelect;
+			dataGridViewLoinc.CellBeginEdit += new System.Windows.Forms.DataGridViewCellCancelEventHandler(quf);
+			AplicarRecurso(buttonLoinc1, cd.zgr(262319));
 			aaa.abeu(buttonLoinc1, cd.zgr(262319));
 			ahv.abui(buttonLoinc1, true);
 			aag.abfg(buttonLoinc1, new System.EventHandler(qug));
-			acl.abjq(componentResourceManager, buttonLoinc2, cd.zgr(262287));
+			AplicarRecurso(buttonLoinc2, cd.zgr(262287));
 			aaa.abeu(buttonLoinc2, cd.zgr(262287));
 			ahv.abui(buttonLoinc2, true);
 			aag.abfg(buttonLoinc2, new System.EventHandler(quh));
-			acl.abjq(componentResourceManager, labelLoinc, cd.zgr(262354));
+			AplicarRecurso(labelLoinc, cd.zgr(262354));
 			aaa.abeu(labelLoinc, cd.zgr(262354));
-			acl.abjq(componentResourceManager, groupBoxAviso, cd.zgr(270174));
+			AplicarRecurso(groupBoxAviso, cd.zgr(270174));
 			aan.abfu(nh.aafm(groupBoxAviso), labelAviso);
 			aaa.abeu(groupBoxAviso, cd.zgr(270174));
 			ahy.abuo(groupBoxAviso, false);
-			acl.abjq(componentResourceManager, labelAviso, cd.zgr(269625));
-			no.aaga(labelAviso, nn.aafy());
+			AplicarRecurso(labelAviso, cd.zgr(269625));
+			no.aaga(labelAviso, Color.Red);
 			aaa.abeu(labelAviso, cd.zgr(269625));
-			cxd.agyu(columnRegiao, DataGridViewAutoSizeColumnMode.Fill);
-			acl.abjq(componentResourceManager, columnRegiao, cd.zgr(269573));
-			cby.afim(columnRegiao, cd.zgr(269573));
-			cbz.afio(columnRegiao, true);
-			cxd.agyu(columnLoinc, DataGridViewAutoSizeColumnMode.Fill);
-			acl.abjq(componentResourceManager, columnLoinc, cd.zgr(268564));
-			cby.afim(columnLoinc, cd.zgr(268564));
-			acl.abjq(componentResourceManager, this, cd.zgr(268652));
+			columnRegiao.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+			AplicarRecurso(columnRegiao, cd.zgr(269573));
+			columnRegiao.HeaderText = cd.zgr(269573);
+			columnRegiao.ReadOnly = true;
+			columnLoinc.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+			AplicarRecurso(columnLoinc, cd.zgr(268564));
+			columnLoinc.HeaderText = cd.zgr(268564);
+			AplicarRecurso(this, cd.zgr(268652));
 			aaj.abfm(this, new System.Drawing.SizeF(6f, 13f));
 			aak.abfo(this, AutoScaleMode.Font);
 			aan.abfu(aam.abfs(this), groupBoxAviso);
@@ -1018,13 +1020,13 @@ namespace SharedResources
 			aas.abge(this, cd.zgr(268730));
 			bcg.adjc(this, false);
 			aat.abgg(this, false);
-			aic.abuw(this, new System.Windows.Forms.FormClosingEventHandler(qtp));
+			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(qtp);
 			aie.abva(this, new System.EventHandler(qtm));
-			abf.abhe(this, new System.EventHandler(qtq));
+			this.Shown += new System.EventHandler(qtq);
 			aif.abvc(groupBoxConexao, false);
 			aig.abve(groupBoxConexao);
-			adh.ablg(bys.afca(textEditHost));
-			adh.ablg(bys.afca(textEditPorta));
+			((System.ComponentModel.ISupportInitialize)textEditHost.Properties).EndInit();
+			((System.ComponentModel.ISupportInitialize)textEditPorta.Properties).EndInit();
 			aif.abvc(groupBoxArquivo, false);
 			aig.abve(groupBoxArquivo);
 			aif.abvc(groupBoxOpcaoA, false);
@@ -1033,10 +1035,10 @@ namespace SharedResources
 			aig.abve(groupBoxOpcaoB);
 			aif.abvc(groupBoxFormatoLaudo, false);
 			aig.abve(groupBoxFormatoLaudo);
-			adh.ablg(dataGridViewLoinc);
+			((System.ComponentModel.ISupportInitialize)dataGridViewLoinc).EndInit();
 			aif.abvc(groupBoxAviso, false);
 			aav.abgk(this, false);
-			aaw.abgm(this);
+			this.PerformLayout();
 		}
 	}
 }

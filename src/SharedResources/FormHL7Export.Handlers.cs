@@ -77,6 +77,12 @@ namespace SharedResources
 			base.Dispose(disposing);
 		}
 
+		internal static void AplicarRecurso(object componente, string nome)
+		{
+			if (componente is Control controle && !(controle is TextBoxBase || controle is ComboBox || controle is DataGridView))
+				controle.Text = nome;
+		}
+
 		internal static string TextoDoRecurso(string nome)
 		{
 			return versoesDoRecurso.TryGetValue(nome, out string versao) ? versao : nome;
@@ -209,7 +215,7 @@ namespace SharedResources
 
 		private void qua(object sender, EventArgs e)
 		{
-			string mensagem = CreateHL7Message(comboBoxVersaoHL7.Text, cvb.aguq(), false, cvd.aguu(cvc.agus()), bxi.aezg(), bxg.aezc(), bxj.aezi(), bxn.aezq());
+			string mensagem = CreateHL7Message(comboBoxVersaoHL7.Text, FormPrincipal.Aberta.richEditControl1.Text, false, FormHL7Export.LoincDoExame(FormPrincipal.Exame), FormPrincipal.IdentificadorDoPaciente, FormPrincipal.NomeDoPaciente, FormPrincipal.SexoDoPaciente, FormPrincipal.NascimentoDoPaciente);
 			if (mensagem.Length > 0)
 			{
 				File.WriteAllText(Path.Combine(textBoxPasta.Text, DateTime.Now.ToString("yyyyMMddHHmmss") + ".hl7"), mensagem);

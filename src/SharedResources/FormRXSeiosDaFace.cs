@@ -770,7 +770,7 @@ namespace SharedResources
             // comboParagraph3Option
             //
             awj.acxi(comboParagraph3Option, (ComboBoxStyle)cg.zgv(3));
-            awk.acxk(comboParagraph3Option, cg.zgv(2) != 0);
+            comboParagraph3Option.FormattingEnabled = cg.zgv(2) != 0;
             bgw.adsi(aka.abys(comboParagraph3Option), new object[] {
             cd.zgr(409880),
             cd.zgr(409870)});
@@ -832,7 +832,7 @@ namespace SharedResources
             // comboParagraph4Option
             //
             awj.acxi(comboParagraph4Option, (ComboBoxStyle)cg.zgv(3));
-            awk.acxk(comboParagraph4Option, cg.zgv(2) != 0);
+            comboParagraph4Option.FormattingEnabled = cg.zgv(2) != 0;
             bgw.adsi(aka.abys(comboParagraph4Option), new object[] {
             cd.zgr(410107),
             cd.zgr(410094),

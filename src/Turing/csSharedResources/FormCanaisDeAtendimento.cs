@@ -146,7 +146,7 @@ namespace Turing.csSharedResources
 			this.StartPosition = (FormStartPosition)cg.zgv(5);
 			oz.aais(this, cd.zgr(8473));
 			aav.abgk(this, cg.zgv(0) != 0);
-			aaw.abgm(this);
+			this.PerformLayout();
 		}
 
 		private IContainer components;
