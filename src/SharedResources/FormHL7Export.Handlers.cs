@@ -166,54 +166,54 @@ namespace SharedResources
 			LOINC_UROGR = dataGridViewLoinc[1, 16].Value as string;
 		}
 
-		private void qtm(object sender, EventArgs e)
+		private void FormHL7Export_Load(object sender, EventArgs e)
 		{
 			textEditHost.Text = Host;
 			textEditPorta.Text = Porta;
 			comboBoxVersaoHL7.SelectedIndex = IndiceDaVersao;
 			radioButtonRtf.Checked = LaudoEmRTF;
 			textBoxPasta.Text = Pasta;
-			qto(radioButtonModo2, EventArgs.Empty);
+			radioButtonModo2_CheckedChanged(radioButtonModo2, EventArgs.Empty);
 		}
 
-		private void qtp(object sender, FormClosingEventArgs e)
+		private void FormHL7Export_FormClosing(object sender, FormClosingEventArgs e)
 		{
 			GuardarLoinc();
 		}
 
-		private void qtq(object sender, EventArgs e)
+		private void FormHL7Export_Shown(object sender, EventArgs e)
 		{
 			buttonEnviar.Enabled = !ApenasConfiguracao;
 		}
 
-		private void qtn(object sender, EventArgs e)
+		private void radioButtonModo1_CheckedChanged(object sender, EventArgs e)
 		{
-			qto(sender, e);
+			radioButtonModo2_CheckedChanged(sender, e);
 		}
 
-		private void qto(object sender, EventArgs e)
+		private void radioButtonModo2_CheckedChanged(object sender, EventArgs e)
 		{
 			groupBoxConexao.Enabled = radioButtonModo2.Checked;
 			groupBoxArquivo.Enabled = radioButtonModo1.Checked;
 		}
 
-		private void qtt(object sender, EventArgs e)
+		private void radioButtonOpcaoB1_CheckedChanged(object sender, EventArgs e)
 		{
 		}
 
-		private void qtu(object sender, EventArgs e)
+		private void radioButtonOpcaoB2_CheckedChanged(object sender, EventArgs e)
 		{
 		}
 
-		private void qtv(object sender, EventArgs e)
+		private void radioButtonOpcaoA1_CheckedChanged(object sender, EventArgs e)
 		{
 		}
 
-		private void qtw(object sender, EventArgs e)
+		private void radioButtonOpcaoA2_CheckedChanged(object sender, EventArgs e)
 		{
 		}
 
-		private void qua(object sender, EventArgs e)
+		private void buttonArquivo_Click(object sender, EventArgs e)
 		{
 			string mensagem = CreateHL7Message(comboBoxVersaoHL7.Text, FormPrincipal.Aberta.richEditControl1.Text, false, FormHL7Export.LoincDoExame(FormPrincipal.Exame), FormPrincipal.IdentificadorDoPaciente, FormPrincipal.NomeDoPaciente, FormPrincipal.SexoDoPaciente, FormPrincipal.NascimentoDoPaciente);
 			if (mensagem.Length > 0)
@@ -222,7 +222,7 @@ namespace SharedResources
 			}
 		}
 
-		private void qty(object sender, EventArgs e)
+		private void buttonProcurarPasta_Click(object sender, EventArgs e)
 		{
 			if (folderBrowserDialog.ShowDialog(this) == DialogResult.OK)
 			{
@@ -230,23 +230,23 @@ namespace SharedResources
 			}
 		}
 
-		private void qub(object sender, EventArgs e)
+		private void textBoxPasta_TextChanged(object sender, EventArgs e)
 		{
 			Pasta = textBoxPasta.Text;
 			buttonArquivo.Enabled = Directory.Exists(Pasta);
 		}
 
-		private void quc(object sender, EventArgs e)
+		private void textEditHost_TextChanged(object sender, EventArgs e)
 		{
 			Host = textEditHost.Text;
 		}
 
-		private void qud(object sender, EventArgs e)
+		private void textEditPorta_TextChanged(object sender, EventArgs e)
 		{
 			Porta = textEditPorta.Text;
 		}
 
-		private void qtz(object sender, LinkLabelLinkClickedEventArgs e)
+		private void linkLabelConexao_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 		{
 			try
 			{
@@ -261,37 +261,37 @@ namespace SharedResources
 			}
 		}
 
-		private void que(object sender, EventArgs e)
+		private void comboBoxVersaoHL7_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			IndiceDaVersao = comboBoxVersaoHL7.SelectedIndex;
 		}
 
-		private void quf(object sender, DataGridViewCellCancelEventArgs e)
+		private void dataGridViewLoinc_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
 		{
 			e.Cancel = e.ColumnIndex == 0;
 		}
 
-		private void qug(object sender, EventArgs e)
+		private void buttonLoinc1_Click(object sender, EventArgs e)
 		{
 			GuardarLoinc();
 		}
 
-		private void quh(object sender, EventArgs e)
+		private void buttonLoinc2_Click(object sender, EventArgs e)
 		{
 			IniciarConfiguracoes();
 		}
 
-		private void qui(object sender, EventArgs e)
+		private void radioButtonTexto_CheckedChanged(object sender, EventArgs e)
 		{
 			LaudoEmRTF = radioButtonRtf.Checked;
 		}
 
-		private void quj(object sender, EventArgs e)
+		private void radioButtonRtf_CheckedChanged(object sender, EventArgs e)
 		{
 			LaudoEmRTF = radioButtonRtf.Checked;
 		}
 
-		private void quk(object sender, EventArgs e)
+		private void radioButtonRtf_Click(object sender, EventArgs e)
 		{
 		}
 	}

@@ -450,7 +450,7 @@ namespace SharedResources
             this.button1.TabIndex = 0;
             this.button1.Text = "button1";
             this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.uvh);
+            this.button1.Click += new System.EventHandler(this.button1_Click);
             this.button2.Name = "button2";
             this.button2.Size = new System.Drawing.Size(110, 28);
             this.button2.TabIndex = 1;

@@ -1,8 +1,8 @@
 /*
- * Sets up and resets a long-bone X-ray report form and holds its shared title strings. xna takes
+ * Sets up and resets a long-bone X-ray report form and holds its shared title strings. FormRXOssosLongos_Load takes
  * event-handler arguments and first widens 26 fields by 19% when xax returns more than 119 and the
  * string from CarregarFormulario.ahxa mentions Fullscreen or Pen Tablet. It then runs xdi, scrolls
- * vfm to the top, sets vga to tomorrow and selects the first item in 70 lists. xni clears about
+ * vfm to the top, sets vga to tomorrow and selects the first item in 70 lists. button1_Click clears about
  * 250 lists, reselects those same 70, hides the detail fields, resets the date, runs
  * LimparFormulario and xdi, then refreshes and scrolls to the top. Because both use one default
  * set, a reset ends where a fresh open starts.
@@ -102,7 +102,7 @@ namespace SharedResources
         /// Both parameters are ignored. Control sizing and the default selections depend only on
         /// form state and on the two helper calls inside the try block.
         /// </summary>
-        private void xna(object e, EventArgs f)
+        private void FormRXOssosLongos_Load(object e, EventArgs f)
         {
             // Declared outside the try but read only inside it. Nothing after the catch uses it.
             string modo;
@@ -186,7 +186,7 @@ namespace SharedResources
 
             // Index 0 requires each list to hold at least one item. An empty list throws
             // ArgumentOutOfRangeException, and since this is outside the try block the exception
-            // leaves the handler. xni repeats this exact set of 70 controls, so any list added
+            // leaves the handler. button1_Click repeats this exact set of 70 controls, so any list added
             // here should be added there too.
             this.wbs.SelectedIndex = 0;
             this.wbk.SelectedIndex = 0;
@@ -262,11 +262,11 @@ namespace SharedResources
 
 
         /// <summary>
-        /// Like xna, it ignores its arguments. Order matters: lists are cleared, then defaults are
+        /// Like FormRXOssosLongos_Load, it ignores its arguments. Order matters: lists are cleared, then defaults are
         /// reselected, then detail fields are hidden, and only then do LimparFormulario, xdi,
         /// Refresh and the scroll reset run.
         /// </summary>
-        private void xni(object e, EventArgs f)
+        private void button1_Click(object e, EventArgs f)
         {
             // The result of the name lookup is not read anywhere in this method. The as cast gives
             // null when no open form has that name or the form is of another type.
@@ -539,7 +539,7 @@ namespace SharedResources
             this.vzb.SelectedIndex = -1;
             this.vzm.SelectedIndex = -1;
             this.vzo.SelectedIndex = -1;
-            // These are the same 70 controls, in the same order, that xna sets at load. They run
+            // These are the same 70 controls, in the same order, that FormRXOssosLongos_Load sets at load. They run
             // after the -1 block, so every control in both lists ends at 0. The same precondition
             // applies: each must hold at least one item, or index 0 throws.
             this.wbs.SelectedIndex = 0;
@@ -762,7 +762,7 @@ namespace SharedResources
 
             // Scrolling comes last, after LimparFormulario, xdi and Refresh. Anything those steps
             // change in layout cannot leave the view away from the top. The double assignment has
-            // the same reason as in xna.
+            // the same reason as in FormRXOssosLongos_Load.
             VScrollProperties scroll = this.vfm.VerticalScroll;
             scroll.Value = 0;
             scroll.Value = 0;

@@ -1113,7 +1113,7 @@ namespace SharedResources
             this.button1.Bounds = new Rectangle(8, 8, 90, 26);
             this.button1.Name = "button1";
             this.button1.Text = "Limpar";
-            this.button1.Click += new EventHandler(this.xni);
+            this.button1.Click += new EventHandler(this.button1_Click);
             this.button2.Bounds = new Rectangle(104, 8, 90, 26);
             this.button2.Name = "button2";
             this.button2.Text = "Fechar";
@@ -4742,7 +4742,7 @@ namespace SharedResources
             this.Controls.Add(this.panel2);
             this.Name = "FormRXOssosLongos";
             this.Text = "FormRXOssosLongos";
-            this.Load += new EventHandler(this.xna);
+            this.Load += new EventHandler(this.FormRXOssosLongos_Load);
             this.ResumeLayout(false);
         }
     }

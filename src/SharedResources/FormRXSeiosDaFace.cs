@@ -704,7 +704,7 @@ namespace SharedResources
             oz.aais(buttonLeftAction, cd.zgr(410296));
             chv.afug(buttonLeftAction, (TextImageRelation)cg.zgv(5));
             ahv.abui(buttonLeftAction, cg.zgv(2) != 0);
-            aag.abfg(buttonLeftAction, new System.EventHandler(xrj));
+            aag.abfg(buttonLeftAction, new System.EventHandler(buttonLeftAction_Click));
             //
             // buttonGenerateReport
             //
@@ -729,7 +729,7 @@ namespace SharedResources
             aac.abey(buttonRightAction, cg.zgv(3));
             oz.aais(buttonRightAction, cd.zgr(410349));
             ahv.abui(buttonRightAction, cg.zgv(2) != 0);
-            aag.abfg(buttonRightAction, new System.EventHandler(xrn));
+            aag.abfg(buttonRightAction, new System.EventHandler(buttonRightAction_Click));
             //
             // panelScroll
             //
@@ -742,7 +742,7 @@ namespace SharedResources
             aab.abew(panelScroll, new System.Drawing.Size(cg.zgv(389), cg.zgv(390)));
             aac.abey(panelScroll, cg.zgv(0));
             td.aara(panelScroll, cd.zgr(409917));
-            aag.abfg(panelScroll, new System.EventHandler(xtf));
+            aag.abfg(panelScroll, new System.EventHandler(panelScroll_Click));
             //
             // flowLeft
             //
@@ -786,7 +786,7 @@ namespace SharedResources
             aaa.abeu(checkParagraph3Option, cd.zgr(409965));
             aab.abew(checkParagraph3Option, new System.Drawing.Size(cg.zgv(261), cg.zgv(13)));
             aac.abey(checkParagraph3Option, cg.zgv(20));
-            awa.acwq(checkParagraph3Option, new System.EventHandler(xrp));
+            awa.acwq(checkParagraph3Option, new System.EventHandler(checkParagraph3Option_CheckedChanged));
             oz.aais(checkParagraph3Option, cd.zgr(409927));
             ahv.abui(checkParagraph3Option, cg.zgv(2) != 0);
             //
@@ -799,7 +799,7 @@ namespace SharedResources
             aaa.abeu(checkParagraph3Main, cd.zgr(410042));
             aab.abew(checkParagraph3Main, new System.Drawing.Size(cg.zgv(169), cg.zgv(13)));
             aac.abey(checkParagraph3Main, cg.zgv(19));
-            awa.acwq(checkParagraph3Main, new System.EventHandler(xro));
+            awa.acwq(checkParagraph3Main, new System.EventHandler(checkParagraph3Main_CheckedChanged));
             oz.aais(checkParagraph3Main, cd.zgr(410004));
             ahv.abui(checkParagraph3Main, cg.zgv(2) != 0);
             //
@@ -849,7 +849,7 @@ namespace SharedResources
             aaa.abeu(checkParagraph4Option, cd.zgr(409635));
             aab.abew(checkParagraph4Option, new System.Drawing.Size(cg.zgv(223), cg.zgv(13)));
             aac.abey(checkParagraph4Option, cg.zgv(15));
-            awa.acwq(checkParagraph4Option, new System.EventHandler(xrr));
+            awa.acwq(checkParagraph4Option, new System.EventHandler(checkParagraph4Option_CheckedChanged));
             oz.aais(checkParagraph4Option, cd.zgr(409603));
             ahv.abui(checkParagraph4Option, cg.zgv(2) != 0);
             //
@@ -862,7 +862,7 @@ namespace SharedResources
             aaa.abeu(checkParagraph4Main, cd.zgr(409714));
             aab.abew(checkParagraph4Main, new System.Drawing.Size(cg.zgv(31), cg.zgv(13)));
             aac.abey(checkParagraph4Main, cg.zgv(20));
-            awa.acwq(checkParagraph4Main, new System.EventHandler(xrs));
+            awa.acwq(checkParagraph4Main, new System.EventHandler(checkParagraph4Main_CheckedChanged));
             oz.aais(checkParagraph4Main, cd.zgr(409707));
             ahv.abui(checkParagraph4Main, cg.zgv(2) != 0);
             //
@@ -916,7 +916,7 @@ namespace SharedResources
             aaa.abeu(checkParagraph5Left4, cd.zgr(409759));
             aab.abew(checkParagraph5Left4, new System.Drawing.Size(cg.zgv(205), cg.zgv(13)));
             aac.abey(checkParagraph5Left4, cg.zgv(50));
-            awa.acwq(checkParagraph5Left4, new System.EventHandler(xta));
+            awa.acwq(checkParagraph5Left4, new System.EventHandler(checkParagraph5Left4_CheckedChanged));
             oz.aais(checkParagraph5Left4, cd.zgr(409743));
             ahv.abui(checkParagraph5Left4, cg.zgv(2) != 0);
             //
@@ -928,7 +928,7 @@ namespace SharedResources
             aaa.abeu(checkParagraph5Left3, cd.zgr(409737));
             aab.abew(checkParagraph5Left3, new System.Drawing.Size(cg.zgv(240), cg.zgv(13)));
             aac.abey(checkParagraph5Left3, cg.zgv(25));
-            awa.acwq(checkParagraph5Left3, new System.EventHandler(xtg));
+            awa.acwq(checkParagraph5Left3, new System.EventHandler(checkParagraph5Left3_CheckedChanged));
             oz.aais(checkParagraph5Left3, cd.zgr(409827));
             ahv.abui(checkParagraph5Left3, cg.zgv(2) != 0);
             //
@@ -940,7 +940,7 @@ namespace SharedResources
             aaa.abeu(checkParagraph5Right3, cd.zgr(409818));
             aab.abew(checkParagraph5Right3, new System.Drawing.Size(cg.zgv(249), cg.zgv(13)));
             aac.abey(checkParagraph5Right3, cg.zgv(27));
-            awa.acwq(checkParagraph5Right3, new System.EventHandler(xth));
+            awa.acwq(checkParagraph5Right3, new System.EventHandler(checkParagraph5Right3_CheckedChanged));
             oz.aais(checkParagraph5Right3, cd.zgr(417588));
             ahv.abui(checkParagraph5Right3, cg.zgv(2) != 0);
             //
@@ -952,7 +952,7 @@ namespace SharedResources
             aaa.abeu(checkParagraph5Left2, cd.zgr(417580));
             aab.abew(checkParagraph5Left2, new System.Drawing.Size(cg.zgv(226), cg.zgv(13)));
             aac.abey(checkParagraph5Left2, cg.zgv(26));
-            awa.acwq(checkParagraph5Left2, new System.EventHandler(xtd));
+            awa.acwq(checkParagraph5Left2, new System.EventHandler(checkParagraph5Left2_CheckedChanged));
             oz.aais(checkParagraph5Left2, cd.zgr(417563));
             ahv.abui(checkParagraph5Left2, cg.zgv(2) != 0);
             //
@@ -964,7 +964,7 @@ namespace SharedResources
             aaa.abeu(checkParagraph5Left1, cd.zgr(417654));
             aab.abew(checkParagraph5Left1, new System.Drawing.Size(cg.zgv(80), cg.zgv(13)));
             aac.abey(checkParagraph5Left1, cg.zgv(18));
-            awa.acwq(checkParagraph5Left1, new System.EventHandler(xtb));
+            awa.acwq(checkParagraph5Left1, new System.EventHandler(checkParagraph5Left1_CheckedChanged));
             oz.aais(checkParagraph5Left1, cd.zgr(417637));
             ahv.abui(checkParagraph5Left1, cg.zgv(2) != 0);
             //
@@ -976,7 +976,7 @@ namespace SharedResources
             aaa.abeu(checkParagraph5Right2, cd.zgr(417616));
             aab.abew(checkParagraph5Right2, new System.Drawing.Size(cg.zgv(197), cg.zgv(13)));
             aac.abey(checkParagraph5Right2, cg.zgv(24));
-            awa.acwq(checkParagraph5Right2, new System.EventHandler(xte));
+            awa.acwq(checkParagraph5Right2, new System.EventHandler(checkParagraph5Right2_CheckedChanged));
             oz.aais(checkParagraph5Right2, cd.zgr(417615));
             ahv.abui(checkParagraph5Right2, cg.zgv(2) != 0);
             //
@@ -988,7 +988,7 @@ namespace SharedResources
             aaa.abeu(checkParagraph5Right1, cd.zgr(417723));
             aab.abew(checkParagraph5Right1, new System.Drawing.Size(cg.zgv(237), cg.zgv(13)));
             aac.abey(checkParagraph5Right1, cg.zgv(23));
-            awa.acwq(checkParagraph5Right1, new System.EventHandler(xtc));
+            awa.acwq(checkParagraph5Right1, new System.EventHandler(checkParagraph5Right1_CheckedChanged));
             oz.aais(checkParagraph5Right1, cd.zgr(417686));
             ahv.abui(checkParagraph5Right1, cg.zgv(2) != 0);
             //
@@ -1001,7 +1001,7 @@ namespace SharedResources
             aaa.abeu(checkParagraph5Main, cd.zgr(417666));
             aab.abew(checkParagraph5Main, new System.Drawing.Size(cg.zgv(31), cg.zgv(13)));
             aac.abey(checkParagraph5Main, cg.zgv(24));
-            awa.acwq(checkParagraph5Main, new System.EventHandler(xsz));
+            awa.acwq(checkParagraph5Main, new System.EventHandler(checkParagraph5Main_CheckedChanged));
             oz.aais(checkParagraph5Main, cd.zgr(409707));
             ahv.abui(checkParagraph5Main, cg.zgv(2) != 0);
             //
@@ -1101,7 +1101,7 @@ namespace SharedResources
             aaa.abeu(checkTransparency1, cd.zgr(417371));
             aab.abew(checkTransparency1, new System.Drawing.Size(cg.zgv(49), cg.zgv(13)));
             aac.abey(checkTransparency1, cg.zgv(50));
-            awa.acwq(checkTransparency1, new System.EventHandler(xss));
+            awa.acwq(checkTransparency1, new System.EventHandler(checkTransparency1_CheckedChanged));
             oz.aais(checkTransparency1, cd.zgr(417356));
             ahv.abui(checkTransparency1, cg.zgv(2) != 0);
             //
@@ -1112,7 +1112,7 @@ namespace SharedResources
             aaa.abeu(checkTransparency2, cd.zgr(417355));
             aab.abew(checkTransparency2, new System.Drawing.Size(cg.zgv(170), cg.zgv(13)));
             aac.abey(checkTransparency2, cg.zgv(25));
-            awa.acwq(checkTransparency2, new System.EventHandler(xst));
+            awa.acwq(checkTransparency2, new System.EventHandler(checkTransparency2_CheckedChanged));
             oz.aais(checkTransparency2, cd.zgr(417464));
             ahv.abui(checkTransparency2, cg.zgv(2) != 0);
             //
@@ -1123,7 +1123,7 @@ namespace SharedResources
             aaa.abeu(checkTransparency3, cd.zgr(417443));
             aab.abew(checkTransparency3, new System.Drawing.Size(cg.zgv(150), cg.zgv(13)));
             aac.abey(checkTransparency3, cg.zgv(27));
-            awa.acwq(checkTransparency3, new System.EventHandler(xsu));
+            awa.acwq(checkTransparency3, new System.EventHandler(checkTransparency3_CheckedChanged));
             oz.aais(checkTransparency3, cd.zgr(417437));
             ahv.abui(checkTransparency3, cg.zgv(2) != 0);
             //
@@ -1134,7 +1134,7 @@ namespace SharedResources
             aaa.abeu(checkTransparency4, cd.zgr(417422));
             aab.abew(checkTransparency4, new System.Drawing.Size(cg.zgv(65), cg.zgv(13)));
             aac.abey(checkTransparency4, cg.zgv(26));
-            awa.acwq(checkTransparency4, new System.EventHandler(xsy));
+            awa.acwq(checkTransparency4, new System.EventHandler(checkTransparency4_CheckedChanged));
             oz.aais(checkTransparency4, cd.zgr(417534));
             ahv.abui(checkTransparency4, cg.zgv(2) != 0);
             //
@@ -1145,7 +1145,7 @@ namespace SharedResources
             aaa.abeu(checkTransparency5, cd.zgr(417528));
             aab.abew(checkTransparency5, new System.Drawing.Size(cg.zgv(55), cg.zgv(13)));
             aac.abey(checkTransparency5, cg.zgv(18));
-            awa.acwq(checkTransparency5, new System.EventHandler(xsx));
+            awa.acwq(checkTransparency5, new System.EventHandler(checkTransparency5_CheckedChanged));
             oz.aais(checkTransparency5, cd.zgr(417512));
             ahv.abui(checkTransparency5, cg.zgv(2) != 0);
             //
@@ -1156,7 +1156,7 @@ namespace SharedResources
             aaa.abeu(checkTransparency6, cd.zgr(417490));
             aab.abew(checkTransparency6, new System.Drawing.Size(cg.zgv(207), cg.zgv(13)));
             aac.abey(checkTransparency6, cg.zgv(24));
-            awa.acwq(checkTransparency6, new System.EventHandler(xsw));
+            awa.acwq(checkTransparency6, new System.EventHandler(checkTransparency6_CheckedChanged));
             oz.aais(checkTransparency6, cd.zgr(417473));
             ahv.abui(checkTransparency6, cg.zgv(2) != 0);
             //
@@ -1167,7 +1167,7 @@ namespace SharedResources
             aaa.abeu(checkTransparency7, cd.zgr(417078));
             aab.abew(checkTransparency7, new System.Drawing.Size(cg.zgv(40), cg.zgv(13)));
             aac.abey(checkTransparency7, cg.zgv(23));
-            awa.acwq(checkTransparency7, new System.EventHandler(xsv));
+            awa.acwq(checkTransparency7, new System.EventHandler(checkTransparency7_CheckedChanged));
             oz.aais(checkTransparency7, cd.zgr(417063));
             ahv.abui(checkTransparency7, cg.zgv(2) != 0);
             //
@@ -1180,7 +1180,7 @@ namespace SharedResources
             aaa.abeu(checkTransparencyMain, cd.zgr(417070));
             aab.abew(checkTransparencyMain, new System.Drawing.Size(cg.zgv(177), cg.zgv(13)));
             aac.abey(checkTransparencyMain, cg.zgv(13));
-            awa.acwq(checkTransparencyMain, new System.EventHandler(xsr));
+            awa.acwq(checkTransparencyMain, new System.EventHandler(checkTransparencyMain_CheckedChanged));
             oz.aais(checkTransparencyMain, cd.zgr(417053));
             ahv.abui(checkTransparencyMain, cg.zgv(2) != 0);
             //
@@ -1237,7 +1237,7 @@ namespace SharedResources
             aaa.abeu(checkNasalCRight4, cd.zgr(417202));
             aab.abew(checkNasalCRight4, new System.Drawing.Size(cg.zgv(243), cg.zgv(13)));
             aac.abey(checkNasalCRight4, cg.zgv(123));
-            awa.acwq(checkNasalCRight4, new System.EventHandler(xsq));
+            awa.acwq(checkNasalCRight4, new System.EventHandler(checkNasalCRight4_CheckedChanged));
             oz.aais(checkNasalCRight4, cd.zgr(417199));
             ahv.abui(checkNasalCRight4, cg.zgv(2) != 0);
             //
@@ -1249,7 +1249,7 @@ namespace SharedResources
             aaa.abeu(checkNasalCLeft4, cd.zgr(417176));
             aab.abew(checkNasalCLeft4, new System.Drawing.Size(cg.zgv(230), cg.zgv(13)));
             aac.abey(checkNasalCLeft4, cg.zgv(50));
-            awa.acwq(checkNasalCLeft4, new System.EventHandler(xsp));
+            awa.acwq(checkNasalCLeft4, new System.EventHandler(checkNasalCLeft4_CheckedChanged));
             oz.aais(checkNasalCLeft4, cd.zgr(417269));
             ahv.abui(checkNasalCLeft4, cg.zgv(2) != 0);
             //
@@ -1261,7 +1261,7 @@ namespace SharedResources
             aaa.abeu(checkNasalCLeft3, cd.zgr(417249));
             aab.abew(checkNasalCLeft3, new System.Drawing.Size(cg.zgv(197), cg.zgv(13)));
             aac.abey(checkNasalCLeft3, cg.zgv(25));
-            awa.acwq(checkNasalCLeft3, new System.EventHandler(xsn));
+            awa.acwq(checkNasalCLeft3, new System.EventHandler(checkNasalCLeft3_CheckedChanged));
             oz.aais(checkNasalCLeft3, cd.zgr(417240));
             ahv.abui(checkNasalCLeft3, cg.zgv(2) != 0);
             //
@@ -1273,7 +1273,7 @@ namespace SharedResources
             aaa.abeu(checkNasalCRight3, cd.zgr(416818));
             aab.abew(checkNasalCRight3, new System.Drawing.Size(cg.zgv(86), cg.zgv(13)));
             aac.abey(checkNasalCRight3, cg.zgv(27));
-            awa.acwq(checkNasalCRight3, new System.EventHandler(xso));
+            awa.acwq(checkNasalCRight3, new System.EventHandler(checkNasalCRight3_CheckedChanged));
             oz.aais(checkNasalCRight3, cd.zgr(416813));
             ahv.abui(checkNasalCRight3, cg.zgv(2) != 0);
             //
@@ -1285,7 +1285,7 @@ namespace SharedResources
             aaa.abeu(checkNasalCLeft2, cd.zgr(416772));
             aab.abew(checkNasalCLeft2, new System.Drawing.Size(cg.zgv(226), cg.zgv(13)));
             aac.abey(checkNasalCLeft2, cg.zgv(26));
-            awa.acwq(checkNasalCLeft2, new System.EventHandler(xsl));
+            awa.acwq(checkNasalCLeft2, new System.EventHandler(checkNasalCLeft2_CheckedChanged));
             oz.aais(checkNasalCLeft2, cd.zgr(417563));
             ahv.abui(checkNasalCLeft2, cg.zgv(2) != 0);
             //
@@ -1297,7 +1297,7 @@ namespace SharedResources
             aaa.abeu(checkNasalCLeft1, cd.zgr(416880));
             aab.abew(checkNasalCLeft1, new System.Drawing.Size(cg.zgv(80), cg.zgv(13)));
             aac.abey(checkNasalCLeft1, cg.zgv(18));
-            awa.acwq(checkNasalCLeft1, new System.EventHandler(xsj));
+            awa.acwq(checkNasalCLeft1, new System.EventHandler(checkNasalCLeft1_CheckedChanged));
             oz.aais(checkNasalCLeft1, cd.zgr(417637));
             ahv.abui(checkNasalCLeft1, cg.zgv(2) != 0);
             //
@@ -1309,7 +1309,7 @@ namespace SharedResources
             aaa.abeu(checkNasalCRight2, cd.zgr(416876));
             aab.abew(checkNasalCRight2, new System.Drawing.Size(cg.zgv(197), cg.zgv(13)));
             aac.abey(checkNasalCRight2, cg.zgv(24));
-            awa.acwq(checkNasalCRight2, new System.EventHandler(xsm));
+            awa.acwq(checkNasalCRight2, new System.EventHandler(checkNasalCRight2_CheckedChanged));
             oz.aais(checkNasalCRight2, cd.zgr(417615));
             ahv.abui(checkNasalCRight2, cg.zgv(2) != 0);
             //
@@ -1321,7 +1321,7 @@ namespace SharedResources
             aaa.abeu(checkNasalCRight1, cd.zgr(416856));
             aab.abew(checkNasalCRight1, new System.Drawing.Size(cg.zgv(237), cg.zgv(13)));
             aac.abey(checkNasalCRight1, cg.zgv(23));
-            awa.acwq(checkNasalCRight1, new System.EventHandler(xsk));
+            awa.acwq(checkNasalCRight1, new System.EventHandler(checkNasalCRight1_CheckedChanged));
             oz.aais(checkNasalCRight1, cd.zgr(417686));
             ahv.abui(checkNasalCRight1, cg.zgv(2) != 0);
             //
@@ -1351,7 +1351,7 @@ namespace SharedResources
             aaa.abeu(checkNasalBRight4, cd.zgr(416928));
             aab.abew(checkNasalBRight4, new System.Drawing.Size(cg.zgv(155), cg.zgv(13)));
             aac.abey(checkNasalBRight4, cg.zgv(123));
-            awa.acwq(checkNasalBRight4, new System.EventHandler(xsb));
+            awa.acwq(checkNasalBRight4, new System.EventHandler(checkNasalBRight4_CheckedChanged));
             oz.aais(checkNasalBRight4, cd.zgr(416920));
             ahv.abui(checkNasalBRight4, cg.zgv(2) != 0);
             //
@@ -1363,7 +1363,7 @@ namespace SharedResources
             aaa.abeu(checkNasalBLeft4, cd.zgr(417010));
             aab.abew(checkNasalBLeft4, new System.Drawing.Size(cg.zgv(230), cg.zgv(13)));
             aac.abey(checkNasalBLeft4, cg.zgv(50));
-            awa.acwq(checkNasalBLeft4, new System.EventHandler(xsc));
+            awa.acwq(checkNasalBLeft4, new System.EventHandler(checkNasalBLeft4_CheckedChanged));
             oz.aais(checkNasalBLeft4, cd.zgr(417269));
             ahv.abui(checkNasalBLeft4, cg.zgv(2) != 0);
             //
@@ -1375,7 +1375,7 @@ namespace SharedResources
             aaa.abeu(checkNasalBLeft3, cd.zgr(417002));
             aab.abew(checkNasalBLeft3, new System.Drawing.Size(cg.zgv(197), cg.zgv(13)));
             aac.abey(checkNasalBLeft3, cg.zgv(25));
-            awa.acwq(checkNasalBLeft3, new System.EventHandler(xsh));
+            awa.acwq(checkNasalBLeft3, new System.EventHandler(checkNasalBLeft3_CheckedChanged));
             oz.aais(checkNasalBLeft3, cd.zgr(417240));
             ahv.abui(checkNasalBLeft3, cg.zgv(2) != 0);
             //
@@ -1387,7 +1387,7 @@ namespace SharedResources
             aaa.abeu(checkNasalBRight3, cd.zgr(416960));
             aab.abew(checkNasalBRight3, new System.Drawing.Size(cg.zgv(86), cg.zgv(13)));
             aac.abey(checkNasalBRight3, cg.zgv(27));
-            awa.acwq(checkNasalBRight3, new System.EventHandler(xsi));
+            awa.acwq(checkNasalBRight3, new System.EventHandler(checkNasalBRight3_CheckedChanged));
             oz.aais(checkNasalBRight3, cd.zgr(416813));
             ahv.abui(checkNasalBRight3, cg.zgv(2) != 0);
             //
@@ -1399,7 +1399,7 @@ namespace SharedResources
             aaa.abeu(checkNasalBLeft2, cd.zgr(416550));
             aab.abew(checkNasalBLeft2, new System.Drawing.Size(cg.zgv(226), cg.zgv(13)));
             aac.abey(checkNasalBLeft2, cg.zgv(26));
-            awa.acwq(checkNasalBLeft2, new System.EventHandler(xsf));
+            awa.acwq(checkNasalBLeft2, new System.EventHandler(checkNasalBLeft2_CheckedChanged));
             oz.aais(checkNasalBLeft2, cd.zgr(417563));
             ahv.abui(checkNasalBLeft2, cg.zgv(2) != 0);
             //
@@ -1411,7 +1411,7 @@ namespace SharedResources
             aaa.abeu(checkNasalBLeft1, cd.zgr(416529));
             aab.abew(checkNasalBLeft1, new System.Drawing.Size(cg.zgv(80), cg.zgv(13)));
             aac.abey(checkNasalBLeft1, cg.zgv(18));
-            awa.acwq(checkNasalBLeft1, new System.EventHandler(xsd));
+            awa.acwq(checkNasalBLeft1, new System.EventHandler(checkNasalBLeft1_CheckedChanged));
             oz.aais(checkNasalBLeft1, cd.zgr(417637));
             ahv.abui(checkNasalBLeft1, cg.zgv(2) != 0);
             //
@@ -1423,7 +1423,7 @@ namespace SharedResources
             aaa.abeu(checkNasalBRight2, cd.zgr(416520));
             aab.abew(checkNasalBRight2, new System.Drawing.Size(cg.zgv(197), cg.zgv(13)));
             aac.abey(checkNasalBRight2, cg.zgv(24));
-            awa.acwq(checkNasalBRight2, new System.EventHandler(xsg));
+            awa.acwq(checkNasalBRight2, new System.EventHandler(checkNasalBRight2_CheckedChanged));
             oz.aais(checkNasalBRight2, cd.zgr(417615));
             ahv.abui(checkNasalBRight2, cg.zgv(2) != 0);
             //
@@ -1435,7 +1435,7 @@ namespace SharedResources
             aaa.abeu(checkNasalBRight1, cd.zgr(416611));
             aab.abew(checkNasalBRight1, new System.Drawing.Size(cg.zgv(237), cg.zgv(13)));
             aac.abey(checkNasalBRight1, cg.zgv(23));
-            awa.acwq(checkNasalBRight1, new System.EventHandler(xse));
+            awa.acwq(checkNasalBRight1, new System.EventHandler(checkNasalBRight1_CheckedChanged));
             oz.aais(checkNasalBRight1, cd.zgr(417686));
             ahv.abui(checkNasalBRight1, cg.zgv(2) != 0);
             //
@@ -1448,7 +1448,7 @@ namespace SharedResources
             aaa.abeu(checkNasalMain, cd.zgr(416602));
             aab.abew(checkNasalMain, new System.Drawing.Size(cg.zgv(65), cg.zgv(13)));
             aac.abey(checkNasalMain, cg.zgv(23));
-            awa.acwq(checkNasalMain, new System.EventHandler(xrt));
+            awa.acwq(checkNasalMain, new System.EventHandler(checkNasalMain_CheckedChanged));
             oz.aais(checkNasalMain, cd.zgr(416703));
             ahv.abui(checkNasalMain, cg.zgv(2) != 0);
             //
@@ -1478,7 +1478,7 @@ namespace SharedResources
             aaa.abeu(checkNasalARight4, cd.zgr(416664));
             aab.abew(checkNasalARight4, new System.Drawing.Size(cg.zgv(243), cg.zgv(13)));
             aac.abey(checkNasalARight4, cg.zgv(123));
-            awa.acwq(checkNasalARight4, new System.EventHandler(xsa));
+            awa.acwq(checkNasalARight4, new System.EventHandler(checkNasalARight4_CheckedChanged));
             oz.aais(checkNasalARight4, cd.zgr(417199));
             ahv.abui(checkNasalARight4, cg.zgv(2) != 0);
             //
@@ -1490,7 +1490,7 @@ namespace SharedResources
             aaa.abeu(checkNasalALeft4, cd.zgr(416767));
             aab.abew(checkNasalALeft4, new System.Drawing.Size(cg.zgv(230), cg.zgv(13)));
             aac.abey(checkNasalALeft4, cg.zgv(50));
-            awa.acwq(checkNasalALeft4, new System.EventHandler(xrz));
+            awa.acwq(checkNasalALeft4, new System.EventHandler(checkNasalALeft4_CheckedChanged));
             oz.aais(checkNasalALeft4, cd.zgr(417269));
             ahv.abui(checkNasalALeft4, cg.zgv(2) != 0);
             //
@@ -1502,7 +1502,7 @@ namespace SharedResources
             aaa.abeu(checkNasalALeft3, cd.zgr(416722));
             aab.abew(checkNasalALeft3, new System.Drawing.Size(cg.zgv(197), cg.zgv(13)));
             aac.abey(checkNasalALeft3, cg.zgv(25));
-            awa.acwq(checkNasalALeft3, new System.EventHandler(xry));
+            awa.acwq(checkNasalALeft3, new System.EventHandler(checkNasalALeft3_CheckedChanged));
             oz.aais(checkNasalALeft3, cd.zgr(417240));
             ahv.abui(checkNasalALeft3, cg.zgv(2) != 0);
             //
@@ -1514,7 +1514,7 @@ namespace SharedResources
             aaa.abeu(checkNasalARight3, cd.zgr(416311));
             aab.abew(checkNasalARight3, new System.Drawing.Size(cg.zgv(86), cg.zgv(13)));
             aac.abey(checkNasalARight3, cg.zgv(27));
-            awa.acwq(checkNasalARight3, new System.EventHandler(xrq));
+            awa.acwq(checkNasalARight3, new System.EventHandler(checkNasalARight3_CheckedChanged));
             oz.aais(checkNasalARight3, cd.zgr(416813));
             ahv.abui(checkNasalARight3, cg.zgv(2) != 0);
             //
@@ -1526,7 +1526,7 @@ namespace SharedResources
             aaa.abeu(checkNasalALeft2, cd.zgr(416296));
             aab.abew(checkNasalALeft2, new System.Drawing.Size(cg.zgv(226), cg.zgv(13)));
             aac.abey(checkNasalALeft2, cg.zgv(26));
-            awa.acwq(checkNasalALeft2, new System.EventHandler(xrw));
+            awa.acwq(checkNasalALeft2, new System.EventHandler(checkNasalALeft2_CheckedChanged));
             oz.aais(checkNasalALeft2, cd.zgr(417563));
             ahv.abui(checkNasalALeft2, cg.zgv(2) != 0);
             //
@@ -1538,7 +1538,7 @@ namespace SharedResources
             aaa.abeu(checkNasalALeft1, cd.zgr(416270));
             aab.abew(checkNasalALeft1, new System.Drawing.Size(cg.zgv(80), cg.zgv(13)));
             aac.abey(checkNasalALeft1, cg.zgv(18));
-            awa.acwq(checkNasalALeft1, new System.EventHandler(xru));
+            awa.acwq(checkNasalALeft1, new System.EventHandler(checkNasalALeft1_CheckedChanged));
             oz.aais(checkNasalALeft1, cd.zgr(417637));
             ahv.abui(checkNasalALeft1, cg.zgv(2) != 0);
             //
@@ -1550,7 +1550,7 @@ namespace SharedResources
             aaa.abeu(checkNasalARight2, cd.zgr(416356));
             aab.abew(checkNasalARight2, new System.Drawing.Size(cg.zgv(197), cg.zgv(13)));
             aac.abey(checkNasalARight2, cg.zgv(24));
-            awa.acwq(checkNasalARight2, new System.EventHandler(xrx));
+            awa.acwq(checkNasalARight2, new System.EventHandler(checkNasalARight2_CheckedChanged));
             oz.aais(checkNasalARight2, cd.zgr(417615));
             ahv.abui(checkNasalARight2, cg.zgv(2) != 0);
             //
@@ -1562,7 +1562,7 @@ namespace SharedResources
             aaa.abeu(checkNasalARight1, cd.zgr(416346));
             aab.abew(checkNasalARight1, new System.Drawing.Size(cg.zgv(237), cg.zgv(13)));
             aac.abey(checkNasalARight1, cg.zgv(23));
-            awa.acwq(checkNasalARight1, new System.EventHandler(xrv));
+            awa.acwq(checkNasalARight1, new System.EventHandler(checkNasalARight1_CheckedChanged));
             oz.aais(checkNasalARight1, cd.zgr(417686));
             ahv.abui(checkNasalARight1, cg.zgv(2) != 0);
             //
@@ -1618,7 +1618,7 @@ namespace SharedResources
             aab.abew(radioConclusion1, new System.Drawing.Size(cg.zgv(47), cg.zgv(13)));
             aac.abey(radioConclusion1, cg.zgv(4));
             ahw.abuk(radioConclusion1, cg.zgv(2) != 0);
-            awd.acww(radioConclusion1, new System.EventHandler(xre));
+            awd.acww(radioConclusion1, new System.EventHandler(radioConclusion1_CheckedChanged));
             oz.aais(radioConclusion1, cd.zgr(416491));
             //
             // radioConclusion2
@@ -1627,7 +1627,7 @@ namespace SharedResources
             aaa.abeu(radioConclusion2, cd.zgr(416477));
             aab.abew(radioConclusion2, new System.Drawing.Size(cg.zgv(398), cg.zgv(13)));
             aac.abey(radioConclusion2, cg.zgv(5));
-            awd.acww(radioConclusion2, new System.EventHandler(xrg));
+            awd.acww(radioConclusion2, new System.EventHandler(radioConclusion2_CheckedChanged));
             oz.aais(radioConclusion2, cd.zgr(416463));
             //
             // radioConclusion3
@@ -1636,7 +1636,7 @@ namespace SharedResources
             aaa.abeu(radioConclusion3, cd.zgr(416020));
             aab.abew(radioConclusion3, new System.Drawing.Size(cg.zgv(39), cg.zgv(13)));
             aac.abey(radioConclusion3, cg.zgv(1));
-            awd.acww(radioConclusion3, new System.EventHandler(xri));
+            awd.acww(radioConclusion3, new System.EventHandler(radioConclusion3_CheckedChanged));
             oz.aais(radioConclusion3, cd.zgr(416024));
             //
             // radioConclusion4
@@ -1645,7 +1645,7 @@ namespace SharedResources
             aaa.abeu(radioConclusion4, cd.zgr(416093));
             aab.abew(radioConclusion4, new System.Drawing.Size(cg.zgv(313), cg.zgv(13)));
             aac.abey(radioConclusion4, cg.zgv(7));
-            awd.acww(radioConclusion4, new System.EventHandler(xrf));
+            awd.acww(radioConclusion4, new System.EventHandler(radioConclusion4_CheckedChanged));
             oz.aais(radioConclusion4, cd.zgr(416074));
             //
             // radioConclusion5
@@ -1654,7 +1654,7 @@ namespace SharedResources
             aaa.abeu(radioConclusion5, cd.zgr(416170));
             aab.abew(radioConclusion5, new System.Drawing.Size(cg.zgv(118), cg.zgv(13)));
             aac.abey(radioConclusion5, cg.zgv(8));
-            awd.acww(radioConclusion5, new System.EventHandler(xrh));
+            awd.acww(radioConclusion5, new System.EventHandler(radioConclusion5_CheckedChanged));
             oz.aais(radioConclusion5, cd.zgr(416253));
             //
             // textConclusionDetails
@@ -1717,7 +1717,7 @@ namespace SharedResources
             oz.aais(buttonIcon, cd.zgr(415910));
             chv.afug(buttonIcon, (TextImageRelation)cg.zgv(5));
             ahv.abui(buttonIcon, cg.zgv(2) != 0);
-            aag.abfg(buttonIcon, new System.EventHandler(xti));
+            aag.abfg(buttonIcon, new System.EventHandler(buttonIcon_Click));
             //
             // FormRXSeiosDaFace
             //
@@ -1739,8 +1739,8 @@ namespace SharedResources
             aat.abgg(this, cg.zgv(0) != 0);
             cia.afuq(this, cd.zgr(415876));
             oz.aais(this, cd.zgr(415885));
-            aie.abva(this, new System.EventHandler(xrd));
-            cib.afus(this, new System.Windows.Forms.PaintEventHandler(xrl));
+            aie.abva(this, new System.EventHandler(FormRXSeiosDaFace_Load));
+            cib.afus(this, new System.Windows.Forms.PaintEventHandler(FormRXSeiosDaFace_Paint));
             aif.abvc(panelScroll, cg.zgv(0) != 0);
             aif.abvc(flowLeft, cg.zgv(0) != 0);
             aif.abvc(panelParagraph3, cg.zgv(0) != 0);

@@ -1,5 +1,5 @@
 /*
- * Turns the options selected on this form into report text when uvh runs. It first builds a
+ * Turns the options selected on this form into report text when button1_Click runs. It first builds a
  * wrapped header string and writes opening lines to Global.Texto. It then fills four rows of
  * Global.SB, one per section, each gated by its own Visible test of a control. Finally it writes closing
  * lines and passes the result on through Global.Enviar_Texto. Single options append fixed phrases. Option
@@ -20,7 +20,7 @@ namespace SharedResources
 		/// from top to bottom, and any return inside a section skips everything after it, including
 		/// the final calls to Global.Enviar_Texto and ehd.ajsu.
 		/// </summary>
-		private void uvh(object sender, EventArgs e)
+		private void button1_Click(object sender, EventArgs e)
 		{
 			// This optional step runs before any header or row text is built. Global.GravarConfigUtilizador receives
 			// this form together with Global.Get_Utilizador(this), so both calls see the form in its current

@@ -21,17 +21,17 @@ namespace Turing.csSharedResources
 			base.Dispose(disposing);
 		}
 
-		private void fbw(object sender, EventArgs e)
+		private void labelLink1_Click(object sender, EventArgs e)
 		{
 			AbrirLink(labelLink1);
 		}
 
-		private void fbx(object sender, EventArgs e)
+		private void labelLink2_Click(object sender, EventArgs e)
 		{
 			AbrirLink(labelLink2);
 		}
 
-		private void fbv(object sender, EventArgs e)
+		private void labelLink3_Click(object sender, EventArgs e)
 		{
 			AbrirLink(labelLink3);
 		}

@@ -13,7 +13,7 @@ namespace Turing.csSharedResources
 	{
 		/// <summary>
 		/// Every label goes through a similar settings sequence; only the three link labels also
-		/// get a Cursor and one of fbw, fbx or fbv.
+		/// get a Cursor and one of labelLink1_Click, labelLink2_Click or labelLink3_Click.
 		/// </summary>
 		private void InitializeComponent()
 		{
@@ -65,7 +65,7 @@ namespace Turing.csSharedResources
 			aab.abew(labelLink1, new Size(cg.zgv(88), cg.zgv(13)));
 			aac.abey(labelLink1, cg.zgv(5));
 			oz.aais(labelLink1, cd.zgr(9923));
-			aag.abfg(labelLink1, fbw);
+			aag.abfg(labelLink1, labelLink1_Click);
 			pk.aajo(labelLink2, cg.zgv(2) != 0);
 			labelLink2.Cursor = Cursors.Hand;
 			pr.aakc(labelLink2, new Font(cd.zgr(10017), cg.zgx(0), (FontStyle)cg.zgv(1)));
@@ -76,7 +76,7 @@ namespace Turing.csSharedResources
 			aab.abew(labelLink2, new Size(cg.zgv(89), cg.zgv(13)));
 			aac.abey(labelLink2, cg.zgv(5));
 			oz.aais(labelLink2, cd.zgr(9487));
-			aag.abfg(labelLink2, fbx);
+			aag.abfg(labelLink2, labelLink2_Click);
 			pr.aakc(labelInfo1, new Font(cd.zgr(10017), cg.zgx(3)));
 			no.aaga(labelInfo1, Color.DimGray);
 			labelInfo1.ImeMode = (ImeMode)cg.zgv(0);
@@ -104,7 +104,7 @@ namespace Turing.csSharedResources
 			aab.abew(labelLink3, new Size(cg.zgv(95), cg.zgv(13)));
 			aac.abey(labelLink3, cg.zgv(5));
 			oz.aais(labelLink3, cd.zgr(8997));
-			aag.abfg(labelLink3, fbv);
+			aag.abfg(labelLink3, labelLink3_Click);
 			pk.aajo(labelRotulo3, cg.zgv(2) != 0);
 			pr.aakc(labelRotulo3, new Font(cd.zgr(10017), cg.zgx(0)));
 			no.aaga(labelRotulo3, SystemColors.ControlText);
