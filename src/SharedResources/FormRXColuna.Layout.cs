@@ -25,8 +25,6 @@ namespace SharedResources
             this.Close();
         }
 
-        private static class ehd { public static void ajsu(FormRXColuna formulario, object sender, EventArgs e) { formulario.button3_Click(sender, e); } }
-
         private void InitializeComponent()
         {
             this.button1 = new System.Windows.Forms.Button();

@@ -1,6 +1,6 @@
 /*
  * Sets up and resets a long-bone X-ray report form and holds its shared title strings. FormRXOssosLongos_Load takes
- * event-handler arguments and first widens 26 fields by 19% when xax returns more than 119 and the
+ * event-handler arguments and first widens 26 fields by 19% when ObterDpi returns more than 119 and the
  * string from CarregarFormulario.ahxa mentions Fullscreen or Pen Tablet. It then runs xdi, scrolls
  * vfm to the top, sets vga to tomorrow and selects the first item in 70 lists. button1_Click clears about
  * 250 lists, reselects those same 70, hides the detail fields, resets the date, runs
@@ -107,10 +107,10 @@ namespace SharedResources
             // Declared outside the try but read only inside it. Nothing after the catch uses it.
             string modo;
             try {
-                // The result of xax is compared against a threshold. If xax throws, nothing is
+                // The result of ObterDpi is compared against a threshold. If ObterDpi throws, nothing is
                 // widened, because the empty catch below swallows the exception and execution
                 // carries on at xdi.
-                double dpi = this.xax();
+                double dpi = this.ObterDpi();
                 // If ahxa returns null, the Contains calls below throw NullReferenceException. The
                 // catch absorbs it, so the widths stay at their designer values and the load still
                 // finishes.

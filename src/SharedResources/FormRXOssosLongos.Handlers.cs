@@ -19,7 +19,7 @@ namespace SharedResources
             base.Dispose(disposing);
         }
 
-        private double xax()
+        private double ObterDpi()
         {
             return SharedUtilities.GetDpiX(this);
         }

@@ -18,7 +18,7 @@ namespace SharedResources
 		/// Has the standard EventArgs handler signature; sender and e are never read, so calling it
 		/// directly with nulls gives the same result as a real event. All work happens in one pass
 		/// from top to bottom, and any return inside a section skips everything after it, including
-		/// the final calls to Global.Enviar_Texto and ehd.ajsu.
+		/// the final calls to Global.Enviar_Texto and button3_Click.
 		/// </summary>
 		private void button1_Click(object sender, EventArgs e)
 		{
@@ -2223,16 +2223,16 @@ namespace SharedResources
 			// Because of the as cast, Global.Enviar_Texto receives null whenever the object returned by
 			// Application.OpenForms is not a FormPrincipal. Its second argument is a fixed key.
 			Global.Enviar_Texto(Application.OpenForms[cd.zgr(302121)] as FormPrincipal, cd.zgr(302269));
-			// ehd.ajsu receives this form and two nulls. The two tests compare Global.Modo_Fecho with
+			// button3_Click receives two nulls. The two tests compare Global.Modo_Fecho with
 			// different keys, and the second also needs Global.Confirmar_Fecho(). Because && short-circuits,
 			// Global.Confirmar_Fecho is called only when that key matches.
 			if (Global.Modo_Fecho == cd.zgr(302314))
 			{
-				ehd.ajsu(this, null, null);
+				button3_Click(null, null);
 			}
 			if ((Global.Modo_Fecho == cd.zgr(301939)) && Global.Confirmar_Fecho())
 			{
-				ehd.ajsu(this, null, null);
+				button3_Click(null, null);
 			}
 		}
 	}
