@@ -1,4 +1,4 @@
-// Stand-in for the namespaces FormRXOssosLongos.2.cs imports and never uses: DevExpress.XtraPrinting and TabOrder.
+// Stand-in for the namespaces FormRXOssosLongos.LoadAndReset.cs imports and never uses: DevExpress.XtraPrinting and TabOrder.
 namespace DevExpress.XtraPrinting
 {
     internal static class EspacoXtraPrintingOssos
