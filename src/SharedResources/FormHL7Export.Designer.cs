@@ -263,7 +263,7 @@ namespace SharedResources
 		{
 			string result = string.Empty;
 			string headerValue = Global.Nome_Programa;
-			if ((VersaoHL7 != cd.zgr(229925)) && (VersaoHL7 != cd.zgr(229903)) && (VersaoHL7 != cd.zgr(229984)) && (VersaoHL7 != cd.zgr(229996)) && (VersaoHL7 != cd.zgr(229977)))
+			if (VersaoHL7 != cd.zgr(229925) && VersaoHL7 != cd.zgr(229903) && VersaoHL7 != cd.zgr(229984) && VersaoHL7 != cd.zgr(229996) && VersaoHL7 != cd.zgr(229977))
 			{
 				MessageBox.Show(string.Concat(clw.agci(), VersaoHL7, clx.agck()), bus.aeua(), MessageBoxButtons.OK, MessageBoxIcon.Hand);
 				return result;

@@ -305,7 +305,7 @@ namespace SharedResources
             {
                 this.Close() ;
             }
-            if((Global.Modo_Fecho == cd . zgr ( 232196 )) && Global.Confirmar_Fecho())
+            if(Global.Modo_Fecho == cd . zgr ( 232196 ) && Global.Confirmar_Fecho())
             {
                 this.Close() ;
             }

@@ -478,7 +478,7 @@ namespace SharedResources
                     // Besides two equal choices, the pair is also rejected when either side
                     // matches cd.zgr(285593), so that choice is accepted only while the other box
                     // is unticked.
-                    if ((cboLado1.Text == cboLado2.Text) || (cboLado1.Text == cd.zgr(285593)) || (cboLado2.Text == cd.zgr(285593)))
+                    if (cboLado1.Text == cboLado2.Text || cboLado1.Text == cd.zgr(285593) || cboLado2.Text == cd.zgr(285593))
                     {
                         Avisar(cd.zgr(283343));
                         return;
@@ -648,7 +648,7 @@ namespace SharedResources
                 }
                 if (chkLinhas1B.Checked)
                 {
-                    if ((cboLinhas1A.Text == cboLinhas1B.Text) || (cboLinhas1A.Text == cd.zgr(303324)) || (cboLinhas1B.Text == cd.zgr(303324)))
+                    if (cboLinhas1A.Text == cboLinhas1B.Text || cboLinhas1A.Text == cd.zgr(303324) || cboLinhas1B.Text == cd.zgr(303324))
                     {
                         Avisar(cd.zgr(311103));
                         return;
@@ -674,7 +674,7 @@ namespace SharedResources
                 }
                 if (chkLinhas2B.Checked)
                 {
-                    if ((cboLinhas2A.Text == cboLinhas2B.Text) || (cboLinhas2A.Text == cd.zgr(303324)) || (cboLinhas2B.Text == cd.zgr(303324)))
+                    if (cboLinhas2A.Text == cboLinhas2B.Text || cboLinhas2A.Text == cd.zgr(303324) || cboLinhas2B.Text == cd.zgr(303324))
                     {
                         Avisar(cd.zgr(310958));
                         return;
@@ -751,7 +751,7 @@ namespace SharedResources
             // matches cd.zgr(310398) and Global.Confirmar_Fecho() also returns true; otherwise it is not called.
             if (Global.Modo_Fecho == cd.zgr(310389))
                 this.Close();
-            if ((Global.Modo_Fecho == cd.zgr(310398)) && Global.Confirmar_Fecho())
+            if (Global.Modo_Fecho == cd.zgr(310398) && Global.Confirmar_Fecho())
                 this.Close();
         }
 

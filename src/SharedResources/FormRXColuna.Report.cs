@@ -1471,7 +1471,7 @@ namespace SharedResources
 			// phrase.
 			if (uas.Visible)
 			{
-				if ((uap.Text == cd.zgr(275187)) || (uap.Text == cd.zgr(276381)))
+				if (uap.Text == cd.zgr(275187) || uap.Text == cd.zgr(276381))
 				{
 					Global.SB[rowIndexC] = string.Concat(Global.SB[rowIndexC], Global.Nova_Linha, cd.zgr(279088));
 				}
@@ -2034,7 +2034,7 @@ namespace SharedResources
 			// section C.
 			if (uaw.Visible)
 			{
-				if ((uap.Text == cd.zgr(275187)) || (uap.Text == cd.zgr(276381)))
+				if (uap.Text == cd.zgr(275187) || uap.Text == cd.zgr(276381))
 				{
 					Global.SB[rowIndexD] = string.Concat(Global.SB[rowIndexD], Global.Nova_Linha, cd.zgr(296768));
 				}
@@ -2230,7 +2230,7 @@ namespace SharedResources
 			{
 				button3_Click(null, null);
 			}
-			if ((Global.Modo_Fecho == cd.zgr(301939)) && Global.Confirmar_Fecho())
+			if (Global.Modo_Fecho == cd.zgr(301939) && Global.Confirmar_Fecho())
 			{
 				button3_Click(null, null);
 			}

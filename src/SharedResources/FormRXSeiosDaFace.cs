@@ -573,7 +573,7 @@ namespace SharedResources
                 this.Close();
             }
 
-            if ((Global.Modo_Fecho == cd.zgr(410121)) && Global.Confirmar_Fecho())
+            if (Global.Modo_Fecho == cd.zgr(410121) && Global.Confirmar_Fecho())
             {
                 this.Close();
             }
