@@ -599,7 +599,7 @@ namespace SharedResources
 						string mensagem = CreateHL7Message(comboBoxVersaoHL7.Text, FormPrincipal.Aberta.richEditControl1.Text, false, LoincDoExame(FormPrincipal.Exame), FormPrincipal.IdentificadorDoPaciente, FormPrincipal.NomeDoPaciente, FormPrincipal.SexoDoPaciente, FormPrincipal.NascimentoDoPaciente);
 						if (!string.IsNullOrEmpty(mensagem))
 						{
-							string controleMensagem = new NHapi.Base.Util.Terser((new PipeParser()).Parse(mensagem)).Get("/MSH-10");
+							string controleMensagem = new NHapi.Base.Util.Terser(new PipeParser().Parse(mensagem)).Get("/MSH-10");
 							TcpClient tcpClient = new TcpClient(textEditHost.Text, int.Parse(textEditPorta.Text));
 							tcpClient.SendTimeout = 20000;
 							tcpClient.ReceiveTimeout = 20000;
@@ -615,7 +615,7 @@ namespace SharedResources
 									{
 										string resposta = mllp.Receive();
 										textBoxLog.Text = textBoxLog.Text + DateTime.Now.ToString(cd.zgr(251849)) + cd.zgr(251424) + cwa.agwo() + resposta + Environment.NewLine;
-										NHapi.Model.V231.Message.ACK ack = (new PipeParser()).Parse(resposta) as NHapi.Model.V231.Message.ACK;
+										NHapi.Model.V231.Message.ACK ack = new PipeParser().Parse(resposta) as NHapi.Model.V231.Message.ACK;
 										if (ack.MSA.MessageControlID.Value == controleMensagem)
 										{
 											if (ack.MSA.AcknowledgementCode.Value == cd.zgr(251288))
@@ -672,7 +672,7 @@ namespace SharedResources
 					string mensagemRtf = CreateHL7Message(comboBoxVersaoHL7.Text, laudo, true, LoincDoExame(FormPrincipal.Exame), FormPrincipal.IdentificadorDoPaciente, FormPrincipal.NomeDoPaciente, FormPrincipal.SexoDoPaciente, FormPrincipal.NascimentoDoPaciente);
 					if (!string.IsNullOrEmpty(mensagemRtf))
 					{
-						string controleMensagemRtf = new NHapi.Base.Util.Terser((new PipeParser()).Parse(mensagemRtf)).Get("/MSH-10");
+						string controleMensagemRtf = new NHapi.Base.Util.Terser(new PipeParser().Parse(mensagemRtf)).Get("/MSH-10");
 						TcpClient tcpClientRtf = new TcpClient(textEditHost.Text, int.Parse(textEditPorta.Text));
 						tcpClientRtf.SendTimeout = 20000;
 						tcpClientRtf.ReceiveTimeout = 20000;
@@ -688,7 +688,7 @@ namespace SharedResources
 								{
 									string respostaRtf = mllpRtf.Receive();
 									textBoxLog.Text = textBoxLog.Text + DateTime.Now.ToString(cd.zgr(251849)) + cd.zgr(251424) + cwa.agwo() + respostaRtf + Environment.NewLine;
-									NHapi.Model.V231.Message.ACK ackRtf = (new PipeParser()).Parse(respostaRtf) as NHapi.Model.V231.Message.ACK;
+									NHapi.Model.V231.Message.ACK ackRtf = new PipeParser().Parse(respostaRtf) as NHapi.Model.V231.Message.ACK;
 									if (ackRtf.MSA.MessageControlID.Value == controleMensagemRtf)
 									{
 										if (ackRtf.MSA.AcknowledgementCode.Value == cd.zgr(251288))
