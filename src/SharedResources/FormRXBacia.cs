@@ -223,7 +223,7 @@ namespace SharedResources
             if (FormRXBacia.IncluirTitulo == cd.zgr(279175))
             {
                 Global.Texto = string.Concat(Global.Texto, Global.Salto_Linha);
-                Global.Texto = string.Concat(new string[] { Global.Texto, Global.Alinhamento_Titulo, cd.zgr(278676), titulo, cd.zgr(286235) });
+                Global.Texto = string.Concat(Global.Texto, Global.Alinhamento_Titulo, cd.zgr(278676), titulo, cd.zgr(286235));
             }
             // Each assignment in this run sets Global.Texto to itself plus one more piece, and the calls
             // always happen in this order; the Global.Modo_RTF test is made again with the same

@@ -96,7 +96,7 @@ namespace SharedResources
 			if (FormRXColuna.IncluirTitulo == cd.zgr(276450))
 			{
 				Global.Texto = string.Concat(Global.Texto, Global.Salto_Linha);
-				Global.Texto = string.Concat(new string[] { Global.Texto, Global.Alinhamento_Titulo, cd.zgr(275329), headerText, cd.zgr(275455) });
+				Global.Texto = string.Concat(Global.Texto, Global.Alinhamento_Titulo, cd.zgr(275329), headerText, cd.zgr(275455));
 			}
 			// These two lines are written on every call, after the optional header lines and
 			// before the section rows are filled.
@@ -178,7 +178,7 @@ namespace SharedResources
 					// middle key, the second value, and the closer cd.zgr(265295). The same three
 					// keys appear in the matching append in section B, so those phrases differ
 					// only by their values.
-					Global.SB[rowIndexA] = string.Concat(new string[] { Global.SB[rowIndexA], Global.Nova_Linha, cd.zgr(274582), ukl.Text, cd.zgr(274676), ukj.Text, cd.zgr(265295) });
+					Global.SB[rowIndexA] = string.Concat(Global.SB[rowIndexA], Global.Nova_Linha, cd.zgr(274582), ukl.Text, cd.zgr(274676), ukj.Text, cd.zgr(265295));
 				}
 				if (uki.Checked)
 				{
@@ -197,7 +197,7 @@ namespace SharedResources
 						MessageBox.Show(cd.zgr(265293), Global.Nome_Programa, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
 					}
-					Global.SB[rowIndexA] = string.Concat(new string[] { Global.SB[rowIndexA], Global.Nova_Linha, cd.zgr(265440), ukt.Text, cd.zgr(265295) });
+					Global.SB[rowIndexA] = string.Concat(Global.SB[rowIndexA], Global.Nova_Linha, cd.zgr(265440), ukt.Text, cd.zgr(265295));
 				}
 				if (ukw.Checked)
 				{
@@ -212,7 +212,7 @@ namespace SharedResources
 						MessageBox.Show(cd.zgr(265411), Global.Nome_Programa, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
 					}
-					Global.SB[rowIndexA] = string.Concat(new string[] { Global.SB[rowIndexA], Global.Nova_Linha, cd.zgr(265028), uks.Text, cd.zgr(265295) });
+					Global.SB[rowIndexA] = string.Concat(Global.SB[rowIndexA], Global.Nova_Linha, cd.zgr(265028), uks.Text, cd.zgr(265295));
 				}
 				// The order of these single-option blocks fixes the order of their phrases in the
 				// row; reordering the blocks reorders the report text.
@@ -344,27 +344,27 @@ namespace SharedResources
 						// the count is two steps and cd.zgr(262241) leads instead.
 						if (countA1 == cg.zgv(2))
 						{
-							Global.SB[rowIndexA] = string.Concat(new string[] { Global.SB[rowIndexA], Global.Nova_Linha, cd.zgr(262149), Global.Lista_Formatada(itemsA1, countA1), cd.zgr(265295) });
+							Global.SB[rowIndexA] = string.Concat(Global.SB[rowIndexA], Global.Nova_Linha, cd.zgr(262149), Global.Lista_Formatada(itemsA1, countA1), cd.zgr(265295));
 						}
 						else
 						{
-							Global.SB[rowIndexA] = string.Concat(new string[] { Global.SB[rowIndexA], Global.Nova_Linha, cd.zgr(262241), Global.Lista_Formatada(itemsA1, countA1), cd.zgr(265295) });
+							Global.SB[rowIndexA] = string.Concat(Global.SB[rowIndexA], Global.Nova_Linha, cd.zgr(262241), Global.Lista_Formatada(itemsA1, countA1), cd.zgr(265295));
 						}
 					}
 					if (countA2 > cg.zgv(0))
 					{
 						if (countA2 == cg.zgv(2))
 						{
-							Global.SB[rowIndexA] = string.Concat(new string[] { Global.SB[rowIndexA], Global.Nova_Linha, cd.zgr(262326), Global.Lista_Formatada(itemsA2, countA2), cd.zgr(265295) });
+							Global.SB[rowIndexA] = string.Concat(Global.SB[rowIndexA], Global.Nova_Linha, cd.zgr(262326), Global.Lista_Formatada(itemsA2, countA2), cd.zgr(265295));
 						}
 						else
 						{
-							Global.SB[rowIndexA] = string.Concat(new string[] { Global.SB[rowIndexA], Global.Nova_Linha, cd.zgr(262338), Global.Lista_Formatada(itemsA2, countA2), cd.zgr(265295) });
+							Global.SB[rowIndexA] = string.Concat(Global.SB[rowIndexA], Global.Nova_Linha, cd.zgr(262338), Global.Lista_Formatada(itemsA2, countA2), cd.zgr(265295));
 						}
 					}
 					if (countA3 > cg.zgv(0))
 					{
-						Global.SB[rowIndexA] = string.Concat(new string[] { Global.SB[rowIndexA], Global.Nova_Linha, cd.zgr(270201), Global.Lista_Formatada(itemsA3, countA3), cd.zgr(265295) });
+						Global.SB[rowIndexA] = string.Concat(Global.SB[rowIndexA], Global.Nova_Linha, cd.zgr(270201), Global.Lista_Formatada(itemsA3, countA3), cd.zgr(265295));
 					}
 				}
 				// A4 has seven options. The first item key, cd.zgr(270151), appears only here; the
@@ -505,22 +505,22 @@ namespace SharedResources
 					{
 						if (countA5 == cg.zgv(2))
 						{
-							Global.SB[rowIndexA] = string.Concat(new string[] { Global.SB[rowIndexA], Global.Nova_Linha, cd.zgr(268936), Global.Lista_Formatada(itemsA5, countA5), cd.zgr(268092) });
+							Global.SB[rowIndexA] = string.Concat(Global.SB[rowIndexA], Global.Nova_Linha, cd.zgr(268936), Global.Lista_Formatada(itemsA5, countA5), cd.zgr(268092));
 						}
 						else
 						{
-							Global.SB[rowIndexA] = string.Concat(new string[] { Global.SB[rowIndexA], Global.Nova_Linha, cd.zgr(268156), Global.Lista_Formatada(itemsA5, countA5), cd.zgr(268092) });
+							Global.SB[rowIndexA] = string.Concat(Global.SB[rowIndexA], Global.Nova_Linha, cd.zgr(268156), Global.Lista_Formatada(itemsA5, countA5), cd.zgr(268092));
 						}
 					}
 					if (countA6 > cg.zgv(0) && countA5 == 0)
 					{
 						if (countA6 == cg.zgv(2))
 						{
-							Global.SB[rowIndexA] = string.Concat(new string[] { Global.SB[rowIndexA], Global.Nova_Linha, cd.zgr(268936), Global.Lista_Formatada(itemsA6, countA6), cd.zgr(268179) });
+							Global.SB[rowIndexA] = string.Concat(Global.SB[rowIndexA], Global.Nova_Linha, cd.zgr(268936), Global.Lista_Formatada(itemsA6, countA6), cd.zgr(268179));
 						}
 						else
 						{
-							Global.SB[rowIndexA] = string.Concat(new string[] { Global.SB[rowIndexA], Global.Nova_Linha, cd.zgr(268156), Global.Lista_Formatada(itemsA6, countA6), cd.zgr(268179) });
+							Global.SB[rowIndexA] = string.Concat(Global.SB[rowIndexA], Global.Nova_Linha, cd.zgr(268156), Global.Lista_Formatada(itemsA6, countA6), cd.zgr(268179));
 						}
 					}
 					// Worked case: A5 has two picks and A6 has one. countA5 is two steps, so
@@ -530,11 +530,11 @@ namespace SharedResources
 					{
 						if (countA5 == cg.zgv(2))
 						{
-							Global.SB[rowIndexA] = string.Concat(new string[] { Global.SB[rowIndexA], Global.Nova_Linha, cd.zgr(268936), Global.Lista_Formatada(itemsA5, countA5), cd.zgr(267816) });
+							Global.SB[rowIndexA] = string.Concat(Global.SB[rowIndexA], Global.Nova_Linha, cd.zgr(268936), Global.Lista_Formatada(itemsA5, countA5), cd.zgr(267816));
 						}
 						else
 						{
-							Global.SB[rowIndexA] = string.Concat(new string[] { Global.SB[rowIndexA], Global.Nova_Linha, cd.zgr(267866), Global.Lista_Formatada(itemsA5, countA5), cd.zgr(267816) });
+							Global.SB[rowIndexA] = string.Concat(Global.SB[rowIndexA], Global.Nova_Linha, cd.zgr(267866), Global.Lista_Formatada(itemsA5, countA5), cd.zgr(267816));
 						}
 						if (countA6 == cg.zgv(2))
 						{
@@ -681,22 +681,22 @@ namespace SharedResources
 					{
 						if (countA8 == cg.zgv(2))
 						{
-							Global.SB[rowIndexA] = string.Concat(new string[] { Global.SB[rowIndexA], Global.Nova_Linha, cd.zgr(290007), Global.Lista_Formatada(itemsA8, countA8), cd.zgr(268092) });
+							Global.SB[rowIndexA] = string.Concat(Global.SB[rowIndexA], Global.Nova_Linha, cd.zgr(290007), Global.Lista_Formatada(itemsA8, countA8), cd.zgr(268092));
 						}
 						else
 						{
-							Global.SB[rowIndexA] = string.Concat(new string[] { Global.SB[rowIndexA], Global.Nova_Linha, cd.zgr(289559), Global.Lista_Formatada(itemsA8, countA8), cd.zgr(268092) });
+							Global.SB[rowIndexA] = string.Concat(Global.SB[rowIndexA], Global.Nova_Linha, cd.zgr(289559), Global.Lista_Formatada(itemsA8, countA8), cd.zgr(268092));
 						}
 					}
 					if (countA9 > cg.zgv(0) && countA8 == 0)
 					{
 						if (countA9 == cg.zgv(2))
 						{
-							Global.SB[rowIndexA] = string.Concat(new string[] { Global.SB[rowIndexA], Global.Nova_Linha, cd.zgr(290007), Global.Lista_Formatada(itemsA9, countA9), cd.zgr(268179) });
+							Global.SB[rowIndexA] = string.Concat(Global.SB[rowIndexA], Global.Nova_Linha, cd.zgr(290007), Global.Lista_Formatada(itemsA9, countA9), cd.zgr(268179));
 						}
 						else
 						{
-							Global.SB[rowIndexA] = string.Concat(new string[] { Global.SB[rowIndexA], Global.Nova_Linha, cd.zgr(289559), Global.Lista_Formatada(itemsA9, countA9), cd.zgr(268179) });
+							Global.SB[rowIndexA] = string.Concat(Global.SB[rowIndexA], Global.Nova_Linha, cd.zgr(289559), Global.Lista_Formatada(itemsA9, countA9), cd.zgr(268179));
 						}
 					}
 					if (countA8 > cg.zgv(0) && countA9 > cg.zgv(0))
@@ -705,11 +705,11 @@ namespace SharedResources
 						// The A9 part below also picks its lead-in by count.
 						if (countA8 == cg.zgv(2))
 						{
-							Global.SB[rowIndexA] = string.Concat(new string[] { Global.SB[rowIndexA], Global.Nova_Linha, cd.zgr(290007), Global.Lista_Formatada(itemsA8, countA8), cd.zgr(289668) });
+							Global.SB[rowIndexA] = string.Concat(Global.SB[rowIndexA], Global.Nova_Linha, cd.zgr(290007), Global.Lista_Formatada(itemsA8, countA8), cd.zgr(289668));
 						}
 						else
 						{
-							Global.SB[rowIndexA] = string.Concat(new string[] { Global.SB[rowIndexA], Global.Nova_Linha, cd.zgr(289559), Global.Lista_Formatada(itemsA8, countA8), cd.zgr(289668) });
+							Global.SB[rowIndexA] = string.Concat(Global.SB[rowIndexA], Global.Nova_Linha, cd.zgr(289559), Global.Lista_Formatada(itemsA8, countA8), cd.zgr(289668));
 						}
 						if (countA9 == cg.zgv(2))
 						{
@@ -759,7 +759,7 @@ namespace SharedResources
 						MessageBox.Show(cd.zgr(288527), Global.Nome_Programa, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
 					}
-					Global.SB[rowIndexB] = string.Concat(new string[] { Global.SB[rowIndexB], Global.Nova_Linha, cd.zgr(274582), und.Text, cd.zgr(274676), unb.Text, cd.zgr(265295) });
+					Global.SB[rowIndexB] = string.Concat(Global.SB[rowIndexB], Global.Nova_Linha, cd.zgr(274582), und.Text, cd.zgr(274676), unb.Text, cd.zgr(265295));
 				}
 				// umz must have a value before anything is appended. The append then places the
 				// values of umz and umx between the keys cd.zgr(287934), cd.zgr(287974) and
@@ -771,7 +771,7 @@ namespace SharedResources
 						MessageBox.Show(cd.zgr(288730), Global.Nome_Programa, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
 					}
-					Global.SB[rowIndexB] = string.Concat(new string[] { Global.SB[rowIndexB], Global.Nova_Linha, cd.zgr(287934), umz.Text, cd.zgr(287974), umx.Text, cd.zgr(287943) });
+					Global.SB[rowIndexB] = string.Concat(Global.SB[rowIndexB], Global.Nova_Linha, cd.zgr(287934), umz.Text, cd.zgr(287974), umx.Text, cd.zgr(287943));
 				}
 				// umu is required; it is wrapped by cd.zgr(287521) and cd.zgr(287517). Section C
 				// uses the same lead-in with a different closer.
@@ -782,7 +782,7 @@ namespace SharedResources
 						MessageBox.Show(cd.zgr(288730), Global.Nome_Programa, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
 					}
-					Global.SB[rowIndexB] = string.Concat(new string[] { Global.SB[rowIndexB], Global.Nova_Linha, cd.zgr(287521), umu.Text, cd.zgr(287517) });
+					Global.SB[rowIndexB] = string.Concat(Global.SB[rowIndexB], Global.Nova_Linha, cd.zgr(287521), umu.Text, cd.zgr(287517));
 				}
 				if (umt.Checked)
 				{
@@ -799,7 +799,7 @@ namespace SharedResources
 						MessageBox.Show(cd.zgr(287647), Global.Nome_Programa, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
 					}
-					Global.SB[rowIndexB] = string.Concat(new string[] { Global.SB[rowIndexB], Global.Nova_Linha, cd.zgr(265440), umn.Text, cd.zgr(265295) });
+					Global.SB[rowIndexB] = string.Concat(Global.SB[rowIndexB], Global.Nova_Linha, cd.zgr(265440), umn.Text, cd.zgr(265295));
 				}
 				if (umq.Checked)
 				{
@@ -812,7 +812,7 @@ namespace SharedResources
 						MessageBox.Show(cd.zgr(287003), Global.Nome_Programa, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
 					}
-					Global.SB[rowIndexB] = string.Concat(new string[] { Global.SB[rowIndexB], Global.Nova_Linha, cd.zgr(265028), umm.Text, cd.zgr(265295) });
+					Global.SB[rowIndexB] = string.Concat(Global.SB[rowIndexB], Global.Nova_Linha, cd.zgr(265028), umm.Text, cd.zgr(265295));
 				}
 				if (umo.Checked)
 				{
@@ -1023,27 +1023,27 @@ namespace SharedResources
 					{
 						if (countB1 == cg.zgv(2))
 						{
-							Global.SB[rowIndexB] = string.Concat(new string[] { Global.SB[rowIndexB], Global.Nova_Linha, cd.zgr(262149), Global.Lista_Formatada(itemsB1, countB1), cd.zgr(265295) });
+							Global.SB[rowIndexB] = string.Concat(Global.SB[rowIndexB], Global.Nova_Linha, cd.zgr(262149), Global.Lista_Formatada(itemsB1, countB1), cd.zgr(265295));
 						}
 						else
 						{
-							Global.SB[rowIndexB] = string.Concat(new string[] { Global.SB[rowIndexB], Global.Nova_Linha, cd.zgr(262241), Global.Lista_Formatada(itemsB1, countB1), cd.zgr(265295) });
+							Global.SB[rowIndexB] = string.Concat(Global.SB[rowIndexB], Global.Nova_Linha, cd.zgr(262241), Global.Lista_Formatada(itemsB1, countB1), cd.zgr(265295));
 						}
 					}
 					if (countB2 > cg.zgv(0))
 					{
 						if (countB2 == cg.zgv(2))
 						{
-							Global.SB[rowIndexB] = string.Concat(new string[] { Global.SB[rowIndexB], Global.Nova_Linha, cd.zgr(262326), Global.Lista_Formatada(itemsB2, countB2), cd.zgr(265295) });
+							Global.SB[rowIndexB] = string.Concat(Global.SB[rowIndexB], Global.Nova_Linha, cd.zgr(262326), Global.Lista_Formatada(itemsB2, countB2), cd.zgr(265295));
 						}
 						else
 						{
-							Global.SB[rowIndexB] = string.Concat(new string[] { Global.SB[rowIndexB], Global.Nova_Linha, cd.zgr(262338), Global.Lista_Formatada(itemsB2, countB2), cd.zgr(265295) });
+							Global.SB[rowIndexB] = string.Concat(Global.SB[rowIndexB], Global.Nova_Linha, cd.zgr(262338), Global.Lista_Formatada(itemsB2, countB2), cd.zgr(265295));
 						}
 					}
 					if (countB3 > cg.zgv(0))
 					{
-						Global.SB[rowIndexB] = string.Concat(new string[] { Global.SB[rowIndexB], Global.Nova_Linha, cd.zgr(270201), Global.Lista_Formatada(itemsB3, countB3), cd.zgr(265295) });
+						Global.SB[rowIndexB] = string.Concat(Global.SB[rowIndexB], Global.Nova_Linha, cd.zgr(270201), Global.Lista_Formatada(itemsB3, countB3), cd.zgr(265295));
 					}
 				}
 				// B4 mirrors A4 but without A4's extra first item. Its suffix options are ufk and
@@ -1262,33 +1262,33 @@ namespace SharedResources
 					{
 						if (countB5 == cg.zgv(2))
 						{
-							Global.SB[rowIndexB] = string.Concat(new string[] { Global.SB[rowIndexB], Global.Nova_Linha, cd.zgr(268936), Global.Lista_Formatada(itemsB5, countB5), cd.zgr(268092) });
+							Global.SB[rowIndexB] = string.Concat(Global.SB[rowIndexB], Global.Nova_Linha, cd.zgr(268936), Global.Lista_Formatada(itemsB5, countB5), cd.zgr(268092));
 						}
 						else
 						{
-							Global.SB[rowIndexB] = string.Concat(new string[] { Global.SB[rowIndexB], Global.Nova_Linha, cd.zgr(268156), Global.Lista_Formatada(itemsB5, countB5), cd.zgr(268092) });
+							Global.SB[rowIndexB] = string.Concat(Global.SB[rowIndexB], Global.Nova_Linha, cd.zgr(268156), Global.Lista_Formatada(itemsB5, countB5), cd.zgr(268092));
 						}
 					}
 					if (countB6 > cg.zgv(0) && countB5 == 0)
 					{
 						if (countB6 == cg.zgv(2))
 						{
-							Global.SB[rowIndexB] = string.Concat(new string[] { Global.SB[rowIndexB], Global.Nova_Linha, cd.zgr(268936), Global.Lista_Formatada(itemsB6, countB6), cd.zgr(268179) });
+							Global.SB[rowIndexB] = string.Concat(Global.SB[rowIndexB], Global.Nova_Linha, cd.zgr(268936), Global.Lista_Formatada(itemsB6, countB6), cd.zgr(268179));
 						}
 						else
 						{
-							Global.SB[rowIndexB] = string.Concat(new string[] { Global.SB[rowIndexB], Global.Nova_Linha, cd.zgr(268156), Global.Lista_Formatada(itemsB6, countB6), cd.zgr(268179) });
+							Global.SB[rowIndexB] = string.Concat(Global.SB[rowIndexB], Global.Nova_Linha, cd.zgr(268156), Global.Lista_Formatada(itemsB6, countB6), cd.zgr(268179));
 						}
 					}
 					if (countB5 > cg.zgv(0) && countB6 > cg.zgv(0))
 					{
 						if (countB5 == cg.zgv(2))
 						{
-							Global.SB[rowIndexB] = string.Concat(new string[] { Global.SB[rowIndexB], Global.Nova_Linha, cd.zgr(268936), Global.Lista_Formatada(itemsB5, countB5), cd.zgr(267816) });
+							Global.SB[rowIndexB] = string.Concat(Global.SB[rowIndexB], Global.Nova_Linha, cd.zgr(268936), Global.Lista_Formatada(itemsB5, countB5), cd.zgr(267816));
 						}
 						else
 						{
-							Global.SB[rowIndexB] = string.Concat(new string[] { Global.SB[rowIndexB], Global.Nova_Linha, cd.zgr(267866), Global.Lista_Formatada(itemsB5, countB5), cd.zgr(267816) });
+							Global.SB[rowIndexB] = string.Concat(Global.SB[rowIndexB], Global.Nova_Linha, cd.zgr(267866), Global.Lista_Formatada(itemsB5, countB5), cd.zgr(267816));
 						}
 						if (countB6 == cg.zgv(2))
 						{
@@ -1496,7 +1496,7 @@ namespace SharedResources
 						MessageBox.Show(cd.zgr(284790), Global.Nome_Programa, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
 					}
-					Global.SB[rowIndexC] = string.Concat(new string[] { Global.SB[rowIndexC], Global.Nova_Linha, cd.zgr(274582), ume.Text, cd.zgr(274676), umc.Text, cd.zgr(265295) });
+					Global.SB[rowIndexC] = string.Concat(Global.SB[rowIndexC], Global.Nova_Linha, cd.zgr(274582), ume.Text, cd.zgr(274676), umc.Text, cd.zgr(265295));
 				}
 				// ulz is required; the phrase keys match section B's una phrase. The next check
 				// reuses the same warning key cd.zgr(284559).
@@ -1507,7 +1507,7 @@ namespace SharedResources
 						MessageBox.Show(cd.zgr(284559), Global.Nome_Programa, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
 					}
-					Global.SB[rowIndexC] = string.Concat(new string[] { Global.SB[rowIndexC], Global.Nova_Linha, cd.zgr(287934), ulz.Text, cd.zgr(287974), ulx.Text, cd.zgr(287943) });
+					Global.SB[rowIndexC] = string.Concat(Global.SB[rowIndexC], Global.Nova_Linha, cd.zgr(287934), ulz.Text, cd.zgr(287974), ulx.Text, cd.zgr(287943));
 				}
 				// Same lead-in as section B's umv phrase, but closed with cd.zgr(284293) instead
 				// of cd.zgr(287517).
@@ -1518,7 +1518,7 @@ namespace SharedResources
 						MessageBox.Show(cd.zgr(284559), Global.Nome_Programa, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
 					}
-					Global.SB[rowIndexC] = string.Concat(new string[] { Global.SB[rowIndexC], Global.Nova_Linha, cd.zgr(287521), ulu.Text, cd.zgr(284293) });
+					Global.SB[rowIndexC] = string.Concat(Global.SB[rowIndexC], Global.Nova_Linha, cd.zgr(287521), ulu.Text, cd.zgr(284293));
 				}
 				if (umb.Checked)
 				{
@@ -1535,7 +1535,7 @@ namespace SharedResources
 						MessageBox.Show(cd.zgr(284380), Global.Nome_Programa, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
 					}
-					Global.SB[rowIndexC] = string.Concat(new string[] { Global.SB[rowIndexC], Global.Nova_Linha, cd.zgr(265440), ulo.Text, cd.zgr(265295) });
+					Global.SB[rowIndexC] = string.Concat(Global.SB[rowIndexC], Global.Nova_Linha, cd.zgr(265440), ulo.Text, cd.zgr(265295));
 				}
 				if (ulr.Checked)
 				{
@@ -1548,7 +1548,7 @@ namespace SharedResources
 						MessageBox.Show(cd.zgr(284088), Global.Nome_Programa, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
 					}
-					Global.SB[rowIndexC] = string.Concat(new string[] { Global.SB[rowIndexC], Global.Nova_Linha, cd.zgr(265028), uln.Text, cd.zgr(265295) });
+					Global.SB[rowIndexC] = string.Concat(Global.SB[rowIndexC], Global.Nova_Linha, cd.zgr(265028), uln.Text, cd.zgr(265295));
 				}
 				if (ulp.Checked)
 				{
@@ -1567,7 +1567,7 @@ namespace SharedResources
 						MessageBox.Show(cd.zgr(283749), Global.Nome_Programa, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
 					}
-					Global.SB[rowIndexC] = string.Concat(new string[] { Global.SB[rowIndexC], Global.Nova_Linha, cd.zgr(283863), uih.Text, cd.zgr(265295) });
+					Global.SB[rowIndexC] = string.Concat(Global.SB[rowIndexC], Global.Nova_Linha, cd.zgr(283863), uih.Text, cd.zgr(265295));
 				}
 				if (unj.Checked)
 				{
@@ -1662,27 +1662,27 @@ namespace SharedResources
 					{
 						if (countC1 == cg.zgv(2))
 						{
-							Global.SB[rowIndexC] = string.Concat(new string[] { Global.SB[rowIndexC], Global.Nova_Linha, cd.zgr(262149), Global.Lista_Formatada(itemsC1, countC1), cd.zgr(265295) });
+							Global.SB[rowIndexC] = string.Concat(Global.SB[rowIndexC], Global.Nova_Linha, cd.zgr(262149), Global.Lista_Formatada(itemsC1, countC1), cd.zgr(265295));
 						}
 						else
 						{
-							Global.SB[rowIndexC] = string.Concat(new string[] { Global.SB[rowIndexC], Global.Nova_Linha, cd.zgr(262241), Global.Lista_Formatada(itemsC1, countC1), cd.zgr(265295) });
+							Global.SB[rowIndexC] = string.Concat(Global.SB[rowIndexC], Global.Nova_Linha, cd.zgr(262241), Global.Lista_Formatada(itemsC1, countC1), cd.zgr(265295));
 						}
 					}
 					if (countC2 > cg.zgv(0))
 					{
 						if (countC2 == cg.zgv(2))
 						{
-							Global.SB[rowIndexC] = string.Concat(new string[] { Global.SB[rowIndexC], Global.Nova_Linha, cd.zgr(262326), Global.Lista_Formatada(itemsC2, countC2), cd.zgr(265295) });
+							Global.SB[rowIndexC] = string.Concat(Global.SB[rowIndexC], Global.Nova_Linha, cd.zgr(262326), Global.Lista_Formatada(itemsC2, countC2), cd.zgr(265295));
 						}
 						else
 						{
-							Global.SB[rowIndexC] = string.Concat(new string[] { Global.SB[rowIndexC], Global.Nova_Linha, cd.zgr(262338), Global.Lista_Formatada(itemsC2, countC2), cd.zgr(265295) });
+							Global.SB[rowIndexC] = string.Concat(Global.SB[rowIndexC], Global.Nova_Linha, cd.zgr(262338), Global.Lista_Formatada(itemsC2, countC2), cd.zgr(265295));
 						}
 					}
 					if (countC3 > cg.zgv(0))
 					{
-						Global.SB[rowIndexC] = string.Concat(new string[] { Global.SB[rowIndexC], Global.Nova_Linha, cd.zgr(270201), Global.Lista_Formatada(itemsC3, countC3), cd.zgr(265295) });
+						Global.SB[rowIndexC] = string.Concat(Global.SB[rowIndexC], Global.Nova_Linha, cd.zgr(270201), Global.Lista_Formatada(itemsC3, countC3), cd.zgr(265295));
 					}
 				}
 				int countC4 = cg.zgv(0);
@@ -1794,33 +1794,33 @@ namespace SharedResources
 					{
 						if (countC5 == cg.zgv(2))
 						{
-							Global.SB[rowIndexC] = string.Concat(new string[] { Global.SB[rowIndexC], Global.Nova_Linha, cd.zgr(268936), Global.Lista_Formatada(itemsC5, countC5), cd.zgr(268092) });
+							Global.SB[rowIndexC] = string.Concat(Global.SB[rowIndexC], Global.Nova_Linha, cd.zgr(268936), Global.Lista_Formatada(itemsC5, countC5), cd.zgr(268092));
 						}
 						else
 						{
-							Global.SB[rowIndexC] = string.Concat(new string[] { Global.SB[rowIndexC], Global.Nova_Linha, cd.zgr(268156), Global.Lista_Formatada(itemsC5, countC5), cd.zgr(268092) });
+							Global.SB[rowIndexC] = string.Concat(Global.SB[rowIndexC], Global.Nova_Linha, cd.zgr(268156), Global.Lista_Formatada(itemsC5, countC5), cd.zgr(268092));
 						}
 					}
 					if (countC6 > cg.zgv(0) && countC5 == 0)
 					{
 						if (countC6 == cg.zgv(2))
 						{
-							Global.SB[rowIndexC] = string.Concat(new string[] { Global.SB[rowIndexC], Global.Nova_Linha, cd.zgr(268936), Global.Lista_Formatada(itemsC6, countC6), cd.zgr(268179) });
+							Global.SB[rowIndexC] = string.Concat(Global.SB[rowIndexC], Global.Nova_Linha, cd.zgr(268936), Global.Lista_Formatada(itemsC6, countC6), cd.zgr(268179));
 						}
 						else
 						{
-							Global.SB[rowIndexC] = string.Concat(new string[] { Global.SB[rowIndexC], Global.Nova_Linha, cd.zgr(268156), Global.Lista_Formatada(itemsC6, countC6), cd.zgr(268179) });
+							Global.SB[rowIndexC] = string.Concat(Global.SB[rowIndexC], Global.Nova_Linha, cd.zgr(268156), Global.Lista_Formatada(itemsC6, countC6), cd.zgr(268179));
 						}
 					}
 					if (countC5 > cg.zgv(0) && countC6 > cg.zgv(0))
 					{
 						if (countC5 == cg.zgv(2))
 						{
-							Global.SB[rowIndexC] = string.Concat(new string[] { Global.SB[rowIndexC], Global.Nova_Linha, cd.zgr(268936), Global.Lista_Formatada(itemsC5, countC5), cd.zgr(267816) });
+							Global.SB[rowIndexC] = string.Concat(Global.SB[rowIndexC], Global.Nova_Linha, cd.zgr(268936), Global.Lista_Formatada(itemsC5, countC5), cd.zgr(267816));
 						}
 						else
 						{
-							Global.SB[rowIndexC] = string.Concat(new string[] { Global.SB[rowIndexC], Global.Nova_Linha, cd.zgr(267866), Global.Lista_Formatada(itemsC5, countC5), cd.zgr(267816) });
+							Global.SB[rowIndexC] = string.Concat(Global.SB[rowIndexC], Global.Nova_Linha, cd.zgr(267866), Global.Lista_Formatada(itemsC5, countC5), cd.zgr(267816));
 						}
 						if (countC6 == cg.zgv(2))
 						{
@@ -1897,33 +1897,33 @@ namespace SharedResources
 					{
 						if (countC7 == cg.zgv(2))
 						{
-							Global.SB[rowIndexC] = string.Concat(new string[] { Global.SB[rowIndexC], Global.Nova_Linha, cd.zgr(310664), Global.Lista_Formatada(itemsC7, countC7), cd.zgr(268092) });
+							Global.SB[rowIndexC] = string.Concat(Global.SB[rowIndexC], Global.Nova_Linha, cd.zgr(310664), Global.Lista_Formatada(itemsC7, countC7), cd.zgr(268092));
 						}
 						else
 						{
-							Global.SB[rowIndexC] = string.Concat(new string[] { Global.SB[rowIndexC], Global.Nova_Linha, cd.zgr(310294), Global.Lista_Formatada(itemsC7, countC7), cd.zgr(268092) });
+							Global.SB[rowIndexC] = string.Concat(Global.SB[rowIndexC], Global.Nova_Linha, cd.zgr(310294), Global.Lista_Formatada(itemsC7, countC7), cd.zgr(268092));
 						}
 					}
 					if (countC8 > cg.zgv(0) && countC7 == 0)
 					{
 						if (countC8 == cg.zgv(2))
 						{
-							Global.SB[rowIndexC] = string.Concat(new string[] { Global.SB[rowIndexC], Global.Nova_Linha, cd.zgr(310664), Global.Lista_Formatada(itemsC8, countC8), cd.zgr(268179) });
+							Global.SB[rowIndexC] = string.Concat(Global.SB[rowIndexC], Global.Nova_Linha, cd.zgr(310664), Global.Lista_Formatada(itemsC8, countC8), cd.zgr(268179));
 						}
 						else
 						{
-							Global.SB[rowIndexC] = string.Concat(new string[] { Global.SB[rowIndexC], Global.Nova_Linha, cd.zgr(310294), Global.Lista_Formatada(itemsC8, countC8), cd.zgr(268179) });
+							Global.SB[rowIndexC] = string.Concat(Global.SB[rowIndexC], Global.Nova_Linha, cd.zgr(310294), Global.Lista_Formatada(itemsC8, countC8), cd.zgr(268179));
 						}
 					}
 					if (countC7 > cg.zgv(0) && countC8 > cg.zgv(0))
 					{
 						if (countC7 == cg.zgv(2))
 						{
-							Global.SB[rowIndexC] = string.Concat(new string[] { Global.SB[rowIndexC], Global.Nova_Linha, cd.zgr(310664), Global.Lista_Formatada(itemsC7, countC7), cd.zgr(267816) });
+							Global.SB[rowIndexC] = string.Concat(Global.SB[rowIndexC], Global.Nova_Linha, cd.zgr(310664), Global.Lista_Formatada(itemsC7, countC7), cd.zgr(267816));
 						}
 						else
 						{
-							Global.SB[rowIndexC] = string.Concat(new string[] { Global.SB[rowIndexC], Global.Nova_Linha, cd.zgr(310467), Global.Lista_Formatada(itemsC7, countC7), cd.zgr(267816) });
+							Global.SB[rowIndexC] = string.Concat(Global.SB[rowIndexC], Global.Nova_Linha, cd.zgr(310467), Global.Lista_Formatada(itemsC7, countC7), cd.zgr(267816));
 						}
 						if (countC8 == cg.zgv(2))
 						{
@@ -2068,7 +2068,7 @@ namespace SharedResources
 						MessageBox.Show(cd.zgr(296931), Global.Nome_Programa, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
 					}
-					Global.SB[rowIndexD] = string.Concat(new string[] { Global.SB[rowIndexD], Global.Nova_Linha, cd.zgr(265440), ulb.Text, cd.zgr(265295) });
+					Global.SB[rowIndexD] = string.Concat(Global.SB[rowIndexD], Global.Nova_Linha, cd.zgr(265440), ulb.Text, cd.zgr(265295));
 				}
 				if (ule.Checked)
 				{
@@ -2081,7 +2081,7 @@ namespace SharedResources
 						MessageBox.Show(cd.zgr(296673), Global.Nome_Programa, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
 					}
-					Global.SB[rowIndexD] = string.Concat(new string[] { Global.SB[rowIndexD], Global.Nova_Linha, cd.zgr(265028), ula.Text, cd.zgr(265295) });
+					Global.SB[rowIndexD] = string.Concat(Global.SB[rowIndexD], Global.Nova_Linha, cd.zgr(265028), ula.Text, cd.zgr(265295));
 				}
 				if (ulc.Checked)
 				{
@@ -2129,11 +2129,11 @@ namespace SharedResources
 				{
 					if (countD1 == cg.zgv(2))
 					{
-						Global.SB[rowIndexD] = string.Concat(new string[] { Global.SB[rowIndexD], Global.Nova_Linha, cd.zgr(270323), Global.Lista_Formatada(itemsD1, countD1), cd.zgr(265295) });
+						Global.SB[rowIndexD] = string.Concat(Global.SB[rowIndexD], Global.Nova_Linha, cd.zgr(270323), Global.Lista_Formatada(itemsD1, countD1), cd.zgr(265295));
 					}
 					else
 					{
-						Global.SB[rowIndexD] = string.Concat(new string[] { Global.SB[rowIndexD], Global.Nova_Linha, cd.zgr(269920), Global.Lista_Formatada(itemsD1, countD1), cd.zgr(265295) });
+						Global.SB[rowIndexD] = string.Concat(Global.SB[rowIndexD], Global.Nova_Linha, cd.zgr(269920), Global.Lista_Formatada(itemsD1, countD1), cd.zgr(265295));
 					}
 				}
 				// This phrase is appended after the D1 list whether or not any D1 item was picked.
