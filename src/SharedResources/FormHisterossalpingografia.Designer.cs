@@ -1,3 +1,6 @@
+using System.Drawing;
+using System.Windows.Forms;
+
 namespace SharedResources
 {
     public partial class FormHisterossalpingografia : System.Windows.Forms.Form
@@ -71,256 +74,240 @@ namespace SharedResources
         public static string SLHistero { get; set; }
         private void button2_Click(object sender , System.EventArgs e)
         {
-            if(cgr . afry ( ) )
+            if(Global.ConfigPorUtilizador )
             {
-                cgt . afsc ( this , cgs . afsa ( this ) ) ;
+                Global.GravarConfigUtilizador(this, Global.Get_Utilizador(this)) ;
             }
             int paragraph1Index , paragraph2Index , paragraph3Index , paragraph4Index;
             string titleText ;
             string extraText = string . Empty ;
-            cgu . afse ( ) ;
-            titleText = dw . zmy ( cd . zgr ( 239068 ) , bhg . adtc ( ) ) ;
-            if(ew . zoy ( aki . abzi ( ) , cd . zgr ( 238654 ) ))
+            Global.Iniciar_Texto() ;
+            titleText = string.Concat(cd . zgr ( 239068 ), FormHisterossalpingografia.Titulo) ;
+            if(Global.Titulo_Maiusculas == cd . zgr ( 238654 ))
             {
-                titleText = fp . zqk ( titleText ) ;
+                titleText = titleText.ToUpper() ;
             }
-            if(ew . zoy ( akj . abzk ( ) , cd . zgr ( 238654 ) ))
+            if(Global.Titulo_Negrito == cd . zgr ( 238654 ))
             {
-                titleText = db . zkc ( cd . zgr ( 238710 ) , jw . zyq ( titleText ) , cd . zgr ( 245622 ) ) ;
+                titleText = string.Concat(cd . zgr ( 238710 ), titleText.Trim(), cd . zgr ( 245622 )) ;
             }
-            if(ew . zoy ( akg . abze ( ) , cd . zgr ( 238654 ) ))
+            if(Global.Titulo_Italico == cd . zgr ( 238654 ))
             {
-                titleText = db . zkc ( cd . zgr ( 245610 ) , jw . zyq ( titleText ) , cd . zgr ( 245684 ) ) ;
+                titleText = string.Concat(cd . zgr ( 245610 ), titleText.Trim(), cd . zgr ( 245684 )) ;
             }
-            if(ew . zoy ( akh . abzg ( ) , cd . zgr ( 238654 ) ))
+            if(Global.Titulo_Sublinhado == cd . zgr ( 238654 ))
             {
-                titleText = db . zkc ( cd . zgr ( 245652 ) , jw . zyq ( titleText ) , cd . zgr ( 245749 ) ) ;
+                titleText = string.Concat(cd . zgr ( 245652 ), titleText.Trim(), cd . zgr ( 245749 )) ;
             }
-            titleText = db . zkc ( cd . zgr ( 245287 ) , titleText , cd . zgr ( 245367 ) ) ;
-            if(ew . zoy ( bhh . adte ( ) , cd . zgr ( 238654 ) ))
+            titleText = string.Concat(cd . zgr ( 245287 ), titleText, cd . zgr ( 245367 )) ;
+            if(FormHisterossalpingografia.IncluirTitulo == cd . zgr ( 238654 ))
             {
-                cgx . afsk ( dw . zmy ( cgv . afsg ( ) , cgw . afsi ( ) ) ) ;
+                Global.Texto = string.Concat(Global.Texto, Global.Salto_Linha) ;
                 string[] titleLines = new string[cg . zgv ( 1 )];
-                titleLines [ cg . zgv ( 0 )] = cgv . afsg ( ) ;
-                titleLines [ cg . zgv ( 2 )] = cgy . afsm ( ) ;
+                titleLines [ cg . zgv ( 0 )] = Global.Texto ;
+                titleLines [ cg . zgv ( 2 )] = Global.Alinhamento_Titulo ;
                 titleLines [ cg . zgv ( 3 )] = cd . zgr ( 245477 ) ;
                 titleLines [ cg . zgv ( 4 )] = titleText ;
                 titleLines [ cg . zgv ( 5 )] = cd . zgr ( 244999 ) ;
-                cgx . afsk ( dv . zmw ( titleLines ) ) ;
+                Global.Texto = string.Concat(titleLines) ;
             }
-            cgx . afsk ( dw . zmy ( cgv . afsg ( ) , cgz . afso ( ) ) ) ;
-            cgx . afsk ( dw . zmy ( cgv . afsg ( ) , cha . afsq ( ) ) ) ;
-            if(ew . zoy ( ako . abzu ( ) , cd . zgr ( 238654 ) ))
+            Global.Texto = string.Concat(Global.Texto, Global.Formato_Paragrafo) ;
+            Global.Texto = string.Concat(Global.Texto, Global.Fonte_Texto) ;
+            if(Global.Modo_RTF == cd . zgr ( 238654 ))
             {
-                cgx . afsk ( dw . zmy ( cgv . afsg ( ) , cd . zgr ( 243732 ) ) ) ;
+                Global.Texto = string.Concat(Global.Texto, cd . zgr ( 243732 )) ;
             }
-            cgx . afsk ( dw . zmy ( cgv . afsg ( ) , cd . zgr ( 243808 ) ) ) ;
-            if(! em . zoe ( o . ggs ))
+            Global.Texto = string.Concat(Global.Texto, cd . zgr ( 243808 )) ;
+            if(! string.IsNullOrEmpty(o . ggs))
             {
-                cgx . afsk ( db . zkc ( cgv . afsg ( ) , cjq . afxw ( ) , o . ggs ) ) ;
+                Global.Texto = string.Concat(Global.Texto, Global.Nova_Linha, o . ggs) ;
             }
-            paragraph1Index = chc . afsu ( cd . zgr ( 243901 ) , bhf . adta ( ) ) ;
-            paragraph2Index = chc . afsu ( cd . zgr ( 243880 ) , bhf . adta ( ) ) ;
-            paragraph3Index = chc . afsu ( cd . zgr ( 243858 ) , bhf . adta ( ) ) ;
-            paragraph4Index = chc . afsu ( cd . zgr ( 242480 ) , bhf . adta ( ) ) ;
-            chd . afsw ( ) ;
-            if(kz . aaaw ( checkBox6 ))
+            paragraph1Index = Global.Get_PosIndex(cd . zgr ( 243901 ), FormHisterossalpingografia.Ordem_dos_Paragrafos_Histerossalpingografia) ;
+            paragraph2Index = Global.Get_PosIndex(cd . zgr ( 243880 ), FormHisterossalpingografia.Ordem_dos_Paragrafos_Histerossalpingografia) ;
+            paragraph3Index = Global.Get_PosIndex(cd . zgr ( 243858 ), FormHisterossalpingografia.Ordem_dos_Paragrafos_Histerossalpingografia) ;
+            paragraph4Index = Global.Get_PosIndex(cd . zgr ( 242480 ), FormHisterossalpingografia.Ordem_dos_Paragrafos_Histerossalpingografia) ;
+            Global.Limpar_SB() ;
+            if(checkBox6.Checked)
             {
-                che . afsy ( ) [ paragraph1Index] = db . zkc ( che . afsy ( ) [ paragraph1Index] , cjq . afxw ( ) , o . gen ) ;
+                Global.SB [ paragraph1Index] = string.Concat(Global.SB [ paragraph1Index], Global.Nova_Linha, o . gen) ;
             }
-            if(kz . aaaw ( checkBox5 ))
+            if(checkBox5.Checked)
             {
-                if(em . zoe ( tr . aasc ( comboBox1 ) ))
+                if(string.IsNullOrEmpty(comboBox1.Text))
                 {
-                    ld . aabe ( cd . zgr ( 233235 ) ,
-                        akt . acae ( ) , (System.Windows.Forms.MessageBoxButtons) cg . zgv ( 0 ) ,
-                    (System.Windows.Forms.MessageBoxIcon) cg . zgv ( 45 )) ;
+                    MessageBox.Show(cd . zgr ( 233235 ), Global.Nome_Programa, (System.Windows.Forms.MessageBoxButtons) cg . zgv ( 0 ), (System.Windows.Forms.MessageBoxIcon) cg . zgv ( 45 )) ;
                     return ;
                 }
-                che . afsy ( ) [ paragraph1Index] = db . zkc ( che . afsy ( ) [ paragraph1Index] , cjq . afxw ( ) , chf . afta ( o . gem , tr . aasc ( comboBox1 ) , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty )) ;
+                Global.SB [ paragraph1Index] = string.Concat(Global.SB [ paragraph1Index], Global.Nova_Linha, Global.Preencher(o . gem, comboBox1.Text, string . Empty, string . Empty, string . Empty, string . Empty, string . Empty, string . Empty)) ;
             }
-            if(kz . aaaw ( checkBox12 ))
+            if(checkBox12.Checked)
             {
-                che . afsy ( ) [ paragraph2Index] = db . zkc ( che . afsy ( ) [ paragraph2Index] , cjq . afxw ( ) , o . gel ) ;
+                Global.SB [ paragraph2Index] = string.Concat(Global.SB [ paragraph2Index], Global.Nova_Linha, o . gel) ;
             }
             else
-            if(kz . aaaw ( checkBox22 ))
+            if(checkBox22.Checked)
             {
-                che . afsy ( ) [ paragraph2Index] = db . zkc ( che . afsy ( ) [ paragraph2Index] , cjq . afxw ( ) , o . fuy ) ;
+                Global.SB [ paragraph2Index] = string.Concat(Global.SB [ paragraph2Index], Global.Nova_Linha, o . fuy) ;
             }
             else
             {
-                che . afsy ( ) [ paragraph2Index] = db . zkc ( che . afsy ( ) [ paragraph2Index] , cjq . afxw ( ) , o . fuz ) ;
+                Global.SB [ paragraph2Index] = string.Concat(Global.SB [ paragraph2Index], Global.Nova_Linha, o . fuz) ;
             }
-            if(kz . aaaw ( checkBox11 ))
+            if(checkBox11.Checked)
             {
-                if(em . zoe ( tr . aasc ( comboBox2 ) ))
+                if(string.IsNullOrEmpty(comboBox2.Text))
                 {
-                    ld . aabe ( cd . zgr ( 233398 ) ,
-                        akt . acae ( ) , (System.Windows.Forms.MessageBoxButtons) cg . zgv ( 0 ) ,
-                    (System.Windows.Forms.MessageBoxIcon) cg . zgv ( 45 )) ;
+                    MessageBox.Show(cd . zgr ( 233398 ), Global.Nome_Programa, (System.Windows.Forms.MessageBoxButtons) cg . zgv ( 0 ), (System.Windows.Forms.MessageBoxIcon) cg . zgv ( 45 )) ;
                     return ;
                 }
-                che . afsy ( ) [ paragraph2Index] = dw . zmy ( che . afsy ( ) [ paragraph2Index] , chf . afta ( o . gek , tr . aasc ( comboBox2 ) , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty )) ;
+                Global.SB [ paragraph2Index] = string.Concat(Global.SB [ paragraph2Index], Global.Preencher(o . gek, comboBox2.Text, string . Empty, string . Empty, string . Empty, string . Empty, string . Empty, string . Empty)) ;
             }
-            if(kz . aaaw ( checkBox10 ))
+            if(checkBox10.Checked)
             {
-                if(em . zoe ( tr . aasc ( comboBox6 ) ))
+                if(string.IsNullOrEmpty(comboBox6.Text))
                 {
-                    ld . aabe ( cd . zgr ( 233467 ) ,
-                        akt . acae ( ) , (System.Windows.Forms.MessageBoxButtons) cg . zgv ( 0 ) ,
-                    (System.Windows.Forms.MessageBoxIcon) cg . zgv ( 45 )) ;
+                    MessageBox.Show(cd . zgr ( 233467 ), Global.Nome_Programa, (System.Windows.Forms.MessageBoxButtons) cg . zgv ( 0 ), (System.Windows.Forms.MessageBoxIcon) cg . zgv ( 45 )) ;
                     return ;
                 }
-                che . afsy ( ) [ paragraph2Index] = dw . zmy ( che . afsy ( ) [ paragraph2Index] , chf . afta ( o . gej , tr . aasc ( comboBox6 ) , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty )) ;
+                Global.SB [ paragraph2Index] = string.Concat(Global.SB [ paragraph2Index], Global.Preencher(o . gej, comboBox6.Text, string . Empty, string . Empty, string . Empty, string . Empty, string . Empty, string . Empty)) ;
             }
-            if(kz . aaaw ( checkBox19 ))
+            if(checkBox19.Checked)
             {
-                che . afsy ( ) [ paragraph2Index] = dw . zmy ( che . afsy ( ) [ paragraph2Index] , cd . zgr ( 232997 ) ) ;
+                Global.SB [ paragraph2Index] = string.Concat(Global.SB [ paragraph2Index], cd . zgr ( 232997 )) ;
             }
-            if(kz . aaaw ( checkBox18 ))
+            if(checkBox18.Checked)
             {
-                if(em . zoe ( tr . aasc ( comboBox5 ) ))
+                if(string.IsNullOrEmpty(comboBox5.Text))
                 {
-                    ld . aabe ( cd . zgr ( 232970 ) ,
-                        akt . acae ( ) , (System.Windows.Forms.MessageBoxButtons) cg . zgv ( 0 ) ,
-                    (System.Windows.Forms.MessageBoxIcon) cg . zgv ( 45 )) ;
+                    MessageBox.Show(cd . zgr ( 232970 ), Global.Nome_Programa, (System.Windows.Forms.MessageBoxButtons) cg . zgv ( 0 ), (System.Windows.Forms.MessageBoxIcon) cg . zgv ( 45 )) ;
                     return ;
                 }
-                che . afsy ( ) [ paragraph2Index] = db . zkc ( che . afsy ( ) [ paragraph2Index] , cjq . afxw ( ) , chf . afta ( o . gei , tr . aasc ( comboBox5 ) , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty )) ;
+                Global.SB [ paragraph2Index] = string.Concat(Global.SB [ paragraph2Index], Global.Nova_Linha, Global.Preencher(o . gei, comboBox5.Text, string . Empty, string . Empty, string . Empty, string . Empty, string . Empty, string . Empty)) ;
             }
-            if(kz . aaaw ( checkBox8 ))
+            if(checkBox8.Checked)
             {
-                che . afsy ( ) [ paragraph3Index] = db . zkc ( che . afsy ( ) [ paragraph3Index] , cjq . afxw ( ) , o . geh ) ;
+                Global.SB [ paragraph3Index] = string.Concat(Global.SB [ paragraph3Index], Global.Nova_Linha, o . geh) ;
             }
-            if(kz . aaaw ( checkBox15 ) && em . zoe ( tr . aasc ( comboBox4 ) ))
+            if(checkBox15.Checked && string.IsNullOrEmpty(comboBox4.Text))
             {
-                ld . aabe ( cd . zgr ( 233127 ) ,
-                    akt . acae ( ) , (System.Windows.Forms.MessageBoxButtons) cg . zgv ( 0 ) ,
-            (System.Windows.Forms.MessageBoxIcon) cg . zgv ( 45 )) ;
+                MessageBox.Show(cd . zgr ( 233127 ), Global.Nome_Programa, (System.Windows.Forms.MessageBoxButtons) cg . zgv ( 0 ), (System.Windows.Forms.MessageBoxIcon) cg . zgv ( 45 )) ;
                 return ;
             }
-            if(kz . aaaw ( checkBox14 ) && em . zoe ( tr . aasc ( comboBox3 ) ))
+            if(checkBox14.Checked && string.IsNullOrEmpty(comboBox3.Text))
             {
-                ld . aabe ( cd . zgr ( 233178 ) , akt . acae ( ) ,
-                (System.Windows.Forms.MessageBoxButtons) cg . zgv ( 0 ) ,
-            (System.Windows.Forms.MessageBoxIcon) cg . zgv ( 45 )) ;
+                MessageBox.Show(cd . zgr ( 233178 ), Global.Nome_Programa, (System.Windows.Forms.MessageBoxButtons) cg . zgv ( 0 ), (System.Windows.Forms.MessageBoxIcon) cg . zgv ( 45 )) ;
                 return ;
             }
-            if(kz . aaaw ( checkBox15 ) &&! kz . aaaw ( checkBox14 ))
+            if(checkBox15.Checked &&! checkBox14.Checked)
             {
-                che . afsy ( ) [ paragraph3Index] = db . zkc ( che . afsy ( ) [ paragraph3Index] , cjq . afxw ( ) , chf . afta ( o . geg , tr . aasc ( comboBox4 ) , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty )) ;
+                Global.SB [ paragraph3Index] = string.Concat(Global.SB [ paragraph3Index], Global.Nova_Linha, Global.Preencher(o . geg, comboBox4.Text, string . Empty, string . Empty, string . Empty, string . Empty, string . Empty, string . Empty)) ;
             }
-            if(!kz . aaaw ( checkBox15 ) && kz . aaaw ( checkBox14 ))
+            if(!checkBox15.Checked && checkBox14.Checked)
             {
-                che . afsy ( ) [ paragraph3Index] = db . zkc ( che . afsy ( ) [ paragraph3Index] , cjq . afxw ( ) , chf . afta ( o . gef , tr . aasc ( comboBox3 ) , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty )) ;
+                Global.SB [ paragraph3Index] = string.Concat(Global.SB [ paragraph3Index], Global.Nova_Linha, Global.Preencher(o . gef, comboBox3.Text, string . Empty, string . Empty, string . Empty, string . Empty, string . Empty, string . Empty)) ;
             }
-            if(kz . aaaw ( checkBox15 ) && kz . aaaw ( checkBox14 ))
+            if(checkBox15.Checked && checkBox14.Checked)
             {
-                if(ew . zoy ( tr . aasc ( comboBox4 ) , tr . aasc ( comboBox3 ) ))
+                if(comboBox4.Text == comboBox3.Text)
                 {
-                    che . afsy ( ) [ paragraph3Index] = db . zkc ( che . afsy ( ) [ paragraph3Index] , cjq . afxw ( ) , chf . afta ( o . gee , tr . aasc ( comboBox4 ) , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty )) ;
+                    Global.SB [ paragraph3Index] = string.Concat(Global.SB [ paragraph3Index], Global.Nova_Linha, Global.Preencher(o . gee, comboBox4.Text, string . Empty, string . Empty, string . Empty, string . Empty, string . Empty, string . Empty)) ;
                 }
                 else
                 {
-                    che . afsy ( ) [ paragraph3Index] = db . zkc ( che . afsy ( ) [ paragraph3Index] , cjq . afxw ( ) , chf . afta ( o . ged , tr . aasc ( comboBox4 ) , tr . aasc ( comboBox3 ) , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty )) ;
+                    Global.SB [ paragraph3Index] = string.Concat(Global.SB [ paragraph3Index], Global.Nova_Linha, Global.Preencher(o . ged, comboBox4.Text, comboBox3.Text, string . Empty, string . Empty, string . Empty, string . Empty, string . Empty)) ;
                 }
             }
-            if(kz . aaaw ( checkBox21 ))
+            if(checkBox21.Checked)
             {
-                if(em . zoe ( tr . aasc ( comboBox7 ) ))
+                if(string.IsNullOrEmpty(comboBox7.Text))
                 {
-                    ld . aabe ( cd . zgr ( 232813 ) ,
-                        akt . acae ( ) , (System.Windows.Forms.MessageBoxButtons) cg . zgv ( 0 ) ,
-                    (System.Windows.Forms.MessageBoxIcon) cg . zgv ( 45 )) ;
+                    MessageBox.Show(cd . zgr ( 232813 ), Global.Nome_Programa, (System.Windows.Forms.MessageBoxButtons) cg . zgv ( 0 ), (System.Windows.Forms.MessageBoxIcon) cg . zgv ( 45 )) ;
                     return ;
                 }
-                che . afsy ( ) [ paragraph3Index] = db . zkc ( che . afsy ( ) [ paragraph3Index] , cjq . afxw ( ) , chf . afta ( o . fva , tr . aasc ( comboBox7 ) , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty )) ;
+                Global.SB [ paragraph3Index] = string.Concat(Global.SB [ paragraph3Index], Global.Nova_Linha, Global.Preencher(o . fva, comboBox7.Text, string . Empty, string . Empty, string . Empty, string . Empty, string . Empty, string . Empty)) ;
             }
-            if(kz . aaaw ( checkBox9 ))
+            if(checkBox9.Checked)
             {
-                che . afsy ( ) [ paragraph4Index] = db . zkc ( che . afsy ( ) [ paragraph4Index] , cjq . afxw ( ) , o . gec ) ;
+                Global.SB [ paragraph4Index] = string.Concat(Global.SB [ paragraph4Index], Global.Nova_Linha, o . gec) ;
             }
-            if(kz . aaaw ( checkBox17 ))
+            if(checkBox17.Checked)
             {
-                che . afsy ( ) [ paragraph4Index] = db . zkc ( che . afsy ( ) [ paragraph4Index] , cjq . afxw ( ) , o . geb ) ;
+                Global.SB [ paragraph4Index] = string.Concat(Global.SB [ paragraph4Index], Global.Nova_Linha, o . geb) ;
             }
-            if(kz . aaaw ( checkBox16 ))
+            if(checkBox16.Checked)
             {
-                che . afsy ( ) [ paragraph4Index] = db . zkc ( che . afsy ( ) [ paragraph4Index] , cjq . afxw ( ) , o . gea ) ;
+                Global.SB [ paragraph4Index] = string.Concat(Global.SB [ paragraph4Index], Global.Nova_Linha, o . gea) ;
             }
-            if(kz . aaaw ( checkBox20 ))
+            if(checkBox20.Checked)
             {
-                che . afsy ( ) [ paragraph4Index] = db . zkc ( che . afsy ( ) [ paragraph4Index] , cjq . afxw ( ) , o . gdz ) ;
+                Global.SB [ paragraph4Index] = string.Concat(Global.SB [ paragraph4Index], Global.Nova_Linha, o . gdz) ;
             }
-            chg . aftc ( ) ;
-            chd . afsw ( ) ;
-            if(adj . ablk ( radioButton4 ))
+            Global.Juntar_Seccoes() ;
+            Global.Limpar_SB() ;
+            if(radioButton4.Checked)
             {
-                cgx . afsk ( db . zkc ( cgv . afsg ( ) , cjq . afxw ( ) , o . gfz ) ) ;
+                Global.Texto = string.Concat(Global.Texto, Global.Nova_Linha, o . gfz) ;
             }
             System . DateTime examDate ;
-            if(adj . ablk ( radioButton2 ))
+            if(radioButton2.Checked)
             {
-                if(kz . aaaw ( checkBox1 ))
+                if(checkBox1.Checked)
                 {
-                    examDate = caq . affw ( dateTimePicker1 ) ;
-                    cgx . afsk ( db . zkc ( cgv . afsg ( ) , cjq . afxw ( ) , chf . afta ( o . gga , dw . zmy ( cd . zgr ( 232588 ) ,
-                                                                                                              dt . zms ( ref examDate ) ) , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty ) )) ;
+                    examDate = dateTimePicker1.Value ;
+                    Global.Texto = string.Concat(Global.Texto, Global.Nova_Linha, Global.Preencher(o . gga, string.Concat(cd . zgr ( 232588 ), examDate.ToShortDateString()), string . Empty, string . Empty, string . Empty, string . Empty, string . Empty, string . Empty)) ;
                 }
                 else
                 {
-                    cgx . afsk ( db . zkc ( cgv . afsg ( ) , cjq . afxw ( ) , chf . afta ( o . gga , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty )) ) ;
+                    Global.Texto = string.Concat(Global.Texto, Global.Nova_Linha, Global.Preencher(o . gga, string . Empty, string . Empty, string . Empty, string . Empty, string . Empty, string . Empty, string . Empty)) ;
                 }
             }
-            if(adj . ablk ( radioButton5 ))
+            if(radioButton5.Checked)
             {
-                cgx . afsk ( db . zkc ( cgv . afsg ( ) , cjq . afxw ( ) , o . ggc ) ) ;
+                Global.Texto = string.Concat(Global.Texto, Global.Nova_Linha, o . ggc) ;
             }
-            if(adj . ablk ( radioButton3 ))
+            if(radioButton3.Checked)
             {
-                if(kz . aaaw ( checkBox1 ))
+                if(checkBox1.Checked)
                 {
-                    examDate = caq . affw ( dateTimePicker1 ) ;
-                    cgx . afsk ( db . zkc ( cgv . afsg ( ) , cjq . afxw ( ) , chf . afta ( o . ggb , dw . zmy ( cd . zgr ( 232588 ) ,
-                                                                                                              dt . zms ( ref examDate ) ) , tr . aasc ( textBox1 ) , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty ) ));
+                    examDate = dateTimePicker1.Value ;
+                    Global.Texto = string.Concat(Global.Texto, Global.Nova_Linha, Global.Preencher(o . ggb, string.Concat(cd . zgr ( 232588 ), examDate.ToShortDateString()), textBox1.Text, string . Empty, string . Empty, string . Empty, string . Empty, string . Empty));
                 }
                 else
                 {
-                    cgx . afsk ( db . zkc ( cgv . afsg ( ) , cjq . afxw ( ) , chf . afta ( o . ggb , string . Empty , tr . aasc ( textBox1 ) , string . Empty , string . Empty , string . Empty , string . Empty , string . Empty ) )) ;
+                    Global.Texto = string.Concat(Global.Texto, Global.Nova_Linha, Global.Preencher(o . ggb, string . Empty, textBox1.Text, string . Empty, string . Empty, string . Empty, string . Empty, string . Empty)) ;
                 }
             }
-            if(ew . zoy ( bft . adqc ( ) , cd . zgr ( 238654 ) ))
+            if(Global.Incluir_Assinatura == cd . zgr ( 238654 ))
             {
-                cgx . afsk ( dw . zmy ( cgv . afsg ( ) , cd . zgr ( 232700 ) ) ) ;
+                Global.Texto = string.Concat(Global.Texto, cd . zgr ( 232700 )) ;
             }
-            if(ew . zoy ( ako . abzu ( ) , cd . zgr ( 238654 ) ))
+            if(Global.Modo_RTF == cd . zgr ( 238654 ))
             {
-                cgx . afsk ( dw . zmy ( cgv . afsg ( ) , cd . zgr ( 232660 ) ) ) ;
+                Global.Texto = string.Concat(Global.Texto, cd . zgr ( 232660 )) ;
             }
-            cgx . afsk ( dw . zmy ( cgv . afsg ( ) , cd . zgr ( 245367 ) ) ) ;
-            cgx . afsk ( dw . zmy ( cgv . afsg ( ) , chh . afte ( ) ) ) ;
-            if(ew . zoy ( bfv . adqg ( ) , cd . zgr ( 238654 ) ))
+            Global.Texto = string.Concat(Global.Texto, cd . zgr ( 245367 )) ;
+            Global.Texto = string.Concat(Global.Texto, Global.Rodape) ;
+            if(Global.Registar_Historico == cd . zgr ( 238654 ))
             {
-                chi . aftg ( extraText ) ;
+                Global.Gravar_Historico(extraText) ;
             }
             
-            cgx . afsk ( dw . zmy ( cgv . afsg ( ) , cd . zgr ( 232665 ) ) ) ;
-            chj . afti ( ) ;
-            chk . aftk ( ) ;
-            chl . aftm ( ) ;
-            if(ew . zoy ( bfu . adqe ( ) , cd . zgr ( 238654 ) ))
+            Global.Texto = string.Concat(Global.Texto, cd . zgr ( 232665 )) ;
+            Global.Atualizar_Texto() ;
+            Global.Formatar_Texto() ;
+            Global.Copiar_Texto() ;
+            if(Global.Verificar_Ortografia == cd . zgr ( 238654 ))
             {
-                cgx . afsk ( chm . afto ( cgv . afsg ( ) ) ) ;
+                Global.Texto = Global.Corrigir_Texto(Global.Texto) ;
             }
-            chn . aftq ( xj . aazm ( xi . aazk ( ) , cd . zgr ( 232245 ) ) as FormPrincipal , cd . zgr ( 232231 ) ) ;
-            if(ew . zoy ( bfk . adpk ( ) , cd . zgr ( 232225 ) ))
+            Global.Enviar_Texto(Application.OpenForms[cd . zgr ( 232245 )] as FormPrincipal, cd . zgr ( 232231 )) ;
+            if(Global.Modo_Fecho == cd . zgr ( 232225 ))
             {
-                cjr . afxy ( this , null , null ) ;
+                this.Close() ;
             }
-            if(ew . zoy ( bfk . adpk ( ) , cd . zgr ( 232196 ) ) && chp . aftu ( ))
+            if(Global.Modo_Fecho == cd . zgr ( 232196 ) && Global.Confirmar_Fecho())
             {
-                cjr . afxy ( this , null , null ) ;
+                this.Close() ;
             }
         }
         private void InitializeComponent()
@@ -397,7 +384,7 @@ namespace SharedResources
             // 
             abd . abha ( button1 , (System.Windows.Forms.AnchorStyles) cg . zgv ( 7)) ;
             pr . aakc ( button1 , aao . abfw ( cd . zgr ( 231273) , cg . zgx ( 4) , (System.Drawing.FontStyle) cg . zgv ( 2) , (System.Drawing.GraphicsUnit) cg . zgv ( 4) , (byte) cg . zgv ( 0))) ;
-            chu . afue ( button1 , cht . afuc ( )) ;
+            chu . afue ( button1 , SharedResources.Properties.Resources.Cancelar) ;
             zz . abes ( button1 , new System . Drawing . Point ( cg . zgv ( 3) , cg . zgv ( 388) )) ;
             aaa . abeu ( button1 , cd . zgr ( 231240 )) ;
             aab . abew ( button1 , new System . Drawing . Size (cg . zgv ( 285) , cg . zgv ( 172))) ;
@@ -411,7 +398,7 @@ namespace SharedResources
             // 
             abd . abha ( button2 , (System.Windows.Forms.AnchorStyles) cg . zgv ( 6)) ;
             pr . aakc ( button2 , aao . abfw ( cd . zgr ( 231273) , cg . zgx ( 4) , (System.Drawing.FontStyle) cg . zgv ( 2) , (System.Drawing.GraphicsUnit) cg . zgv ( 4) , (byte) cg . zgv ( 0))) ;
-            chu . afue ( button2 , chw . afui ( )) ;
+            chu . afue ( button2 , SharedResources.Properties.Resources.Confirmar) ;
             zz . abes ( button2 , new System . Drawing . Point ( cg . zgv ( 333) , cg . zgv ( 388) )) ;
             aaa . abeu ( button2 , cd . zgr ( 231301 )) ;
             aab . abew ( button2 , new System . Drawing . Size (cg . zgv ( 285) , cg . zgv ( 172))) ;
@@ -608,10 +595,10 @@ namespace SharedResources
             // checkBox3
             // 
             chx . afuk ( checkBox3 , (System.Windows.Forms.Appearance) cg . zgv ( 2)) ;
-            byv . afcg ( checkBox3 , chy . afum ( )) ;
+            byv . afcg ( checkBox3 , SystemColors.ActiveCaption) ;
             awm . acxo ( checkBox3 , (System.Windows.Forms.DockStyle) cg . zgv ( 2)) ;
             pr . aakc ( checkBox3 , aao . abfw ( cd . zgr ( 231273) , cg . zgx ( 4) , (System.Drawing.FontStyle) cg . zgv ( 2) , (System.Drawing.GraphicsUnit) cg . zgv ( 4) , (byte) cg . zgv ( 0))) ;
-            no . aaga ( checkBox3 , bin . advq ( )) ;
+            no . aaga ( checkBox3 , Color.White) ;
             zz . abes ( checkBox3 , new System . Drawing . Point ( cg . zgv ( 0) , cg . zgv ( 0) )) ;
             aaa . abeu ( checkBox3 , cd . zgr ( 234899 ) ) ;
             aab . abew ( checkBox3 , new System . Drawing . Size (cg . zgv ( 395) , cg . zgv ( 50))) ;
@@ -677,10 +664,10 @@ namespace SharedResources
             // checkBox4
             // 
             chx . afuk ( checkBox4 , (System.Windows.Forms.Appearance) cg . zgv ( 2)) ;
-            byv . afcg ( checkBox4 , chy . afum ( )) ;
+            byv . afcg ( checkBox4 , SystemColors.ActiveCaption) ;
             awm . acxo ( checkBox4 , (System.Windows.Forms.DockStyle) cg . zgv ( 2)) ;
             pr . aakc ( checkBox4 , aao . abfw ( cd . zgr ( 231273) , cg . zgx ( 4) , (System.Drawing.FontStyle) cg . zgv ( 2) , (System.Drawing.GraphicsUnit) cg . zgv ( 4) , (byte) cg . zgv ( 0))) ;
-            no . aaga ( checkBox4 , bin . advq ( )) ;
+            no . aaga ( checkBox4 , Color.White) ;
             zz . abes ( checkBox4 , new System . Drawing . Point ( cg . zgv ( 0) , cg . zgv ( 0) )) ;
             aaa . abeu ( checkBox4 , cd . zgr ( 233495 ) ) ;
             aab . abew ( checkBox4 , new System . Drawing . Size (cg . zgv ( 395) , cg . zgv ( 50))) ;
@@ -751,10 +738,10 @@ namespace SharedResources
             // checkBox7
             // 
             chx . afuk ( checkBox7 , (System.Windows.Forms.Appearance) cg . zgv ( 2)) ;
-            byv . afcg ( checkBox7 , chy . afum ( )) ;
+            byv . afcg ( checkBox7 , SystemColors.ActiveCaption) ;
             awm . acxo ( checkBox7 , (System.Windows.Forms.DockStyle) cg . zgv ( 2)) ;
             pr . aakc ( checkBox7 , aao . abfw ( cd . zgr ( 231273) , cg . zgx ( 4) , (System.Drawing.FontStyle) cg . zgv ( 2) , (System.Drawing.GraphicsUnit) cg . zgv ( 4) , (byte) cg . zgv ( 0))) ;
-            no . aaga ( checkBox7 , bin . advq ( )) ;
+            no . aaga ( checkBox7 , Color.White) ;
             zz . abes ( checkBox7 , new System . Drawing . Point ( cg . zgv ( 0) , cg . zgv ( 0) )) ;
             aaa . abeu ( checkBox7 , cd . zgr ( 261743 ) ) ;
             aab . abew ( checkBox7 , new System . Drawing . Size (cg . zgv ( 395) , cg . zgv ( 50))) ;
@@ -898,10 +885,10 @@ namespace SharedResources
             // checkBox13
             // 
             chx . afuk ( checkBox13 , (System.Windows.Forms.Appearance) cg . zgv ( 2)) ;
-            byv . afcg ( checkBox13 , chy . afum ( )) ;
+            byv . afcg ( checkBox13 , SystemColors.ActiveCaption) ;
             awm . acxo ( checkBox13 , (System.Windows.Forms.DockStyle) cg . zgv ( 2)) ;
             pr . aakc ( checkBox13 , aao . abfw ( cd . zgr ( 231273) , cg . zgx ( 4) , (System.Drawing.FontStyle) cg . zgv ( 2) , (System.Drawing.GraphicsUnit) cg . zgv ( 4) , (byte) cg . zgv ( 0))) ;
-            no . aaga ( checkBox13 , bin . advq ( )) ;
+            no . aaga ( checkBox13 , Color.White) ;
             zz . abes ( checkBox13 , new System . Drawing . Point ( cg . zgv ( 0) , cg . zgv ( 0) )) ;
             aaa . abeu ( checkBox13 , cd . zgr ( 259081 ) ) ;
             aab . abew ( checkBox13 , new System . Drawing . Size (cg . zgv ( 395) , cg . zgv ( 50))) ;
@@ -928,10 +915,10 @@ namespace SharedResources
             // checkBox2
             // 
             chx . afuk ( checkBox2 , (System.Windows.Forms.Appearance) cg . zgv ( 2)) ;
-            byv . afcg ( checkBox2 , chy . afum ( )) ;
+            byv . afcg ( checkBox2 , SystemColors.ActiveCaption) ;
             awm . acxo ( checkBox2 , (System.Windows.Forms.DockStyle) cg . zgv ( 2)) ;
             pr . aakc ( checkBox2 , aao . abfw ( cd . zgr ( 231273) , cg . zgx ( 4) , (System.Drawing.FontStyle) cg . zgv ( 2) , (System.Drawing.GraphicsUnit) cg . zgv ( 4) , (byte) cg . zgv ( 0))) ;
-            no . aaga ( checkBox2 , bin . advq ( )) ;
+            no . aaga ( checkBox2 , Color.White) ;
             zz . abes ( checkBox2 , new System . Drawing . Point ( cg . zgv ( 0) , cg . zgv ( 0) )) ;
             aaa . abeu ( checkBox2 , cd . zgr ( 258646 ) ) ;
             aab . abew ( checkBox2 , new System . Drawing . Size (cg . zgv ( 393) , cg . zgv ( 50))) ;
@@ -1038,7 +1025,7 @@ namespace SharedResources
             // button4
             // 
             abd . abha ( button4 , (System.Windows.Forms.AnchorStyles) cg . zgv ( 3)) ;
-            chu . afue ( button4 , chz . afuo ( )) ;
+            chu . afue ( button4 , SharedResources.Properties.Resources.Saltar_Linhas) ;
             zz . abes ( button4 , new System . Drawing . Point ( cg . zgv ( 406) , cg . zgv ( 407) )) ;
             aaa . abeu ( button4 , cd . zgr ( 253303 )) ;
             aab . abew ( button4 , new System . Drawing . Size (cg . zgv ( 34) , cg . zgv ( 26))) ;

@@ -157,7 +157,7 @@ namespace SharedResources
         private CheckBox checkParagraph5Right1;
 
         /// <summary>
-        /// Fills a new array with the five arguments in order and returns whatever dv.zmw makes of
+        /// Fills a new array with the five arguments in order and returns whatever string.Concat makes of
         /// it. The slot indices come from cg.zgv, so the array size and the five indices must be
         /// changed together.
         /// </summary>
@@ -169,7 +169,7 @@ namespace SharedResources
             parts[cg.zgv(3)] = third;
             parts[cg.zgv(4)] = fourth;
             parts[cg.zgv(5)] = fifth;
-            return dv.zmw(parts);
+            return string.Concat(parts);
         }
 
         /// <summary>
@@ -179,12 +179,12 @@ namespace SharedResources
         /// </summary>
         private static void AddIfChecked(CheckBox box, string text, ref int count, ref string list)
         {
-            if (kz.aaaw(box))
+            if (box.Checked)
             {
                 // Each ticked box adds the same step. Callers later compare a count with this step
                 // to tell one ticked box from several.
                 count += cg.zgv(2);
-                list = dw.zmy(list, text);
+                list = string.Concat(list, text);
             }
         }
 
@@ -206,18 +206,18 @@ namespace SharedResources
                 {
                     string opening = leftCount == cg.zgv(2) ? singularOpening : pluralOpening;
                     // The paragraph is taken by ref local, so assigning to it writes straight back
-                    // into the array element returned by che.afsy.
-                    ref string paragraph = ref che.afsy()[paragraphIndex];
-                    paragraph = JoinParts(paragraph, eih.ajvc(), opening, re.aanc(leftList, leftCount), cd.zgr(411102));
+                    // into the array element returned by Global.SB.
+                    ref string paragraph = ref Global.SB[paragraphIndex];
+                    paragraph = JoinParts(paragraph, Global.Nova_Linha, opening, Global.Lista_Formatada(leftList, leftCount), cd.zgr(411102));
                 }
 
                 if (rightCount > cg.zgv(0) && leftCount == 0)
                 {
                     string opening = rightCount == cg.zgv(2) ? singularOpening : pluralOpening;
-                    ref string paragraph = ref che.afsy()[paragraphIndex];
+                    ref string paragraph = ref Global.SB[paragraphIndex];
                     // The right-only case ends with a different suffix than the left-only case.
                     // The both-sides case below ends its right part with this same suffix.
-                    paragraph = JoinParts(paragraph, eih.ajvc(), opening, re.aanc(rightList, rightCount), cd.zgr(410661));
+                    paragraph = JoinParts(paragraph, Global.Nova_Linha, opening, Global.Lista_Formatada(rightList, rightCount), cd.zgr(410661));
                 }
 
                 // Both sides are written in two steps. The opening is chosen by the left count and
@@ -226,109 +226,109 @@ namespace SharedResources
                 if (rightCount > cg.zgv(0) && leftCount > cg.zgv(0))
                 {
                     string opening = leftCount == cg.zgv(2) ? singularOpeningBoth : pluralOpeningBoth;
-                    ref string paragraph = ref che.afsy()[paragraphIndex];
-                    paragraph = JoinParts(paragraph, eih.ajvc(), opening, re.aanc(leftList, leftCount), cd.zgr(410646));
+                    ref string paragraph = ref Global.SB[paragraphIndex];
+                    paragraph = JoinParts(paragraph, Global.Nova_Linha, opening, Global.Lista_Formatada(leftList, leftCount), cd.zgr(410646));
 
                     string join = rightCount == cg.zgv(2) ? singularJoin : pluralJoin;
                     // The slot is fetched again by ref, so the second write builds on the text the
                     // first write just stored.
-                    ref string joined = ref che.afsy()[paragraphIndex];
-                    joined = el.zoc(joined, join, re.aanc(rightList, rightCount), cd.zgr(410661));
+                    ref string joined = ref Global.SB[paragraphIndex];
+                    joined = string.Concat(joined, join, Global.Lista_Formatada(rightList, rightCount), cd.zgr(410661));
                 }
 
-                ref string closing = ref che.afsy()[paragraphIndex];
-                closing = dw.zmy(closing, cd.zgr(410741));
+                ref string closing = ref Global.SB[paragraphIndex];
+                closing = string.Concat(closing, cd.zgr(410741));
             }
         }
 
         /// <summary>
-        /// Runs the whole report build in a fixed order. Each output step passes cgv.afsg()
-        /// combined with new text to cgx.afsk, so moving these calls reorders the report. A missing
+        /// Runs the whole report build in a fixed order. Each output step sets Global.Texto
+        /// to itself combined with new text, so moving these calls reorders the report. A missing
         /// combo choice makes the handler return early. The calls already made for the technique
         /// and header lines have run by then, and the conclusion and final hand-off do not.
         /// </summary>
         private void buttonGenerateReport_Click(object sender, EventArgs e)
         {
-            // When cgr.afry() is true, the form is passed to cgt.afsc together with the result of
-            // cgs.afsa for this form.
-            if (cgr.afry())
+            // When Global.ConfigPorUtilizador is true, the form is passed to Global.GravarConfigUtilizador together with the result of
+            // Global.Get_Utilizador for this form.
+            if (Global.ConfigPorUtilizador)
             {
-                cgt.afsc(this, cgs.afsa(this));
+                Global.GravarConfigUtilizador(this, Global.Get_Utilizador(this));
             }
 
             int paragraphSinuses, paragraphNasal, paragraphThird, paragraphFourth, paragraphFifth;
             string techniqueText;
-            cgu.afse();
+            Global.Iniciar_Texto();
 
             //tecnica do exame
-            if (adj.ablk(radioTechniqueDefault))
+            if (radioTechniqueDefault.Checked)
             {
                 // Both branches start from the same text and differ only in the technique wording.
                 // radioTechniqueDefault starts out checked.
-                techniqueText = dw.zmy(cd.zgr(411278), bsu.aeqe());
+                techniqueText = string.Concat(cd.zgr(411278), FormRXSeiosDaFace.TituloSeiosDaFace);
             }
             else
             {
-                techniqueText = dw.zmy(cd.zgr(411278), bsv.aeqg());
+                techniqueText = string.Concat(cd.zgr(411278), FormRXSeiosDaFace.TituloOssosDaFace);
             }
 
             // Every setting below is compared with the same value. The transforms apply in
             // sequence, so each later wrap encloses the earlier ones. The unconditional wrap on
             // the following line is always the outermost.
-            if (ew.zoy(aki.abzi(), cd.zgr(411276)))
+            if (Global.Titulo_Maiusculas == cd.zgr(411276))
             {
-                techniqueText = fp.zqk(techniqueText);
+                techniqueText = techniqueText.ToUpper();
             }
 
-            if (ew.zoy(akj.abzk(), cd.zgr(411276)))
+            if (Global.Titulo_Negrito == cd.zgr(411276))
             {
-                techniqueText = db.zkc(cd.zgr(411273), jw.zyq(techniqueText), cd.zgr(411378));
+                techniqueText = string.Concat(cd.zgr(411273), techniqueText.Trim(), cd.zgr(411378));
             }
 
-            if (ew.zoy(akg.abze(), cd.zgr(411276)))
+            if (Global.Titulo_Italico == cd.zgr(411276))
             {
-                techniqueText = db.zkc(cd.zgr(411386), jw.zyq(techniqueText), cd.zgr(411366));
+                techniqueText = string.Concat(cd.zgr(411386), techniqueText.Trim(), cd.zgr(411366));
             }
 
-            if (ew.zoy(akh.abzg(), cd.zgr(411276)))
+            if (Global.Titulo_Sublinhado == cd.zgr(411276))
             {
-                techniqueText = db.zkc(cd.zgr(411362), jw.zyq(techniqueText), cd.zgr(411374));
+                techniqueText = string.Concat(cd.zgr(411362), techniqueText.Trim(), cd.zgr(411374));
             }
 
-            techniqueText = db.zkc(cd.zgr(411370), techniqueText, cd.zgr(411348));
+            techniqueText = string.Concat(cd.zgr(411370), techniqueText, cd.zgr(411348));
 
             // The technique line itself is written only under this setting. The two lines after
             // the block are always written.
-            if (ew.zoy(bsw.aeqi(), cd.zgr(411276)))
+            if (FormRXSeiosDaFace.IncluirTitulo == cd.zgr(411276))
             {
-                cgx.afsk(dw.zmy(cgv.afsg(), cgw.afsi()));
-                cgx.afsk(JoinParts(cgv.afsg(), cgy.afsm(), cd.zgr(411345), techniqueText, cd.zgr(411354)));
+                Global.Texto = string.Concat(Global.Texto, Global.Salto_Linha);
+                Global.Texto = JoinParts(Global.Texto, Global.Alinhamento_Titulo, cd.zgr(411345), techniqueText, cd.zgr(411354));
             }
 
-            cgx.afsk(dw.zmy(cgv.afsg(), cgz.afso()));
-            cgx.afsk(dw.zmy(cgv.afsg(), cha.afsq()));
+            Global.Texto = string.Concat(Global.Texto, Global.Formato_Paragrafo);
+            Global.Texto = string.Concat(Global.Texto, Global.Fonte_Texto);
 
-            if (ew.zoy(ako.abzu(), cd.zgr(411276)))
+            if (Global.Modo_RTF == cd.zgr(411276))
             {
-                cgx.afsk(dw.zmy(cgv.afsg(), cd.zgr(411329)));
+                Global.Texto = string.Concat(Global.Texto, cd.zgr(411329));
             }
 
-            cgx.afsk(dw.zmy(cgv.afsg(), cd.zgr(411340)));
+            Global.Texto = string.Concat(Global.Texto, cd.zgr(411340));
 
-            // An extra line is written only when o.ggg passes the em.zoe check.
-            if (!em.zoe(o.ggg))
+            // An extra line is written only when o.ggg passes the string.IsNullOrEmpty check.
+            if (!string.IsNullOrEmpty(o.ggg))
             {
-                cgx.afsk(db.zkc(cgv.afsg(), eih.ajvc(), o.ggg));
+                Global.Texto = string.Concat(Global.Texto, Global.Nova_Linha, o.ggg);
             }
 
             // All five slot indices are looked up by key before any paragraph is written. Every
-            // later che.afsy()[...] write depends on them.
-            paragraphSinuses = chc.afsu(cd.zgr(411337), bst.aeqc());
-            paragraphNasal = chc.afsu(cd.zgr(410918), bst.aeqc());
-            paragraphThird = chc.afsu(cd.zgr(410886), bst.aeqc());
-            paragraphFourth = chc.afsu(cd.zgr(410890), bst.aeqc());
-            paragraphFifth = chc.afsu(cd.zgr(411002), bst.aeqc());
-            chd.afsw();
+            // later Global.SB[...] write depends on them.
+            paragraphSinuses = Global.Get_PosIndex(cd.zgr(411337), FormRXSeiosDaFace.Ordem_dos_Paragrafos_RXSeiosDaFace);
+            paragraphNasal = Global.Get_PosIndex(cd.zgr(410918), FormRXSeiosDaFace.Ordem_dos_Paragrafos_RXSeiosDaFace);
+            paragraphThird = Global.Get_PosIndex(cd.zgr(410886), FormRXSeiosDaFace.Ordem_dos_Paragrafos_RXSeiosDaFace);
+            paragraphFourth = Global.Get_PosIndex(cd.zgr(410890), FormRXSeiosDaFace.Ordem_dos_Paragrafos_RXSeiosDaFace);
+            paragraphFifth = Global.Get_PosIndex(cd.zgr(411002), FormRXSeiosDaFace.Ordem_dos_Paragrafos_RXSeiosDaFace);
+            Global.Limpar_SB();
 
             //Transparência dos seios da face
             int transparencyCount = cg.zgv(0);
@@ -348,16 +348,16 @@ namespace SharedResources
                 // With exactly one ticked box, the count equals one step and the singular phrase
                 // o.fyf is used. Two or more ticked boxes select o.fye.
                 string phrase = transparencyCount == cg.zgv(2) ? o.fyf : o.fye;
-                ref string paragraph = ref che.afsy()[paragraphSinuses];
-                paragraph = el.zoc(paragraph, eih.ajvc(), chf.afta(phrase, re.aanc(transparencyList, transparencyCount), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty), eih.ajvc());
+                ref string paragraph = ref Global.SB[paragraphSinuses];
+                paragraph = string.Concat(paragraph, Global.Nova_Linha, Global.Preencher(phrase, Global.Lista_Formatada(transparencyList, transparencyCount), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty), Global.Nova_Linha);
             }
 
             // The main box only adds a fixed sentence to the nasal slot. The three finding groups
             // that follow also write to that same slot, after it.
-            if (kz.aaaw(checkNasalMain))
+            if (checkNasalMain.Checked)
             {
-                ref string paragraph = ref che.afsy()[paragraphNasal];
-                paragraph = db.zkc(paragraph, eih.ajvc(), o.fyd);
+                ref string paragraph = ref Global.SB[paragraphNasal];
+                paragraph = string.Concat(paragraph, Global.Nova_Linha, o.fyd);
             }
 
             // Each of groups A, B and C starts from fresh totals and uses the same four item texts
@@ -411,52 +411,52 @@ namespace SharedResources
             AppendFindings(paragraphNasal, leftCount, leftList, rightCount, rightList,
                 cd.zgr(410715), cd.zgr(410803), cd.zgr(410775), cd.zgr(410803), cd.zgr(410765), cd.zgr(410866));
 
-            if (kz.aaaw(checkParagraph3Main))
+            if (checkParagraph3Main.Checked)
             {
-                ref string paragraph = ref che.afsy()[paragraphThird];
-                paragraph = db.zkc(paragraph, eih.ajvc(), o.fyc);
+                ref string paragraph = ref Global.SB[paragraphThird];
+                paragraph = string.Concat(paragraph, Global.Nova_Linha, o.fyc);
             }
 
             // When the option box is ticked, a non-empty combo text is required.
-            if (kz.aaaw(checkParagraph3Option))
+            if (checkParagraph3Option.Checked)
             {
-                if (em.zoe(tr.aasc(comboParagraph3Option)))
+                if (string.IsNullOrEmpty(comboParagraph3Option.Text))
                 {
                     // When the combo text is empty, a message is shown and the handler stops here.
                     // Paragraphs written so far stay in the shared slots, but nothing after this
                     // point runs.
-                    ld.aabe(cd.zgr(410873), akt.acae(), (MessageBoxButtons)cg.zgv(0), (MessageBoxIcon)cg.zgv(45));
+                    MessageBox.Show(cd.zgr(410873), Global.Nome_Programa, (MessageBoxButtons)cg.zgv(0), (MessageBoxIcon)cg.zgv(45));
                     return;
                 }
 
-                ref string paragraph = ref che.afsy()[paragraphThird];
-                paragraph = db.zkc(paragraph, eih.ajvc(), chf.afta(o.fyb, tr.aasc(comboParagraph3Option), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
+                ref string paragraph = ref Global.SB[paragraphThird];
+                paragraph = string.Concat(paragraph, Global.Nova_Linha, Global.Preencher(o.fyb, comboParagraph3Option.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
             }
 
             // The fourth section follows the same main-sentence and required-combo pattern as the
             // third, with its own message and phrases.
-            if (kz.aaaw(checkParagraph4Main))
+            if (checkParagraph4Main.Checked)
             {
-                ref string paragraph = ref che.afsy()[paragraphFourth];
-                paragraph = db.zkc(paragraph, eih.ajvc(), o.fya);
+                ref string paragraph = ref Global.SB[paragraphFourth];
+                paragraph = string.Concat(paragraph, Global.Nova_Linha, o.fya);
             }
 
-            if (kz.aaaw(checkParagraph4Option))
+            if (checkParagraph4Option.Checked)
             {
-                if (em.zoe(tr.aasc(comboParagraph4Option)))
+                if (string.IsNullOrEmpty(comboParagraph4Option.Text))
                 {
-                    ld.aabe(cd.zgr(410388), akt.acae(), (MessageBoxButtons)cg.zgv(0), (MessageBoxIcon)cg.zgv(45));
+                    MessageBox.Show(cd.zgr(410388), Global.Nome_Programa, (MessageBoxButtons)cg.zgv(0), (MessageBoxIcon)cg.zgv(45));
                     return;
                 }
 
-                ref string paragraph = ref che.afsy()[paragraphFourth];
-                paragraph = db.zkc(paragraph, eih.ajvc(), chf.afta(o.fxz, tr.aasc(comboParagraph4Option), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
+                ref string paragraph = ref Global.SB[paragraphFourth];
+                paragraph = string.Concat(paragraph, Global.Nova_Linha, Global.Preencher(o.fxz, comboParagraph4Option.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
             }
 
-            if (kz.aaaw(checkParagraph5Main))
+            if (checkParagraph5Main.Checked)
             {
-                ref string paragraph = ref che.afsy()[paragraphFifth];
-                paragraph = db.zkc(paragraph, eih.ajvc(), o.fxy);
+                ref string paragraph = ref Global.SB[paragraphFifth];
+                paragraph = string.Concat(paragraph, Global.Nova_Linha, o.fxy);
             }
 
             // All seven boxes of the fifth section go into one count and one list. Left and right
@@ -474,108 +474,108 @@ namespace SharedResources
             if (fifthCount > cg.zgv(0))
             {
                 string phrase = fifthCount == cg.zgv(2) ? o.fxx : o.fxw;
-                ref string paragraph = ref che.afsy()[paragraphFifth];
-                paragraph = db.zkc(paragraph, eih.ajvc(), chf.afta(phrase, re.aanc(fifthList, fifthCount), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
+                ref string paragraph = ref Global.SB[paragraphFifth];
+                paragraph = string.Concat(paragraph, Global.Nova_Linha, Global.Preencher(phrase, Global.Lista_Formatada(fifthList, fifthCount), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
             }
 
             // These two calls run after all slot writes and before any conclusion line.
-            chg.aftc();
-            chd.afsw();
+            Global.Juntar_Seccoes();
+            Global.Limpar_SB();
 
             // The conclusion radios share one container, so WinForms leaves at most one of them
             // checked, and the order of these tests does not matter. radioConclusion1 adds no
             // line.
-            if (adj.ablk(radioConclusion4))
+            if (radioConclusion4.Checked)
             {
-                cgx.afsk(db.zkc(cgv.afsg(), eih.ajvc(), o.gfz));
+                Global.Texto = string.Concat(Global.Texto, Global.Nova_Linha, o.gfz);
             }
 
-            if (adj.ablk(radioConclusion2))
+            if (radioConclusion2.Checked)
             {
-                if (kz.aaaw(checkIncludeTime))
+                if (checkIncludeTime.Checked)
                 {
                     // The picker's value is read only when the include-time box is ticked. The
-                    // value is passed by ref to dt.zms, prefixed, and placed in the phrase's first
+                    // value's ToShortDateString text is prefixed and placed in the phrase's first
                     // fill slot.
-                    DateTime selectedTime = caq.affw(timePicker);
-                    cgx.afsk(db.zkc(cgv.afsg(), eih.ajvc(), chf.afta(o.gga, dw.zmy(cd.zgr(410571), dt.zms(ref selectedTime)), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty)));
+                    DateTime selectedTime = timePicker.Value;
+                    Global.Texto = string.Concat(Global.Texto, Global.Nova_Linha, Global.Preencher(o.gga, string.Concat(cd.zgr(410571), selectedTime.ToShortDateString()), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
                 }
                 else
                 {
-                    cgx.afsk(db.zkc(cgv.afsg(), eih.ajvc(), chf.afta(o.gga, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty)));
+                    Global.Texto = string.Concat(Global.Texto, Global.Nova_Linha, Global.Preencher(o.gga, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
                 }
             }
 
-            if (adj.ablk(radioConclusion5))
+            if (radioConclusion5.Checked)
             {
-                cgx.afsk(db.zkc(cgv.afsg(), eih.ajvc(), o.ggc));
+                Global.Texto = string.Concat(Global.Texto, Global.Nova_Linha, o.ggc);
             }
 
             // This conclusion also puts the details text box content into the second fill slot.
             // The first slot holds the time text, or is empty when the time is left out.
-            if (adj.ablk(radioConclusion3))
+            if (radioConclusion3.Checked)
             {
-                if (kz.aaaw(checkIncludeTime))
+                if (checkIncludeTime.Checked)
                 {
-                    DateTime selectedTime = caq.affw(timePicker);
-                    cgx.afsk(db.zkc(cgv.afsg(), eih.ajvc(), chf.afta(o.ggb, dw.zmy(cd.zgr(410571), dt.zms(ref selectedTime)), tr.aasc(textConclusionDetails), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty)));
+                    DateTime selectedTime = timePicker.Value;
+                    Global.Texto = string.Concat(Global.Texto, Global.Nova_Linha, Global.Preencher(o.ggb, string.Concat(cd.zgr(410571), selectedTime.ToShortDateString()), textConclusionDetails.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
                 }
                 else
                 {
-                    cgx.afsk(db.zkc(cgv.afsg(), eih.ajvc(), chf.afta(o.ggb, string.Empty, tr.aasc(textConclusionDetails), string.Empty, string.Empty, string.Empty, string.Empty, string.Empty)));
+                    Global.Texto = string.Concat(Global.Texto, Global.Nova_Linha, Global.Preencher(o.ggb, string.Empty, textConclusionDetails.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty));
                 }
             }
 
             // Two optional lines are each written under their own setting, ahead of the fixed
             // closing lines.
-            if (ew.zoy(bft.adqc(), cd.zgr(411276)))
+            if (Global.Incluir_Assinatura == cd.zgr(411276))
             {
-                cgx.afsk(dw.zmy(cgv.afsg(), cd.zgr(410164)));
+                Global.Texto = string.Concat(Global.Texto, cd.zgr(410164));
             }
 
-            if (ew.zoy(ako.abzu(), cd.zgr(411276)))
+            if (Global.Modo_RTF == cd.zgr(411276))
             {
-                cgx.afsk(dw.zmy(cgv.afsg(), cd.zgr(410148)));
+                Global.Texto = string.Concat(Global.Texto, cd.zgr(410148));
             }
 
             // The closing lines are written unconditionally, in this order.
-            cgx.afsk(dw.zmy(cgv.afsg(), cd.zgr(411348)));
-            cgx.afsk(dw.zmy(cgv.afsg(), chh.afte()));
+            Global.Texto = string.Concat(Global.Texto, cd.zgr(411348));
+            Global.Texto = string.Concat(Global.Texto, Global.Rodape);
 
-            if (ew.zoy(bfv.adqg(), cd.zgr(411276)))
+            if (Global.Registar_Historico == cd.zgr(411276))
             {
-                chi.aftg(string.Empty);
+                Global.Gravar_Historico(string.Empty);
             }
 
-            cgx.afsk(dw.zmy(cgv.afsg(), cd.zgr(410145)));
+            Global.Texto = string.Concat(Global.Texto, cd.zgr(410145));
 
             // These three calls run in sequence after the last fixed line and before the optional
             // final transform.
-            chj.afti();
-            chk.aftk();
-            chl.aftm();
+            Global.Atualizar_Texto();
+            Global.Formatar_Texto();
+            Global.Copiar_Texto();
 
-            // When enabled, the built text read from cgv.afsg is transformed by chm.afto and
-            // written back as a whole through cgx.afsk.
-            if (ew.zoy(bfu.adqe(), cd.zgr(411276)))
+            // When enabled, the built text read from Global.Texto is transformed by Global.Corrigir_Texto and
+            // written back as a whole to Global.Texto.
+            if (Global.Verificar_Ortografia == cd.zgr(411276))
             {
-                cgx.afsk(chm.afto(cgv.afsg()));
+                Global.Texto = Global.Corrigir_Texto(Global.Texto);
             }
 
-            // The form looked up by key is cast with as, so chn.aftq receives null if the result
+            // The form looked up by key is cast with as, so Global.Enviar_Texto receives null if the result
             // is not a FormPrincipal.
-            chn.aftq(xj.aazm(xi.aazk(), cd.zgr(410128)) as FormPrincipal, cd.zgr(410114));
+            Global.Enviar_Texto(Application.OpenForms[cd.zgr(410128)] as FormPrincipal, cd.zgr(410114));
 
-            // Two setting values both lead to eii.ajve for this form. The second value also
-            // requires chp.aftu() to return true.
-            if (ew.zoy(bfk.adpk(), cd.zgr(410124)))
+            // Two setting values both lead to Close for this form. The second value also
+            // requires Global.Confirmar_Fecho() to return true.
+            if (Global.Modo_Fecho == cd.zgr(410124))
             {
-                eii.ajve(this, null, null);
+                this.Close();
             }
 
-            if (ew.zoy(bfk.adpk(), cd.zgr(410121)) && chp.aftu())
+            if (Global.Modo_Fecho == cd.zgr(410121) && Global.Confirmar_Fecho())
             {
-                eii.ajve(this, null, null);
+                this.Close();
             }
         }
 
@@ -696,7 +696,7 @@ namespace SharedResources
             //
             abd.abha(buttonLeftAction, (AnchorStyles)cg.zgv(7));
             pr.aakc(buttonLeftAction, aao.abfw(cd.zgr(410202), cg.zgx(4), (System.Drawing.FontStyle)cg.zgv(2), (GraphicsUnit)cg.zgv(4), (byte)cg.zgv(0)));
-            chu.afue(buttonLeftAction, cht.afuc());
+            chu.afue(buttonLeftAction, SharedResources.Properties.Resources.Cancelar);
             zz.abes(buttonLeftAction, new System.Drawing.Point(cg.zgv(3), cg.zgv(388)));
             aaa.abeu(buttonLeftAction, cd.zgr(410295));
             aab.abew(buttonLeftAction, new System.Drawing.Size(cg.zgv(285), cg.zgv(172)));
@@ -704,13 +704,13 @@ namespace SharedResources
             oz.aais(buttonLeftAction, cd.zgr(410296));
             chv.afug(buttonLeftAction, (TextImageRelation)cg.zgv(5));
             ahv.abui(buttonLeftAction, cg.zgv(2) != 0);
-            aag.abfg(buttonLeftAction, new System.EventHandler(xrj));
+            aag.abfg(buttonLeftAction, new System.EventHandler(buttonLeftAction_Click));
             //
             // buttonGenerateReport
             //
             abd.abha(buttonGenerateReport, (AnchorStyles)cg.zgv(6));
             pr.aakc(buttonGenerateReport, aao.abfw(cd.zgr(410202), cg.zgx(4), (System.Drawing.FontStyle)cg.zgv(2), (GraphicsUnit)cg.zgv(4), (byte)cg.zgv(0)));
-            chu.afue(buttonGenerateReport, chw.afui());
+            chu.afue(buttonGenerateReport, SharedResources.Properties.Resources.Confirmar);
             zz.abes(buttonGenerateReport, new System.Drawing.Point(cg.zgv(333), cg.zgv(388)));
             aaa.abeu(buttonGenerateReport, cd.zgr(410261));
             aab.abew(buttonGenerateReport, new System.Drawing.Size(cg.zgv(285), cg.zgv(172)));
@@ -729,7 +729,7 @@ namespace SharedResources
             aac.abey(buttonRightAction, cg.zgv(3));
             oz.aais(buttonRightAction, cd.zgr(410349));
             ahv.abui(buttonRightAction, cg.zgv(2) != 0);
-            aag.abfg(buttonRightAction, new System.EventHandler(xrn));
+            aag.abfg(buttonRightAction, new System.EventHandler(buttonRightAction_Click));
             //
             // panelScroll
             //
@@ -742,7 +742,7 @@ namespace SharedResources
             aab.abew(panelScroll, new System.Drawing.Size(cg.zgv(389), cg.zgv(390)));
             aac.abey(panelScroll, cg.zgv(0));
             td.aara(panelScroll, cd.zgr(409917));
-            aag.abfg(panelScroll, new System.EventHandler(xtf));
+            aag.abfg(panelScroll, new System.EventHandler(panelScroll_Click));
             //
             // flowLeft
             //
@@ -770,7 +770,7 @@ namespace SharedResources
             // comboParagraph3Option
             //
             awj.acxi(comboParagraph3Option, (ComboBoxStyle)cg.zgv(3));
-            awk.acxk(comboParagraph3Option, cg.zgv(2) != 0);
+            comboParagraph3Option.FormattingEnabled = cg.zgv(2) != 0;
             bgw.adsi(aka.abys(comboParagraph3Option), new object[] {
             cd.zgr(409880),
             cd.zgr(409870)});
@@ -786,7 +786,7 @@ namespace SharedResources
             aaa.abeu(checkParagraph3Option, cd.zgr(409965));
             aab.abew(checkParagraph3Option, new System.Drawing.Size(cg.zgv(261), cg.zgv(13)));
             aac.abey(checkParagraph3Option, cg.zgv(20));
-            awa.acwq(checkParagraph3Option, new System.EventHandler(xrp));
+            awa.acwq(checkParagraph3Option, new System.EventHandler(checkParagraph3Option_CheckedChanged));
             oz.aais(checkParagraph3Option, cd.zgr(409927));
             ahv.abui(checkParagraph3Option, cg.zgv(2) != 0);
             //
@@ -799,17 +799,17 @@ namespace SharedResources
             aaa.abeu(checkParagraph3Main, cd.zgr(410042));
             aab.abew(checkParagraph3Main, new System.Drawing.Size(cg.zgv(169), cg.zgv(13)));
             aac.abey(checkParagraph3Main, cg.zgv(19));
-            awa.acwq(checkParagraph3Main, new System.EventHandler(xro));
+            awa.acwq(checkParagraph3Main, new System.EventHandler(checkParagraph3Main_CheckedChanged));
             oz.aais(checkParagraph3Main, cd.zgr(410004));
             ahv.abui(checkParagraph3Main, cg.zgv(2) != 0);
             //
             // toggleParagraph3
             //
             chx.afuk(toggleParagraph3, (Appearance)cg.zgv(2));
-            byv.afcg(toggleParagraph3, chy.afum());
+            byv.afcg(toggleParagraph3, SystemColors.ActiveCaption);
             awm.acxo(toggleParagraph3, (DockStyle)cg.zgv(2));
             pr.aakc(toggleParagraph3, aao.abfw(cd.zgr(410202), cg.zgx(4), (System.Drawing.FontStyle)cg.zgv(2), (GraphicsUnit)cg.zgv(4), (byte)cg.zgv(0)));
-            no.aaga(toggleParagraph3, bin.advq());
+            no.aaga(toggleParagraph3, Color.White);
             zz.abes(toggleParagraph3, new System.Drawing.Point(cg.zgv(0), cg.zgv(0)));
             aaa.abeu(toggleParagraph3, cd.zgr(410013));
             aab.abew(toggleParagraph3, new System.Drawing.Size(cg.zgv(395), cg.zgv(50)));
@@ -832,7 +832,7 @@ namespace SharedResources
             // comboParagraph4Option
             //
             awj.acxi(comboParagraph4Option, (ComboBoxStyle)cg.zgv(3));
-            awk.acxk(comboParagraph4Option, cg.zgv(2) != 0);
+            comboParagraph4Option.FormattingEnabled = cg.zgv(2) != 0;
             bgw.adsi(aka.abys(comboParagraph4Option), new object[] {
             cd.zgr(410107),
             cd.zgr(410094),
@@ -849,7 +849,7 @@ namespace SharedResources
             aaa.abeu(checkParagraph4Option, cd.zgr(409635));
             aab.abew(checkParagraph4Option, new System.Drawing.Size(cg.zgv(223), cg.zgv(13)));
             aac.abey(checkParagraph4Option, cg.zgv(15));
-            awa.acwq(checkParagraph4Option, new System.EventHandler(xrr));
+            awa.acwq(checkParagraph4Option, new System.EventHandler(checkParagraph4Option_CheckedChanged));
             oz.aais(checkParagraph4Option, cd.zgr(409603));
             ahv.abui(checkParagraph4Option, cg.zgv(2) != 0);
             //
@@ -862,17 +862,17 @@ namespace SharedResources
             aaa.abeu(checkParagraph4Main, cd.zgr(409714));
             aab.abew(checkParagraph4Main, new System.Drawing.Size(cg.zgv(31), cg.zgv(13)));
             aac.abey(checkParagraph4Main, cg.zgv(20));
-            awa.acwq(checkParagraph4Main, new System.EventHandler(xrs));
+            awa.acwq(checkParagraph4Main, new System.EventHandler(checkParagraph4Main_CheckedChanged));
             oz.aais(checkParagraph4Main, cd.zgr(409707));
             ahv.abui(checkParagraph4Main, cg.zgv(2) != 0);
             //
             // toggleParagraph4
             //
             chx.afuk(toggleParagraph4, (Appearance)cg.zgv(2));
-            byv.afcg(toggleParagraph4, chy.afum());
+            byv.afcg(toggleParagraph4, SystemColors.ActiveCaption);
             awm.acxo(toggleParagraph4, (DockStyle)cg.zgv(2));
             pr.aakc(toggleParagraph4, aao.abfw(cd.zgr(410202), cg.zgx(4), (System.Drawing.FontStyle)cg.zgv(2), (GraphicsUnit)cg.zgv(4), (byte)cg.zgv(0)));
-            no.aaga(toggleParagraph4, bin.advq());
+            no.aaga(toggleParagraph4, Color.White);
             zz.abes(toggleParagraph4, new System.Drawing.Point(cg.zgv(0), cg.zgv(0)));
             aaa.abeu(toggleParagraph4, cd.zgr(409683));
             aab.abew(toggleParagraph4, new System.Drawing.Size(cg.zgv(395), cg.zgv(50)));
@@ -916,7 +916,7 @@ namespace SharedResources
             aaa.abeu(checkParagraph5Left4, cd.zgr(409759));
             aab.abew(checkParagraph5Left4, new System.Drawing.Size(cg.zgv(205), cg.zgv(13)));
             aac.abey(checkParagraph5Left4, cg.zgv(50));
-            awa.acwq(checkParagraph5Left4, new System.EventHandler(xta));
+            awa.acwq(checkParagraph5Left4, new System.EventHandler(checkParagraph5Left4_CheckedChanged));
             oz.aais(checkParagraph5Left4, cd.zgr(409743));
             ahv.abui(checkParagraph5Left4, cg.zgv(2) != 0);
             //
@@ -928,7 +928,7 @@ namespace SharedResources
             aaa.abeu(checkParagraph5Left3, cd.zgr(409737));
             aab.abew(checkParagraph5Left3, new System.Drawing.Size(cg.zgv(240), cg.zgv(13)));
             aac.abey(checkParagraph5Left3, cg.zgv(25));
-            awa.acwq(checkParagraph5Left3, new System.EventHandler(xtg));
+            awa.acwq(checkParagraph5Left3, new System.EventHandler(checkParagraph5Left3_CheckedChanged));
             oz.aais(checkParagraph5Left3, cd.zgr(409827));
             ahv.abui(checkParagraph5Left3, cg.zgv(2) != 0);
             //
@@ -940,7 +940,7 @@ namespace SharedResources
             aaa.abeu(checkParagraph5Right3, cd.zgr(409818));
             aab.abew(checkParagraph5Right3, new System.Drawing.Size(cg.zgv(249), cg.zgv(13)));
             aac.abey(checkParagraph5Right3, cg.zgv(27));
-            awa.acwq(checkParagraph5Right3, new System.EventHandler(xth));
+            awa.acwq(checkParagraph5Right3, new System.EventHandler(checkParagraph5Right3_CheckedChanged));
             oz.aais(checkParagraph5Right3, cd.zgr(417588));
             ahv.abui(checkParagraph5Right3, cg.zgv(2) != 0);
             //
@@ -952,7 +952,7 @@ namespace SharedResources
             aaa.abeu(checkParagraph5Left2, cd.zgr(417580));
             aab.abew(checkParagraph5Left2, new System.Drawing.Size(cg.zgv(226), cg.zgv(13)));
             aac.abey(checkParagraph5Left2, cg.zgv(26));
-            awa.acwq(checkParagraph5Left2, new System.EventHandler(xtd));
+            awa.acwq(checkParagraph5Left2, new System.EventHandler(checkParagraph5Left2_CheckedChanged));
             oz.aais(checkParagraph5Left2, cd.zgr(417563));
             ahv.abui(checkParagraph5Left2, cg.zgv(2) != 0);
             //
@@ -964,7 +964,7 @@ namespace SharedResources
             aaa.abeu(checkParagraph5Left1, cd.zgr(417654));
             aab.abew(checkParagraph5Left1, new System.Drawing.Size(cg.zgv(80), cg.zgv(13)));
             aac.abey(checkParagraph5Left1, cg.zgv(18));
-            awa.acwq(checkParagraph5Left1, new System.EventHandler(xtb));
+            awa.acwq(checkParagraph5Left1, new System.EventHandler(checkParagraph5Left1_CheckedChanged));
             oz.aais(checkParagraph5Left1, cd.zgr(417637));
             ahv.abui(checkParagraph5Left1, cg.zgv(2) != 0);
             //
@@ -976,7 +976,7 @@ namespace SharedResources
             aaa.abeu(checkParagraph5Right2, cd.zgr(417616));
             aab.abew(checkParagraph5Right2, new System.Drawing.Size(cg.zgv(197), cg.zgv(13)));
             aac.abey(checkParagraph5Right2, cg.zgv(24));
-            awa.acwq(checkParagraph5Right2, new System.EventHandler(xte));
+            awa.acwq(checkParagraph5Right2, new System.EventHandler(checkParagraph5Right2_CheckedChanged));
             oz.aais(checkParagraph5Right2, cd.zgr(417615));
             ahv.abui(checkParagraph5Right2, cg.zgv(2) != 0);
             //
@@ -988,7 +988,7 @@ namespace SharedResources
             aaa.abeu(checkParagraph5Right1, cd.zgr(417723));
             aab.abew(checkParagraph5Right1, new System.Drawing.Size(cg.zgv(237), cg.zgv(13)));
             aac.abey(checkParagraph5Right1, cg.zgv(23));
-            awa.acwq(checkParagraph5Right1, new System.EventHandler(xtc));
+            awa.acwq(checkParagraph5Right1, new System.EventHandler(checkParagraph5Right1_CheckedChanged));
             oz.aais(checkParagraph5Right1, cd.zgr(417686));
             ahv.abui(checkParagraph5Right1, cg.zgv(2) != 0);
             //
@@ -1001,17 +1001,17 @@ namespace SharedResources
             aaa.abeu(checkParagraph5Main, cd.zgr(417666));
             aab.abew(checkParagraph5Main, new System.Drawing.Size(cg.zgv(31), cg.zgv(13)));
             aac.abey(checkParagraph5Main, cg.zgv(24));
-            awa.acwq(checkParagraph5Main, new System.EventHandler(xsz));
+            awa.acwq(checkParagraph5Main, new System.EventHandler(checkParagraph5Main_CheckedChanged));
             oz.aais(checkParagraph5Main, cd.zgr(409707));
             ahv.abui(checkParagraph5Main, cg.zgv(2) != 0);
             //
             // toggleParagraph5
             //
             chx.afuk(toggleParagraph5, (Appearance)cg.zgv(2));
-            byv.afcg(toggleParagraph5, chy.afum());
+            byv.afcg(toggleParagraph5, SystemColors.ActiveCaption);
             awm.acxo(toggleParagraph5, (DockStyle)cg.zgv(2));
             pr.aakc(toggleParagraph5, aao.abfw(cd.zgr(410202), cg.zgx(4), (System.Drawing.FontStyle)cg.zgv(2), (GraphicsUnit)cg.zgv(4), (byte)cg.zgv(0)));
-            no.aaga(toggleParagraph5, bin.advq());
+            no.aaga(toggleParagraph5, Color.White);
             zz.abes(toggleParagraph5, new System.Drawing.Point(cg.zgv(0), cg.zgv(0)));
             aaa.abeu(toggleParagraph5, cd.zgr(417785));
             aab.abew(toggleParagraph5, new System.Drawing.Size(cg.zgv(395), cg.zgv(50)));
@@ -1066,10 +1066,10 @@ namespace SharedResources
             // toggleTechnique
             //
             chx.afuk(toggleTechnique, (Appearance)cg.zgv(2));
-            byv.afcg(toggleTechnique, chy.afum());
+            byv.afcg(toggleTechnique, SystemColors.ActiveCaption);
             awm.acxo(toggleTechnique, (DockStyle)cg.zgv(2));
             pr.aakc(toggleTechnique, aao.abfw(cd.zgr(410202), cg.zgx(4), (System.Drawing.FontStyle)cg.zgv(2), (GraphicsUnit)cg.zgv(4), (byte)cg.zgv(0)));
-            no.aaga(toggleTechnique, bin.advq());
+            no.aaga(toggleTechnique, Color.White);
             zz.abes(toggleTechnique, new System.Drawing.Point(cg.zgv(0), cg.zgv(0)));
             aaa.abeu(toggleTechnique, cd.zgr(417380));
             aab.abew(toggleTechnique, new System.Drawing.Size(cg.zgv(395), cg.zgv(50)));
@@ -1101,7 +1101,7 @@ namespace SharedResources
             aaa.abeu(checkTransparency1, cd.zgr(417371));
             aab.abew(checkTransparency1, new System.Drawing.Size(cg.zgv(49), cg.zgv(13)));
             aac.abey(checkTransparency1, cg.zgv(50));
-            awa.acwq(checkTransparency1, new System.EventHandler(xss));
+            awa.acwq(checkTransparency1, new System.EventHandler(checkTransparency1_CheckedChanged));
             oz.aais(checkTransparency1, cd.zgr(417356));
             ahv.abui(checkTransparency1, cg.zgv(2) != 0);
             //
@@ -1112,7 +1112,7 @@ namespace SharedResources
             aaa.abeu(checkTransparency2, cd.zgr(417355));
             aab.abew(checkTransparency2, new System.Drawing.Size(cg.zgv(170), cg.zgv(13)));
             aac.abey(checkTransparency2, cg.zgv(25));
-            awa.acwq(checkTransparency2, new System.EventHandler(xst));
+            awa.acwq(checkTransparency2, new System.EventHandler(checkTransparency2_CheckedChanged));
             oz.aais(checkTransparency2, cd.zgr(417464));
             ahv.abui(checkTransparency2, cg.zgv(2) != 0);
             //
@@ -1123,7 +1123,7 @@ namespace SharedResources
             aaa.abeu(checkTransparency3, cd.zgr(417443));
             aab.abew(checkTransparency3, new System.Drawing.Size(cg.zgv(150), cg.zgv(13)));
             aac.abey(checkTransparency3, cg.zgv(27));
-            awa.acwq(checkTransparency3, new System.EventHandler(xsu));
+            awa.acwq(checkTransparency3, new System.EventHandler(checkTransparency3_CheckedChanged));
             oz.aais(checkTransparency3, cd.zgr(417437));
             ahv.abui(checkTransparency3, cg.zgv(2) != 0);
             //
@@ -1134,7 +1134,7 @@ namespace SharedResources
             aaa.abeu(checkTransparency4, cd.zgr(417422));
             aab.abew(checkTransparency4, new System.Drawing.Size(cg.zgv(65), cg.zgv(13)));
             aac.abey(checkTransparency4, cg.zgv(26));
-            awa.acwq(checkTransparency4, new System.EventHandler(xsy));
+            awa.acwq(checkTransparency4, new System.EventHandler(checkTransparency4_CheckedChanged));
             oz.aais(checkTransparency4, cd.zgr(417534));
             ahv.abui(checkTransparency4, cg.zgv(2) != 0);
             //
@@ -1145,7 +1145,7 @@ namespace SharedResources
             aaa.abeu(checkTransparency5, cd.zgr(417528));
             aab.abew(checkTransparency5, new System.Drawing.Size(cg.zgv(55), cg.zgv(13)));
             aac.abey(checkTransparency5, cg.zgv(18));
-            awa.acwq(checkTransparency5, new System.EventHandler(xsx));
+            awa.acwq(checkTransparency5, new System.EventHandler(checkTransparency5_CheckedChanged));
             oz.aais(checkTransparency5, cd.zgr(417512));
             ahv.abui(checkTransparency5, cg.zgv(2) != 0);
             //
@@ -1156,7 +1156,7 @@ namespace SharedResources
             aaa.abeu(checkTransparency6, cd.zgr(417490));
             aab.abew(checkTransparency6, new System.Drawing.Size(cg.zgv(207), cg.zgv(13)));
             aac.abey(checkTransparency6, cg.zgv(24));
-            awa.acwq(checkTransparency6, new System.EventHandler(xsw));
+            awa.acwq(checkTransparency6, new System.EventHandler(checkTransparency6_CheckedChanged));
             oz.aais(checkTransparency6, cd.zgr(417473));
             ahv.abui(checkTransparency6, cg.zgv(2) != 0);
             //
@@ -1167,7 +1167,7 @@ namespace SharedResources
             aaa.abeu(checkTransparency7, cd.zgr(417078));
             aab.abew(checkTransparency7, new System.Drawing.Size(cg.zgv(40), cg.zgv(13)));
             aac.abey(checkTransparency7, cg.zgv(23));
-            awa.acwq(checkTransparency7, new System.EventHandler(xsv));
+            awa.acwq(checkTransparency7, new System.EventHandler(checkTransparency7_CheckedChanged));
             oz.aais(checkTransparency7, cd.zgr(417063));
             ahv.abui(checkTransparency7, cg.zgv(2) != 0);
             //
@@ -1180,17 +1180,17 @@ namespace SharedResources
             aaa.abeu(checkTransparencyMain, cd.zgr(417070));
             aab.abew(checkTransparencyMain, new System.Drawing.Size(cg.zgv(177), cg.zgv(13)));
             aac.abey(checkTransparencyMain, cg.zgv(13));
-            awa.acwq(checkTransparencyMain, new System.EventHandler(xsr));
+            awa.acwq(checkTransparencyMain, new System.EventHandler(checkTransparencyMain_CheckedChanged));
             oz.aais(checkTransparencyMain, cd.zgr(417053));
             ahv.abui(checkTransparencyMain, cg.zgv(2) != 0);
             //
             // toggleTransparency
             //
             chx.afuk(toggleTransparency, (Appearance)cg.zgv(2));
-            byv.afcg(toggleTransparency, chy.afum());
+            byv.afcg(toggleTransparency, SystemColors.ActiveCaption);
             awm.acxo(toggleTransparency, (DockStyle)cg.zgv(2));
             pr.aakc(toggleTransparency, aao.abfw(cd.zgr(410202), cg.zgx(4), (System.Drawing.FontStyle)cg.zgv(2), (GraphicsUnit)cg.zgv(4), (byte)cg.zgv(0)));
-            no.aaga(toggleTransparency, bin.advq());
+            no.aaga(toggleTransparency, Color.White);
             zz.abes(toggleTransparency, new System.Drawing.Point(cg.zgv(0), cg.zgv(0)));
             aaa.abeu(toggleTransparency, cd.zgr(417024));
             aab.abew(toggleTransparency, new System.Drawing.Size(cg.zgv(395), cg.zgv(50)));
@@ -1237,7 +1237,7 @@ namespace SharedResources
             aaa.abeu(checkNasalCRight4, cd.zgr(417202));
             aab.abew(checkNasalCRight4, new System.Drawing.Size(cg.zgv(243), cg.zgv(13)));
             aac.abey(checkNasalCRight4, cg.zgv(123));
-            awa.acwq(checkNasalCRight4, new System.EventHandler(xsq));
+            awa.acwq(checkNasalCRight4, new System.EventHandler(checkNasalCRight4_CheckedChanged));
             oz.aais(checkNasalCRight4, cd.zgr(417199));
             ahv.abui(checkNasalCRight4, cg.zgv(2) != 0);
             //
@@ -1249,7 +1249,7 @@ namespace SharedResources
             aaa.abeu(checkNasalCLeft4, cd.zgr(417176));
             aab.abew(checkNasalCLeft4, new System.Drawing.Size(cg.zgv(230), cg.zgv(13)));
             aac.abey(checkNasalCLeft4, cg.zgv(50));
-            awa.acwq(checkNasalCLeft4, new System.EventHandler(xsp));
+            awa.acwq(checkNasalCLeft4, new System.EventHandler(checkNasalCLeft4_CheckedChanged));
             oz.aais(checkNasalCLeft4, cd.zgr(417269));
             ahv.abui(checkNasalCLeft4, cg.zgv(2) != 0);
             //
@@ -1261,7 +1261,7 @@ namespace SharedResources
             aaa.abeu(checkNasalCLeft3, cd.zgr(417249));
             aab.abew(checkNasalCLeft3, new System.Drawing.Size(cg.zgv(197), cg.zgv(13)));
             aac.abey(checkNasalCLeft3, cg.zgv(25));
-            awa.acwq(checkNasalCLeft3, new System.EventHandler(xsn));
+            awa.acwq(checkNasalCLeft3, new System.EventHandler(checkNasalCLeft3_CheckedChanged));
             oz.aais(checkNasalCLeft3, cd.zgr(417240));
             ahv.abui(checkNasalCLeft3, cg.zgv(2) != 0);
             //
@@ -1273,7 +1273,7 @@ namespace SharedResources
             aaa.abeu(checkNasalCRight3, cd.zgr(416818));
             aab.abew(checkNasalCRight3, new System.Drawing.Size(cg.zgv(86), cg.zgv(13)));
             aac.abey(checkNasalCRight3, cg.zgv(27));
-            awa.acwq(checkNasalCRight3, new System.EventHandler(xso));
+            awa.acwq(checkNasalCRight3, new System.EventHandler(checkNasalCRight3_CheckedChanged));
             oz.aais(checkNasalCRight3, cd.zgr(416813));
             ahv.abui(checkNasalCRight3, cg.zgv(2) != 0);
             //
@@ -1285,7 +1285,7 @@ namespace SharedResources
             aaa.abeu(checkNasalCLeft2, cd.zgr(416772));
             aab.abew(checkNasalCLeft2, new System.Drawing.Size(cg.zgv(226), cg.zgv(13)));
             aac.abey(checkNasalCLeft2, cg.zgv(26));
-            awa.acwq(checkNasalCLeft2, new System.EventHandler(xsl));
+            awa.acwq(checkNasalCLeft2, new System.EventHandler(checkNasalCLeft2_CheckedChanged));
             oz.aais(checkNasalCLeft2, cd.zgr(417563));
             ahv.abui(checkNasalCLeft2, cg.zgv(2) != 0);
             //
@@ -1297,7 +1297,7 @@ namespace SharedResources
             aaa.abeu(checkNasalCLeft1, cd.zgr(416880));
             aab.abew(checkNasalCLeft1, new System.Drawing.Size(cg.zgv(80), cg.zgv(13)));
             aac.abey(checkNasalCLeft1, cg.zgv(18));
-            awa.acwq(checkNasalCLeft1, new System.EventHandler(xsj));
+            awa.acwq(checkNasalCLeft1, new System.EventHandler(checkNasalCLeft1_CheckedChanged));
             oz.aais(checkNasalCLeft1, cd.zgr(417637));
             ahv.abui(checkNasalCLeft1, cg.zgv(2) != 0);
             //
@@ -1309,7 +1309,7 @@ namespace SharedResources
             aaa.abeu(checkNasalCRight2, cd.zgr(416876));
             aab.abew(checkNasalCRight2, new System.Drawing.Size(cg.zgv(197), cg.zgv(13)));
             aac.abey(checkNasalCRight2, cg.zgv(24));
-            awa.acwq(checkNasalCRight2, new System.EventHandler(xsm));
+            awa.acwq(checkNasalCRight2, new System.EventHandler(checkNasalCRight2_CheckedChanged));
             oz.aais(checkNasalCRight2, cd.zgr(417615));
             ahv.abui(checkNasalCRight2, cg.zgv(2) != 0);
             //
@@ -1321,7 +1321,7 @@ namespace SharedResources
             aaa.abeu(checkNasalCRight1, cd.zgr(416856));
             aab.abew(checkNasalCRight1, new System.Drawing.Size(cg.zgv(237), cg.zgv(13)));
             aac.abey(checkNasalCRight1, cg.zgv(23));
-            awa.acwq(checkNasalCRight1, new System.EventHandler(xsk));
+            awa.acwq(checkNasalCRight1, new System.EventHandler(checkNasalCRight1_CheckedChanged));
             oz.aais(checkNasalCRight1, cd.zgr(417686));
             ahv.abui(checkNasalCRight1, cg.zgv(2) != 0);
             //
@@ -1351,7 +1351,7 @@ namespace SharedResources
             aaa.abeu(checkNasalBRight4, cd.zgr(416928));
             aab.abew(checkNasalBRight4, new System.Drawing.Size(cg.zgv(155), cg.zgv(13)));
             aac.abey(checkNasalBRight4, cg.zgv(123));
-            awa.acwq(checkNasalBRight4, new System.EventHandler(xsb));
+            awa.acwq(checkNasalBRight4, new System.EventHandler(checkNasalBRight4_CheckedChanged));
             oz.aais(checkNasalBRight4, cd.zgr(416920));
             ahv.abui(checkNasalBRight4, cg.zgv(2) != 0);
             //
@@ -1363,7 +1363,7 @@ namespace SharedResources
             aaa.abeu(checkNasalBLeft4, cd.zgr(417010));
             aab.abew(checkNasalBLeft4, new System.Drawing.Size(cg.zgv(230), cg.zgv(13)));
             aac.abey(checkNasalBLeft4, cg.zgv(50));
-            awa.acwq(checkNasalBLeft4, new System.EventHandler(xsc));
+            awa.acwq(checkNasalBLeft4, new System.EventHandler(checkNasalBLeft4_CheckedChanged));
             oz.aais(checkNasalBLeft4, cd.zgr(417269));
             ahv.abui(checkNasalBLeft4, cg.zgv(2) != 0);
             //
@@ -1375,7 +1375,7 @@ namespace SharedResources
             aaa.abeu(checkNasalBLeft3, cd.zgr(417002));
             aab.abew(checkNasalBLeft3, new System.Drawing.Size(cg.zgv(197), cg.zgv(13)));
             aac.abey(checkNasalBLeft3, cg.zgv(25));
-            awa.acwq(checkNasalBLeft3, new System.EventHandler(xsh));
+            awa.acwq(checkNasalBLeft3, new System.EventHandler(checkNasalBLeft3_CheckedChanged));
             oz.aais(checkNasalBLeft3, cd.zgr(417240));
             ahv.abui(checkNasalBLeft3, cg.zgv(2) != 0);
             //
@@ -1387,7 +1387,7 @@ namespace SharedResources
             aaa.abeu(checkNasalBRight3, cd.zgr(416960));
             aab.abew(checkNasalBRight3, new System.Drawing.Size(cg.zgv(86), cg.zgv(13)));
             aac.abey(checkNasalBRight3, cg.zgv(27));
-            awa.acwq(checkNasalBRight3, new System.EventHandler(xsi));
+            awa.acwq(checkNasalBRight3, new System.EventHandler(checkNasalBRight3_CheckedChanged));
             oz.aais(checkNasalBRight3, cd.zgr(416813));
             ahv.abui(checkNasalBRight3, cg.zgv(2) != 0);
             //
@@ -1399,7 +1399,7 @@ namespace SharedResources
             aaa.abeu(checkNasalBLeft2, cd.zgr(416550));
             aab.abew(checkNasalBLeft2, new System.Drawing.Size(cg.zgv(226), cg.zgv(13)));
             aac.abey(checkNasalBLeft2, cg.zgv(26));
-            awa.acwq(checkNasalBLeft2, new System.EventHandler(xsf));
+            awa.acwq(checkNasalBLeft2, new System.EventHandler(checkNasalBLeft2_CheckedChanged));
             oz.aais(checkNasalBLeft2, cd.zgr(417563));
             ahv.abui(checkNasalBLeft2, cg.zgv(2) != 0);
             //
@@ -1411,7 +1411,7 @@ namespace SharedResources
             aaa.abeu(checkNasalBLeft1, cd.zgr(416529));
             aab.abew(checkNasalBLeft1, new System.Drawing.Size(cg.zgv(80), cg.zgv(13)));
             aac.abey(checkNasalBLeft1, cg.zgv(18));
-            awa.acwq(checkNasalBLeft1, new System.EventHandler(xsd));
+            awa.acwq(checkNasalBLeft1, new System.EventHandler(checkNasalBLeft1_CheckedChanged));
             oz.aais(checkNasalBLeft1, cd.zgr(417637));
             ahv.abui(checkNasalBLeft1, cg.zgv(2) != 0);
             //
@@ -1423,7 +1423,7 @@ namespace SharedResources
             aaa.abeu(checkNasalBRight2, cd.zgr(416520));
             aab.abew(checkNasalBRight2, new System.Drawing.Size(cg.zgv(197), cg.zgv(13)));
             aac.abey(checkNasalBRight2, cg.zgv(24));
-            awa.acwq(checkNasalBRight2, new System.EventHandler(xsg));
+            awa.acwq(checkNasalBRight2, new System.EventHandler(checkNasalBRight2_CheckedChanged));
             oz.aais(checkNasalBRight2, cd.zgr(417615));
             ahv.abui(checkNasalBRight2, cg.zgv(2) != 0);
             //
@@ -1435,7 +1435,7 @@ namespace SharedResources
             aaa.abeu(checkNasalBRight1, cd.zgr(416611));
             aab.abew(checkNasalBRight1, new System.Drawing.Size(cg.zgv(237), cg.zgv(13)));
             aac.abey(checkNasalBRight1, cg.zgv(23));
-            awa.acwq(checkNasalBRight1, new System.EventHandler(xse));
+            awa.acwq(checkNasalBRight1, new System.EventHandler(checkNasalBRight1_CheckedChanged));
             oz.aais(checkNasalBRight1, cd.zgr(417686));
             ahv.abui(checkNasalBRight1, cg.zgv(2) != 0);
             //
@@ -1448,7 +1448,7 @@ namespace SharedResources
             aaa.abeu(checkNasalMain, cd.zgr(416602));
             aab.abew(checkNasalMain, new System.Drawing.Size(cg.zgv(65), cg.zgv(13)));
             aac.abey(checkNasalMain, cg.zgv(23));
-            awa.acwq(checkNasalMain, new System.EventHandler(xrt));
+            awa.acwq(checkNasalMain, new System.EventHandler(checkNasalMain_CheckedChanged));
             oz.aais(checkNasalMain, cd.zgr(416703));
             ahv.abui(checkNasalMain, cg.zgv(2) != 0);
             //
@@ -1478,7 +1478,7 @@ namespace SharedResources
             aaa.abeu(checkNasalARight4, cd.zgr(416664));
             aab.abew(checkNasalARight4, new System.Drawing.Size(cg.zgv(243), cg.zgv(13)));
             aac.abey(checkNasalARight4, cg.zgv(123));
-            awa.acwq(checkNasalARight4, new System.EventHandler(xsa));
+            awa.acwq(checkNasalARight4, new System.EventHandler(checkNasalARight4_CheckedChanged));
             oz.aais(checkNasalARight4, cd.zgr(417199));
             ahv.abui(checkNasalARight4, cg.zgv(2) != 0);
             //
@@ -1490,7 +1490,7 @@ namespace SharedResources
             aaa.abeu(checkNasalALeft4, cd.zgr(416767));
             aab.abew(checkNasalALeft4, new System.Drawing.Size(cg.zgv(230), cg.zgv(13)));
             aac.abey(checkNasalALeft4, cg.zgv(50));
-            awa.acwq(checkNasalALeft4, new System.EventHandler(xrz));
+            awa.acwq(checkNasalALeft4, new System.EventHandler(checkNasalALeft4_CheckedChanged));
             oz.aais(checkNasalALeft4, cd.zgr(417269));
             ahv.abui(checkNasalALeft4, cg.zgv(2) != 0);
             //
@@ -1502,7 +1502,7 @@ namespace SharedResources
             aaa.abeu(checkNasalALeft3, cd.zgr(416722));
             aab.abew(checkNasalALeft3, new System.Drawing.Size(cg.zgv(197), cg.zgv(13)));
             aac.abey(checkNasalALeft3, cg.zgv(25));
-            awa.acwq(checkNasalALeft3, new System.EventHandler(xry));
+            awa.acwq(checkNasalALeft3, new System.EventHandler(checkNasalALeft3_CheckedChanged));
             oz.aais(checkNasalALeft3, cd.zgr(417240));
             ahv.abui(checkNasalALeft3, cg.zgv(2) != 0);
             //
@@ -1514,7 +1514,7 @@ namespace SharedResources
             aaa.abeu(checkNasalARight3, cd.zgr(416311));
             aab.abew(checkNasalARight3, new System.Drawing.Size(cg.zgv(86), cg.zgv(13)));
             aac.abey(checkNasalARight3, cg.zgv(27));
-            awa.acwq(checkNasalARight3, new System.EventHandler(xrq));
+            awa.acwq(checkNasalARight3, new System.EventHandler(checkNasalARight3_CheckedChanged));
             oz.aais(checkNasalARight3, cd.zgr(416813));
             ahv.abui(checkNasalARight3, cg.zgv(2) != 0);
             //
@@ -1526,7 +1526,7 @@ namespace SharedResources
             aaa.abeu(checkNasalALeft2, cd.zgr(416296));
             aab.abew(checkNasalALeft2, new System.Drawing.Size(cg.zgv(226), cg.zgv(13)));
             aac.abey(checkNasalALeft2, cg.zgv(26));
-            awa.acwq(checkNasalALeft2, new System.EventHandler(xrw));
+            awa.acwq(checkNasalALeft2, new System.EventHandler(checkNasalALeft2_CheckedChanged));
             oz.aais(checkNasalALeft2, cd.zgr(417563));
             ahv.abui(checkNasalALeft2, cg.zgv(2) != 0);
             //
@@ -1538,7 +1538,7 @@ namespace SharedResources
             aaa.abeu(checkNasalALeft1, cd.zgr(416270));
             aab.abew(checkNasalALeft1, new System.Drawing.Size(cg.zgv(80), cg.zgv(13)));
             aac.abey(checkNasalALeft1, cg.zgv(18));
-            awa.acwq(checkNasalALeft1, new System.EventHandler(xru));
+            awa.acwq(checkNasalALeft1, new System.EventHandler(checkNasalALeft1_CheckedChanged));
             oz.aais(checkNasalALeft1, cd.zgr(417637));
             ahv.abui(checkNasalALeft1, cg.zgv(2) != 0);
             //
@@ -1550,7 +1550,7 @@ namespace SharedResources
             aaa.abeu(checkNasalARight2, cd.zgr(416356));
             aab.abew(checkNasalARight2, new System.Drawing.Size(cg.zgv(197), cg.zgv(13)));
             aac.abey(checkNasalARight2, cg.zgv(24));
-            awa.acwq(checkNasalARight2, new System.EventHandler(xrx));
+            awa.acwq(checkNasalARight2, new System.EventHandler(checkNasalARight2_CheckedChanged));
             oz.aais(checkNasalARight2, cd.zgr(417615));
             ahv.abui(checkNasalARight2, cg.zgv(2) != 0);
             //
@@ -1562,17 +1562,17 @@ namespace SharedResources
             aaa.abeu(checkNasalARight1, cd.zgr(416346));
             aab.abew(checkNasalARight1, new System.Drawing.Size(cg.zgv(237), cg.zgv(13)));
             aac.abey(checkNasalARight1, cg.zgv(23));
-            awa.acwq(checkNasalARight1, new System.EventHandler(xrv));
+            awa.acwq(checkNasalARight1, new System.EventHandler(checkNasalARight1_CheckedChanged));
             oz.aais(checkNasalARight1, cd.zgr(417686));
             ahv.abui(checkNasalARight1, cg.zgv(2) != 0);
             //
             // toggleNasal
             //
             chx.afuk(toggleNasal, (Appearance)cg.zgv(2));
-            byv.afcg(toggleNasal, chy.afum());
+            byv.afcg(toggleNasal, SystemColors.ActiveCaption);
             awm.acxo(toggleNasal, (DockStyle)cg.zgv(2));
             pr.aakc(toggleNasal, aao.abfw(cd.zgr(410202), cg.zgx(4), (System.Drawing.FontStyle)cg.zgv(2), (GraphicsUnit)cg.zgv(4), (byte)cg.zgv(0)));
-            no.aaga(toggleNasal, bin.advq());
+            no.aaga(toggleNasal, Color.White);
             zz.abes(toggleNasal, new System.Drawing.Point(cg.zgv(0), cg.zgv(0)));
             aaa.abeu(toggleNasal, cd.zgr(416432));
             aab.abew(toggleNasal, new System.Drawing.Size(cg.zgv(395), cg.zgv(50)));
@@ -1599,10 +1599,10 @@ namespace SharedResources
             // toggleConclusion
             //
             chx.afuk(toggleConclusion, (Appearance)cg.zgv(2));
-            byv.afcg(toggleConclusion, chy.afum());
+            byv.afcg(toggleConclusion, SystemColors.ActiveCaption);
             awm.acxo(toggleConclusion, (DockStyle)cg.zgv(2));
             pr.aakc(toggleConclusion, aao.abfw(cd.zgr(410202), cg.zgx(4), (System.Drawing.FontStyle)cg.zgv(2), (GraphicsUnit)cg.zgv(4), (byte)cg.zgv(0)));
-            no.aaga(toggleConclusion, bin.advq());
+            no.aaga(toggleConclusion, Color.White);
             zz.abes(toggleConclusion, new System.Drawing.Point(cg.zgv(0), cg.zgv(0)));
             aaa.abeu(toggleConclusion, cd.zgr(416501));
             aab.abew(toggleConclusion, new System.Drawing.Size(cg.zgv(393), cg.zgv(50)));
@@ -1618,7 +1618,7 @@ namespace SharedResources
             aab.abew(radioConclusion1, new System.Drawing.Size(cg.zgv(47), cg.zgv(13)));
             aac.abey(radioConclusion1, cg.zgv(4));
             ahw.abuk(radioConclusion1, cg.zgv(2) != 0);
-            awd.acww(radioConclusion1, new System.EventHandler(xre));
+            awd.acww(radioConclusion1, new System.EventHandler(radioConclusion1_CheckedChanged));
             oz.aais(radioConclusion1, cd.zgr(416491));
             //
             // radioConclusion2
@@ -1627,7 +1627,7 @@ namespace SharedResources
             aaa.abeu(radioConclusion2, cd.zgr(416477));
             aab.abew(radioConclusion2, new System.Drawing.Size(cg.zgv(398), cg.zgv(13)));
             aac.abey(radioConclusion2, cg.zgv(5));
-            awd.acww(radioConclusion2, new System.EventHandler(xrg));
+            awd.acww(radioConclusion2, new System.EventHandler(radioConclusion2_CheckedChanged));
             oz.aais(radioConclusion2, cd.zgr(416463));
             //
             // radioConclusion3
@@ -1636,7 +1636,7 @@ namespace SharedResources
             aaa.abeu(radioConclusion3, cd.zgr(416020));
             aab.abew(radioConclusion3, new System.Drawing.Size(cg.zgv(39), cg.zgv(13)));
             aac.abey(radioConclusion3, cg.zgv(1));
-            awd.acww(radioConclusion3, new System.EventHandler(xri));
+            awd.acww(radioConclusion3, new System.EventHandler(radioConclusion3_CheckedChanged));
             oz.aais(radioConclusion3, cd.zgr(416024));
             //
             // radioConclusion4
@@ -1645,7 +1645,7 @@ namespace SharedResources
             aaa.abeu(radioConclusion4, cd.zgr(416093));
             aab.abew(radioConclusion4, new System.Drawing.Size(cg.zgv(313), cg.zgv(13)));
             aac.abey(radioConclusion4, cg.zgv(7));
-            awd.acww(radioConclusion4, new System.EventHandler(xrf));
+            awd.acww(radioConclusion4, new System.EventHandler(radioConclusion4_CheckedChanged));
             oz.aais(radioConclusion4, cd.zgr(416074));
             //
             // radioConclusion5
@@ -1654,7 +1654,7 @@ namespace SharedResources
             aaa.abeu(radioConclusion5, cd.zgr(416170));
             aab.abew(radioConclusion5, new System.Drawing.Size(cg.zgv(118), cg.zgv(13)));
             aac.abey(radioConclusion5, cg.zgv(8));
-            awd.acww(radioConclusion5, new System.EventHandler(xrh));
+            awd.acww(radioConclusion5, new System.EventHandler(radioConclusion5_CheckedChanged));
             oz.aais(radioConclusion5, cd.zgr(416253));
             //
             // textConclusionDetails
@@ -1709,7 +1709,7 @@ namespace SharedResources
             // buttonIcon
             //
             abd.abha(buttonIcon, (AnchorStyles)cg.zgv(3));
-            chu.afue(buttonIcon, chz.afuo());
+            chu.afue(buttonIcon, SharedResources.Properties.Resources.Saltar_Linhas);
             zz.abes(buttonIcon, new System.Drawing.Point(cg.zgv(406), cg.zgv(407)));
             aaa.abeu(buttonIcon, cd.zgr(415817));
             aab.abew(buttonIcon, new System.Drawing.Size(cg.zgv(34), cg.zgv(26)));
@@ -1717,7 +1717,7 @@ namespace SharedResources
             oz.aais(buttonIcon, cd.zgr(415910));
             chv.afug(buttonIcon, (TextImageRelation)cg.zgv(5));
             ahv.abui(buttonIcon, cg.zgv(2) != 0);
-            aag.abfg(buttonIcon, new System.EventHandler(xti));
+            aag.abfg(buttonIcon, new System.EventHandler(buttonIcon_Click));
             //
             // FormRXSeiosDaFace
             //
@@ -1739,8 +1739,8 @@ namespace SharedResources
             aat.abgg(this, cg.zgv(0) != 0);
             cia.afuq(this, cd.zgr(415876));
             oz.aais(this, cd.zgr(415885));
-            aie.abva(this, new System.EventHandler(xrd));
-            cib.afus(this, new System.Windows.Forms.PaintEventHandler(xrl));
+            aie.abva(this, new System.EventHandler(FormRXSeiosDaFace_Load));
+            cib.afus(this, new System.Windows.Forms.PaintEventHandler(FormRXSeiosDaFace_Paint));
             aif.abvc(panelScroll, cg.zgv(0) != 0);
             aif.abvc(flowLeft, cg.zgv(0) != 0);
             aif.abvc(panelParagraph3, cg.zgv(0) != 0);
