@@ -749,7 +749,6 @@ namespace SharedResources
 
 		private void InitializeComponent()
 		{
-			System.ComponentModel.ComponentResourceManager componentResourceManager = new System.ComponentModel.ComponentResourceManager(typeof(FormHL7Export));
 			textBoxLog = new TextBox();
 			labelLog = new Label();
 			radioButtonModo1 = new RadioButton();

@@ -215,7 +215,7 @@ namespace SharedResources
 
 		private void buttonArquivo_Click(object sender, EventArgs e)
 		{
-			string mensagem = CreateHL7Message(comboBoxVersaoHL7.Text, FormPrincipal.Aberta.richEditControl1.Text, false, FormHL7Export.LoincDoExame(FormPrincipal.Exame), FormPrincipal.IdentificadorDoPaciente, FormPrincipal.NomeDoPaciente, FormPrincipal.SexoDoPaciente, FormPrincipal.NascimentoDoPaciente);
+			string mensagem = CreateHL7Message(comboBoxVersaoHL7.Text, FormPrincipal.Aberta.richEditControl1.Text, false, LoincDoExame(FormPrincipal.Exame), FormPrincipal.IdentificadorDoPaciente, FormPrincipal.NomeDoPaciente, FormPrincipal.SexoDoPaciente, FormPrincipal.NascimentoDoPaciente);
 			if (mensagem.Length > 0)
 			{
 				File.WriteAllText(Path.Combine(textBoxPasta.Text, DateTime.Now.ToString("yyyyMMddHHmmss") + ".hl7"), mensagem);
