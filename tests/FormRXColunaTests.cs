@@ -66,6 +66,12 @@ namespace Laudos.Tests
             var avisos = Janelas.Avisos(() => Janelas.Campo<Button>(form, "button1").PerformClick());
             Assert.Equal(new[] { "[265293]" }, avisos);
             Assert.Equal("anterior", principal.richEditControl1.Text);
+            Marcar(form, "checkBox226", false);
+            Marcar(form, "checkBox244");
+            Escolher(form, "comboBox15", 0);
+            avisos = Janelas.Avisos(() => Janelas.Campo<Button>(form, "button1").PerformClick());
+            Assert.Equal(new[] { "[284790]" }, avisos);
+            Assert.Equal("anterior", principal.richEditControl1.Text);
         }
 
         [Fact]

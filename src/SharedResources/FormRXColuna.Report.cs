@@ -1487,11 +1487,17 @@ namespace SharedResources
 				{
 					Global.SB[rowIndexC] = string.Concat(Global.SB[rowIndexC], Global.Nova_Linha, o.fvw);
 				}
-				// ume must have a value before anything is appended. The append uses the same keys
-				// as section A's two-value phrase and places the values of ume and umc.
+				// ume, then umc, must have a value before anything is appended; both use the same
+				// warning. The append uses the same keys as section A's two-value phrase and places
+				// the values of ume and umc.
 				if (umf.Checked)
 				{
 					if (string.IsNullOrEmpty(ume.Text))
+					{
+						MessageBox.Show(cd.zgr(284790), Global.Nome_Programa, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+						return;
+					}
+					if (string.IsNullOrEmpty(umc.Text))
 					{
 						MessageBox.Show(cd.zgr(284790), Global.Nome_Programa, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
