@@ -213,7 +213,7 @@ public static class SharedUtilities
                 if (verifier1 != int.Parse(number.Substring(12, 1)) || verifier2 != int.Parse(number.Substring(13, 1))) ret = false;
             }
         }
-        else if (number.Length != 0) ret = false;
+        else ret = false;
         return ret;
     }
 
@@ -553,16 +553,16 @@ public static class SharedUtilities
         sb.Append(StringTable.giy(1499316462));
         if (sourceUrl != null) sb.AppendFormat(StringTable.giy(1499316601), sourceUrl);
 
-        var beginFrag1 = sb.Length;
+        var beginFrag1 = Encoding.UTF8.GetByteCount(sb.ToString());
         sb.Append(head);
 
-        var beginFrag2 = sb.Length;
+        var beginFrag2 = Encoding.UTF8.GetByteCount(sb.ToString());
         sb.Append(html);
 
-        var endFrag2 = sb.Length;
+        var endFrag2 = Encoding.UTF8.GetByteCount(sb.ToString());
         sb.Append(StringTable.giy(1499316484));
 
-        var endFrag1 = sb.Length;
+        var endFrag1 = Encoding.UTF8.GetByteCount(sb.ToString());
 
         sb.Replace(StringTable.giy(1499316699), FormatOffset(beginFrag1));
         sb.Replace(StringTable.giy(1499316715), FormatOffset(endFrag1));
@@ -886,7 +886,7 @@ public static class SharedUtilities
             range = range.Replace(StringTable.giy(1499049345), string.Empty);
             if (range.Contains('-'))
             {
-                var tmin = float.Parse(range.Substring(0, range.IndexOf(StringTable.giy(1499049739), StringComparison.CurrentCulture) - 1));
+                var tmin = float.Parse(range.Substring(0, range.IndexOf(StringTable.giy(1499049739), StringComparison.CurrentCulture)));
                 var tmax = float.Parse(range.Substring(range.IndexOf(StringTable.giy(1499049739), StringComparison.CurrentCulture) + 1, range.Length - range.IndexOf(StringTable.giy(1499049739), StringComparison.CurrentCulture) - 1));
                 for (var temp = tmin; temp <= tmax; temp++)
                 {
@@ -1444,7 +1444,7 @@ public static class SharedUtilities
 
     public static string KeepDigits(string text)
     {
-        return text == null ? string.Empty : new string(text.Where(c => (c >= '0' && c <= '9') || c == '-' || c == ',' || c == '.').ToArray());
+        return text == null ? string.Empty : new string(text.Where(c => c >= '0' && c <= '9').ToArray());
     }
 
     public static string KeepLettersOnly(string text)
@@ -1810,6 +1810,7 @@ public static class SharedUtilities
         catch (Exception ex)
         {
             result = false;
+            if (showProgress) temp.Close();
             if (showErrors) MessageBox.Show(StringTable.giy(1499323027) + Environment.NewLine + ex.Message, VolumeInfo.klg(), MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
         return result;

@@ -1,5 +1,7 @@
 using System;
 using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
 using Xunit;
 
 namespace Laudos.Tests
@@ -15,15 +17,29 @@ namespace Laudos.Tests
         public void NumeroDeOnzeDigitosVerificaOsDoisDigitosFinais()
         {
             Assert.True(SharedUtilities.IsValidCheckedNumber11("52998224725"));
+            Assert.True(SharedUtilities.IsValidCheckedNumber11("529.982.247-25"));
             Assert.False(SharedUtilities.IsValidCheckedNumber11("52998224724"));
             Assert.False(SharedUtilities.IsValidCheckedNumber11("5299822472"));
             Assert.False(SharedUtilities.IsValidCheckedNumber11(null));
         }
 
         [Fact]
+        public void NumeroDeCatorzeDigitosSemDigitosEInvalido()
+        {
+            Assert.False(SharedUtilities.IsValidIdCardNumber("abc"));
+        }
+
+        [Fact]
+        public void EnderecoInacessivelFechaAJanelaDeProgresso()
+        {
+            Assert.False(SharedUtilities.IsUrlReachable("http://localhost:1/", false, true, false));
+            Assert.Empty(Application.OpenForms.OfType<AboutForm>());
+        }
+
+        [Fact]
         public void DigitosEZerosAEsquerda()
         {
-            Assert.Equal("12-3.4", SharedUtilities.KeepDigits("a1b2-3.4x"));
+            Assert.Equal("1234", SharedUtilities.KeepDigits("a1b2-3.4x"));
             Assert.Equal("120", SharedUtilities.TrimLeadingZeros("00120"));
             Assert.Equal(string.Empty, SharedUtilities.TrimLeadingZeros("000"));
         }
